@@ -1,0 +1,478 @@
+namespace GaldaNix
+{
+	partial class EnterContractList
+	{
+		private System.ComponentModel.IContainer components = null;
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && (components != null))
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		private void InitializeComponent()
+		{
+			this.components = new System.ComponentModel.Container();
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(EnterContractList));
+			this.Pan_BottomDlg = new System.Windows.Forms.Panel();
+			this.Pan_Space = new GlassCtrl.GlassPanel();
+			this.Btn_Print = new GlassCtrl.GlassBtn();
+			this.Pan_Sep_Print = new GlassCtrl.GlassPanel();
+			this.Btn_Delete = new GlassCtrl.GlassBtn();
+			this.Btn_Edit = new GlassCtrl.GlassBtn();
+			this.Btn_Add = new GlassCtrl.GlassBtn();
+			this.Btn_Close = new GlassCtrl.GlassBtn();
+			this.Menu_Report = new System.Windows.Forms.ContextMenuStrip(this.components);
+			this.Menu_Report_List = new System.Windows.Forms.ToolStripMenuItem();
+			this.Menu_Report_Fich = new System.Windows.Forms.ToolStripMenuItem();
+			this.ToolTip_Std = new System.Windows.Forms.ToolTip(this.components);
+			this.List_Contract = new GaldaNix.Components.ContractListCtrl();
+			this.Pan_BottomDlg.SuspendLayout();
+			this.Menu_Report.SuspendLayout();
+			this.SuspendLayout();
+			// 
+			// Pan_BottomDlg
+			// 
+			this.Pan_BottomDlg.Controls.Add(this.Pan_Space);
+			this.Pan_BottomDlg.Controls.Add(this.Btn_Print);
+			this.Pan_BottomDlg.Controls.Add(this.Pan_Sep_Print);
+			this.Pan_BottomDlg.Controls.Add(this.Btn_Delete);
+			this.Pan_BottomDlg.Controls.Add(this.Btn_Edit);
+			this.Pan_BottomDlg.Controls.Add(this.Btn_Add);
+			this.Pan_BottomDlg.Controls.Add(this.Btn_Close);
+			this.Pan_BottomDlg.Dock = System.Windows.Forms.DockStyle.Bottom;
+			this.Pan_BottomDlg.Location = new System.Drawing.Point(0, 492);
+			this.Pan_BottomDlg.Name = "Pan_BottomDlg";
+			this.Pan_BottomDlg.Size = new System.Drawing.Size(964, 20);
+			this.Pan_BottomDlg.TabIndex = 18;
+			// 
+			// Pan_Space
+			// 
+			this.Pan_Space.Alignment = GlassCtrl.TAlignment.MiddleCenter;
+			this.Pan_Space.BackColor = System.Drawing.Color.Transparent;
+			this.Pan_Space.BorderInnerColor1 = System.Drawing.Color.FromArgb(100, 255, 255, 255);
+			this.Pan_Space.BorderInnerColor2 = System.Drawing.Color.FromArgb(100, 255, 255, 255);
+			this.Pan_Space.BorderInnerWidth = 0;
+			this.Pan_Space.BorderMargin = 5;
+			this.Pan_Space.BorderOuterColor1 = System.Drawing.Color.White;
+			this.Pan_Space.BorderOuterColor2 = System.Drawing.Color.Silver;
+			this.Pan_Space.BorderOuterWidth = 1;
+			this.Pan_Space.BottomColor1 = System.Drawing.Color.Silver;
+			this.Pan_Space.BottomColor2 = System.Drawing.Color.Gainsboro;
+			this.Pan_Space.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
+			this.Pan_Space.CornerAngle = 0;
+			this.Pan_Space.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.Pan_Space.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.Pan_Space.Image = null;
+			this.Pan_Space.Image2TextSpacing = 0;
+			this.Pan_Space.ImageBlink = false;
+			this.Pan_Space.ImageBlinkInterval = 700;
+			this.Pan_Space.Location = new System.Drawing.Point(130, 0);
+			this.Pan_Space.Margin = new System.Windows.Forms.Padding(0);
+			this.Pan_Space.Name = "Pan_Space";
+			this.Pan_Space.Orientation = GlassCtrl.TOrientation.Horizontal;
+			this.Pan_Space.Size = new System.Drawing.Size(748, 20);
+			this.Pan_Space.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+			this.Pan_Space.Style = GlassCtrl.TStyle.Vista;
+			this.Pan_Space.SubText = "";
+			this.Pan_Space.SubTextColor = System.Drawing.Color.Black;
+			this.Pan_Space.SubTextFont = new System.Drawing.Font("Arial", 10F);
+			this.Pan_Space.TabIndex = 34;
+			this.Pan_Space.Tag = "BottomForm";
+			this.Pan_Space.Text2SubTextSpacing = 0;
+			this.Pan_Space.TextBlink = false;
+			this.Pan_Space.TextBlinkInterval = 700;
+			this.Pan_Space.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+			this.Pan_Space.TextRendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
+			this.Pan_Space.TextShadowColor = System.Drawing.Color.FromArgb(50, 0, 0, 0);
+			this.Pan_Space.TextShadowDepth = 0;
+			this.Pan_Space.TopColor1 = System.Drawing.Color.WhiteSmoke;
+			this.Pan_Space.TopColor2 = System.Drawing.Color.LightGray;
+			// 
+			// Btn_Print
+			// 
+			this.Btn_Print.Alignment = GlassCtrl.TAlignment.MiddleCenter;
+			this.Btn_Print.BackColor = System.Drawing.Color.Transparent;
+			this.Btn_Print.BorderInnerColor1 = System.Drawing.Color.FromArgb(100, 255, 255, 255);
+			this.Btn_Print.BorderInnerColor2 = System.Drawing.Color.FromArgb(100, 255, 255, 255);
+			this.Btn_Print.BorderInnerWidth = 0;
+			this.Btn_Print.BorderMargin = 5;
+			this.Btn_Print.BorderOuterColor1 = System.Drawing.Color.White;
+			this.Btn_Print.BorderOuterColor2 = System.Drawing.Color.Silver;
+			this.Btn_Print.BorderOuterWidth = 1;
+			this.Btn_Print.BottomColor1 = System.Drawing.Color.Silver;
+			this.Btn_Print.BottomColor2 = System.Drawing.Color.Gainsboro;
+			this.Btn_Print.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
+			this.Btn_Print.CornerAngle = 0;
+			this.Btn_Print.Cursor = System.Windows.Forms.Cursors.Hand;
+			this.Btn_Print.DefaultRendering = GlassCtrl.TDefaultRendering.DrawAll;
+			this.Btn_Print.Dock = System.Windows.Forms.DockStyle.Left;
+			this.Btn_Print.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.Btn_Print.GlowColor = System.Drawing.Color.AliceBlue;
+			this.Btn_Print.Image = ((System.Drawing.Bitmap)(resources.GetObject("Btn_Print.Image")));
+			this.Btn_Print.Image2TextSpacing = 0;
+			this.Btn_Print.ImageBlink = false;
+			this.Btn_Print.ImageBlinkInterval = 700;
+			this.Btn_Print.Location = new System.Drawing.Point(100, 0);
+			this.Btn_Print.Margin = new System.Windows.Forms.Padding(0);
+			this.Btn_Print.Name = "Btn_Print";
+			this.Btn_Print.Orientation = GlassCtrl.TOrientation.Horizontal;
+			this.Btn_Print.OverRendering = GlassCtrl.TOverRendering.DrawGlow;
+			this.Btn_Print.Size = new System.Drawing.Size(30, 20);
+			this.Btn_Print.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+			this.Btn_Print.Style = GlassCtrl.TStyle.Vista;
+			this.Btn_Print.SubText = "";
+			this.Btn_Print.SubTextColor = System.Drawing.Color.Black;
+			this.Btn_Print.SubTextFont = new System.Drawing.Font("Arial", 10F);
+			this.Btn_Print.SubTextShadowColor = System.Drawing.Color.FromArgb(50, 0, 0, 0);
+			this.Btn_Print.SubTextShadowDepth = 0;
+			this.Btn_Print.TabIndex = 39;
+			this.Btn_Print.TabStop = false;
+			this.Btn_Print.Tag = "BottomForm";
+			this.Btn_Print.Text2SubTextSpacing = 0;
+			this.Btn_Print.TextBlink = false;
+			this.Btn_Print.TextBlinkInterval = 700;
+			this.Btn_Print.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+			this.Btn_Print.TextRendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
+			this.Btn_Print.TextShadowColor = System.Drawing.Color.FromArgb(50, 0, 0, 0);
+			this.Btn_Print.TextShadowDepth = 0;
+			this.ToolTip_Std.SetToolTip(this.Btn_Print, "Imprimer");
+			this.Btn_Print.TopColor1 = System.Drawing.Color.WhiteSmoke;
+			this.Btn_Print.TopColor2 = System.Drawing.Color.LightGray;
+			this.Btn_Print.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Btn_Print_MouseClick);
+			// 
+			// Pan_Sep_Print
+			// 
+			this.Pan_Sep_Print.Alignment = GlassCtrl.TAlignment.MiddleCenter;
+			this.Pan_Sep_Print.BackColor = System.Drawing.Color.Transparent;
+			this.Pan_Sep_Print.BorderInnerColor1 = System.Drawing.Color.FromArgb(100, 255, 255, 255);
+			this.Pan_Sep_Print.BorderInnerColor2 = System.Drawing.Color.FromArgb(100, 255, 255, 255);
+			this.Pan_Sep_Print.BorderInnerWidth = 0;
+			this.Pan_Sep_Print.BorderMargin = 5;
+			this.Pan_Sep_Print.BorderOuterColor1 = System.Drawing.Color.White;
+			this.Pan_Sep_Print.BorderOuterColor2 = System.Drawing.Color.Silver;
+			this.Pan_Sep_Print.BorderOuterWidth = 1;
+			this.Pan_Sep_Print.BottomColor1 = System.Drawing.Color.Silver;
+			this.Pan_Sep_Print.BottomColor2 = System.Drawing.Color.Gainsboro;
+			this.Pan_Sep_Print.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
+			this.Pan_Sep_Print.CornerAngle = 0;
+			this.Pan_Sep_Print.Dock = System.Windows.Forms.DockStyle.Left;
+			this.Pan_Sep_Print.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.Pan_Sep_Print.Image = null;
+			this.Pan_Sep_Print.Image2TextSpacing = 0;
+			this.Pan_Sep_Print.ImageBlink = false;
+			this.Pan_Sep_Print.ImageBlinkInterval = 700;
+			this.Pan_Sep_Print.Location = new System.Drawing.Point(90, 0);
+			this.Pan_Sep_Print.Margin = new System.Windows.Forms.Padding(0);
+			this.Pan_Sep_Print.Name = "Pan_Sep_Print";
+			this.Pan_Sep_Print.Orientation = GlassCtrl.TOrientation.Horizontal;
+			this.Pan_Sep_Print.Size = new System.Drawing.Size(10, 20);
+			this.Pan_Sep_Print.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+			this.Pan_Sep_Print.Style = GlassCtrl.TStyle.Vista;
+			this.Pan_Sep_Print.SubText = "";
+			this.Pan_Sep_Print.SubTextColor = System.Drawing.Color.Black;
+			this.Pan_Sep_Print.SubTextFont = new System.Drawing.Font("Arial", 10F);
+			this.Pan_Sep_Print.TabIndex = 40;
+			this.Pan_Sep_Print.Tag = "BottomForm";
+			this.Pan_Sep_Print.Text2SubTextSpacing = 0;
+			this.Pan_Sep_Print.TextBlink = false;
+			this.Pan_Sep_Print.TextBlinkInterval = 700;
+			this.Pan_Sep_Print.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+			this.Pan_Sep_Print.TextRendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
+			this.Pan_Sep_Print.TextShadowColor = System.Drawing.Color.FromArgb(50, 0, 0, 0);
+			this.Pan_Sep_Print.TextShadowDepth = 0;
+			this.Pan_Sep_Print.TopColor1 = System.Drawing.Color.WhiteSmoke;
+			this.Pan_Sep_Print.TopColor2 = System.Drawing.Color.LightGray;
+			// 
+			// Btn_Delete
+			// 
+			this.Btn_Delete.Alignment = GlassCtrl.TAlignment.MiddleCenter;
+			this.Btn_Delete.BackColor = System.Drawing.Color.Transparent;
+			this.Btn_Delete.BorderInnerColor1 = System.Drawing.Color.FromArgb(100, 255, 255, 255);
+			this.Btn_Delete.BorderInnerColor2 = System.Drawing.Color.FromArgb(100, 255, 255, 255);
+			this.Btn_Delete.BorderInnerWidth = 0;
+			this.Btn_Delete.BorderMargin = 5;
+			this.Btn_Delete.BorderOuterColor1 = System.Drawing.Color.White;
+			this.Btn_Delete.BorderOuterColor2 = System.Drawing.Color.Silver;
+			this.Btn_Delete.BorderOuterWidth = 1;
+			this.Btn_Delete.BottomColor1 = System.Drawing.Color.Silver;
+			this.Btn_Delete.BottomColor2 = System.Drawing.Color.Gainsboro;
+			this.Btn_Delete.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
+			this.Btn_Delete.CornerAngle = 0;
+			this.Btn_Delete.Cursor = System.Windows.Forms.Cursors.Hand;
+			this.Btn_Delete.DefaultRendering = GlassCtrl.TDefaultRendering.DrawAll;
+			this.Btn_Delete.Dock = System.Windows.Forms.DockStyle.Left;
+			this.Btn_Delete.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.Btn_Delete.GlowColor = System.Drawing.Color.AliceBlue;
+			this.Btn_Delete.Image = ((System.Drawing.Bitmap)(resources.GetObject("Btn_Delete.Image")));
+			this.Btn_Delete.Image2TextSpacing = 2;
+			this.Btn_Delete.ImageBlink = false;
+			this.Btn_Delete.ImageBlinkInterval = 700;
+			this.Btn_Delete.Location = new System.Drawing.Point(60, 0);
+			this.Btn_Delete.Margin = new System.Windows.Forms.Padding(0);
+			this.Btn_Delete.Name = "Btn_Delete";
+			this.Btn_Delete.Orientation = GlassCtrl.TOrientation.Horizontal;
+			this.Btn_Delete.OverRendering = GlassCtrl.TOverRendering.DrawGlow;
+			this.Btn_Delete.Size = new System.Drawing.Size(30, 20);
+			this.Btn_Delete.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+			this.Btn_Delete.Style = GlassCtrl.TStyle.Vista;
+			this.Btn_Delete.SubText = "";
+			this.Btn_Delete.SubTextColor = System.Drawing.Color.Black;
+			this.Btn_Delete.SubTextFont = new System.Drawing.Font("Arial", 10F);
+			this.Btn_Delete.SubTextShadowColor = System.Drawing.Color.FromArgb(50, 0, 0, 0);
+			this.Btn_Delete.SubTextShadowDepth = 0;
+			this.Btn_Delete.TabIndex = 38;
+			this.Btn_Delete.TabStop = false;
+			this.Btn_Delete.Tag = "BottomForm";
+			this.Btn_Delete.Text2SubTextSpacing = 0;
+			this.Btn_Delete.TextBlink = false;
+			this.Btn_Delete.TextBlinkInterval = 700;
+			this.Btn_Delete.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+			this.Btn_Delete.TextRendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
+			this.Btn_Delete.TextShadowColor = System.Drawing.Color.FromArgb(50, 0, 0, 0);
+			this.Btn_Delete.TextShadowDepth = 0;
+			this.ToolTip_Std.SetToolTip(this.Btn_Delete, "Supprimer");
+			this.Btn_Delete.TopColor1 = System.Drawing.Color.WhiteSmoke;
+			this.Btn_Delete.TopColor2 = System.Drawing.Color.LightGray;
+			// 
+			// Btn_Edit
+			// 
+			this.Btn_Edit.Alignment = GlassCtrl.TAlignment.MiddleCenter;
+			this.Btn_Edit.BackColor = System.Drawing.Color.Transparent;
+			this.Btn_Edit.BorderInnerColor1 = System.Drawing.Color.FromArgb(100, 255, 255, 255);
+			this.Btn_Edit.BorderInnerColor2 = System.Drawing.Color.FromArgb(100, 255, 255, 255);
+			this.Btn_Edit.BorderInnerWidth = 0;
+			this.Btn_Edit.BorderMargin = 5;
+			this.Btn_Edit.BorderOuterColor1 = System.Drawing.Color.White;
+			this.Btn_Edit.BorderOuterColor2 = System.Drawing.Color.Silver;
+			this.Btn_Edit.BorderOuterWidth = 1;
+			this.Btn_Edit.BottomColor1 = System.Drawing.Color.Silver;
+			this.Btn_Edit.BottomColor2 = System.Drawing.Color.Gainsboro;
+			this.Btn_Edit.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
+			this.Btn_Edit.CornerAngle = 0;
+			this.Btn_Edit.Cursor = System.Windows.Forms.Cursors.Hand;
+			this.Btn_Edit.DefaultRendering = GlassCtrl.TDefaultRendering.DrawAll;
+			this.Btn_Edit.Dock = System.Windows.Forms.DockStyle.Left;
+			this.Btn_Edit.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.Btn_Edit.GlowColor = System.Drawing.Color.AliceBlue;
+			this.Btn_Edit.Image = ((System.Drawing.Bitmap)(resources.GetObject("Btn_Edit.Image")));
+			this.Btn_Edit.Image2TextSpacing = 2;
+			this.Btn_Edit.ImageBlink = false;
+			this.Btn_Edit.ImageBlinkInterval = 700;
+			this.Btn_Edit.Location = new System.Drawing.Point(30, 0);
+			this.Btn_Edit.Margin = new System.Windows.Forms.Padding(0);
+			this.Btn_Edit.Name = "Btn_Edit";
+			this.Btn_Edit.Orientation = GlassCtrl.TOrientation.Horizontal;
+			this.Btn_Edit.OverRendering = GlassCtrl.TOverRendering.DrawGlow;
+			this.Btn_Edit.Size = new System.Drawing.Size(30, 20);
+			this.Btn_Edit.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+			this.Btn_Edit.Style = GlassCtrl.TStyle.Vista;
+			this.Btn_Edit.SubText = "";
+			this.Btn_Edit.SubTextColor = System.Drawing.Color.Black;
+			this.Btn_Edit.SubTextFont = new System.Drawing.Font("Arial", 10F);
+			this.Btn_Edit.SubTextShadowColor = System.Drawing.Color.FromArgb(50, 0, 0, 0);
+			this.Btn_Edit.SubTextShadowDepth = 0;
+			this.Btn_Edit.TabIndex = 37;
+			this.Btn_Edit.TabStop = false;
+			this.Btn_Edit.Tag = "BottomForm";
+			this.Btn_Edit.Text2SubTextSpacing = 0;
+			this.Btn_Edit.TextBlink = false;
+			this.Btn_Edit.TextBlinkInterval = 700;
+			this.Btn_Edit.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+			this.Btn_Edit.TextRendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
+			this.Btn_Edit.TextShadowColor = System.Drawing.Color.FromArgb(50, 0, 0, 0);
+			this.Btn_Edit.TextShadowDepth = 0;
+			this.ToolTip_Std.SetToolTip(this.Btn_Edit, "Modifier");
+			this.Btn_Edit.TopColor1 = System.Drawing.Color.WhiteSmoke;
+			this.Btn_Edit.TopColor2 = System.Drawing.Color.LightGray;
+			// 
+			// Btn_Add
+			// 
+			this.Btn_Add.Alignment = GlassCtrl.TAlignment.MiddleCenter;
+			this.Btn_Add.BackColor = System.Drawing.Color.Transparent;
+			this.Btn_Add.BorderInnerColor1 = System.Drawing.Color.FromArgb(100, 255, 255, 255);
+			this.Btn_Add.BorderInnerColor2 = System.Drawing.Color.FromArgb(100, 255, 255, 255);
+			this.Btn_Add.BorderInnerWidth = 0;
+			this.Btn_Add.BorderMargin = 5;
+			this.Btn_Add.BorderOuterColor1 = System.Drawing.Color.White;
+			this.Btn_Add.BorderOuterColor2 = System.Drawing.Color.Silver;
+			this.Btn_Add.BorderOuterWidth = 1;
+			this.Btn_Add.BottomColor1 = System.Drawing.Color.Silver;
+			this.Btn_Add.BottomColor2 = System.Drawing.Color.Gainsboro;
+			this.Btn_Add.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
+			this.Btn_Add.CornerAngle = 0;
+			this.Btn_Add.Cursor = System.Windows.Forms.Cursors.Hand;
+			this.Btn_Add.DefaultRendering = GlassCtrl.TDefaultRendering.DrawAll;
+			this.Btn_Add.Dock = System.Windows.Forms.DockStyle.Left;
+			this.Btn_Add.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.Btn_Add.GlowColor = System.Drawing.Color.AliceBlue;
+			this.Btn_Add.Image = ((System.Drawing.Bitmap)(resources.GetObject("Btn_Add.Image")));
+			this.Btn_Add.Image2TextSpacing = 2;
+			this.Btn_Add.ImageBlink = false;
+			this.Btn_Add.ImageBlinkInterval = 700;
+			this.Btn_Add.Location = new System.Drawing.Point(0, 0);
+			this.Btn_Add.Margin = new System.Windows.Forms.Padding(0);
+			this.Btn_Add.Name = "Btn_Add";
+			this.Btn_Add.Orientation = GlassCtrl.TOrientation.Horizontal;
+			this.Btn_Add.OverRendering = GlassCtrl.TOverRendering.DrawGlow;
+			this.Btn_Add.Size = new System.Drawing.Size(30, 20);
+			this.Btn_Add.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+			this.Btn_Add.Style = GlassCtrl.TStyle.Vista;
+			this.Btn_Add.SubText = "";
+			this.Btn_Add.SubTextColor = System.Drawing.Color.Black;
+			this.Btn_Add.SubTextFont = new System.Drawing.Font("Arial", 10F);
+			this.Btn_Add.SubTextShadowColor = System.Drawing.Color.FromArgb(50, 0, 0, 0);
+			this.Btn_Add.SubTextShadowDepth = 0;
+			this.Btn_Add.TabIndex = 36;
+			this.Btn_Add.TabStop = false;
+			this.Btn_Add.Tag = "BottomForm";
+			this.Btn_Add.Text2SubTextSpacing = 0;
+			this.Btn_Add.TextBlink = false;
+			this.Btn_Add.TextBlinkInterval = 700;
+			this.Btn_Add.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+			this.Btn_Add.TextRendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
+			this.Btn_Add.TextShadowColor = System.Drawing.Color.FromArgb(50, 0, 0, 0);
+			this.Btn_Add.TextShadowDepth = 0;
+			this.ToolTip_Std.SetToolTip(this.Btn_Add, "Ajouter");
+			this.Btn_Add.TopColor1 = System.Drawing.Color.WhiteSmoke;
+			this.Btn_Add.TopColor2 = System.Drawing.Color.LightGray;
+			// 
+			// Btn_Close
+			// 
+			this.Btn_Close.Alignment = GlassCtrl.TAlignment.MiddleCenter;
+			this.Btn_Close.BackColor = System.Drawing.Color.Transparent;
+			this.Btn_Close.BorderInnerColor1 = System.Drawing.Color.FromArgb(100, 255, 255, 255);
+			this.Btn_Close.BorderInnerColor2 = System.Drawing.Color.FromArgb(100, 255, 255, 255);
+			this.Btn_Close.BorderInnerWidth = 0;
+			this.Btn_Close.BorderMargin = 5;
+			this.Btn_Close.BorderOuterColor1 = System.Drawing.Color.White;
+			this.Btn_Close.BorderOuterColor2 = System.Drawing.Color.Silver;
+			this.Btn_Close.BorderOuterWidth = 1;
+			this.Btn_Close.BottomColor1 = System.Drawing.Color.Silver;
+			this.Btn_Close.BottomColor2 = System.Drawing.Color.Gainsboro;
+			this.Btn_Close.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
+			this.Btn_Close.CornerAngle = 0;
+			this.Btn_Close.Cursor = System.Windows.Forms.Cursors.Hand;
+			this.Btn_Close.DefaultRendering = GlassCtrl.TDefaultRendering.DrawAll;
+			this.Btn_Close.Dock = System.Windows.Forms.DockStyle.Right;
+			this.Btn_Close.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.Btn_Close.GlowColor = System.Drawing.Color.AliceBlue;
+			this.Btn_Close.Image = ((System.Drawing.Bitmap)(resources.GetObject("Btn_Close.Image")));
+			this.Btn_Close.Image2TextSpacing = 2;
+			this.Btn_Close.ImageBlink = false;
+			this.Btn_Close.ImageBlinkInterval = 700;
+			this.Btn_Close.Location = new System.Drawing.Point(878, 0);
+			this.Btn_Close.Margin = new System.Windows.Forms.Padding(0);
+			this.Btn_Close.Name = "Btn_Close";
+			this.Btn_Close.Orientation = GlassCtrl.TOrientation.Horizontal;
+			this.Btn_Close.OverRendering = GlassCtrl.TOverRendering.DrawGlow;
+			this.Btn_Close.Size = new System.Drawing.Size(86, 20);
+			this.Btn_Close.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+			this.Btn_Close.Style = GlassCtrl.TStyle.Vista;
+			this.Btn_Close.SubText = "";
+			this.Btn_Close.SubTextColor = System.Drawing.Color.Black;
+			this.Btn_Close.SubTextFont = new System.Drawing.Font("Arial", 10F);
+			this.Btn_Close.SubTextShadowColor = System.Drawing.Color.FromArgb(50, 0, 0, 0);
+			this.Btn_Close.SubTextShadowDepth = 0;
+			this.Btn_Close.TabIndex = 35;
+			this.Btn_Close.TabStop = false;
+			this.Btn_Close.Tag = "BottomForm";
+			this.Btn_Close.Text = "Fermer";
+			this.Btn_Close.Text2SubTextSpacing = 0;
+			this.Btn_Close.TextBlink = false;
+			this.Btn_Close.TextBlinkInterval = 700;
+			this.Btn_Close.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+			this.Btn_Close.TextRendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
+			this.Btn_Close.TextShadowColor = System.Drawing.Color.FromArgb(50, 0, 0, 0);
+			this.Btn_Close.TextShadowDepth = 0;
+			this.Btn_Close.TopColor1 = System.Drawing.Color.WhiteSmoke;
+			this.Btn_Close.TopColor2 = System.Drawing.Color.LightGray;
+			this.Btn_Close.Click += new System.EventHandler(this.Btn_Close_Click);
+			// 
+			// Menu_Report
+			// 
+			this.Menu_Report.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+			this.Menu_Report_List,
+			this.Menu_Report_Fich});
+			this.Menu_Report.Name = "ContextMenu_Img";
+			this.Menu_Report.Size = new System.Drawing.Size(165, 48);
+			// 
+			// Menu_Report_List
+			// 
+			this.Menu_Report_List.Enabled = false;
+			this.Menu_Report_List.Image = ((System.Drawing.Image)(resources.GetObject("Menu_Report_List.Image")));
+			this.Menu_Report_List.ImageTransparentColor = System.Drawing.Color.Fuchsia;
+			this.Menu_Report_List.Name = "Menu_Report_List";
+			this.Menu_Report_List.Size = new System.Drawing.Size(164, 22);
+			this.Menu_Report_List.Text = "Imprimer la &liste";
+			// 
+			// Menu_Report_Fich
+			// 
+			this.Menu_Report_Fich.Enabled = false;
+			this.Menu_Report_Fich.Image = ((System.Drawing.Image)(resources.GetObject("Menu_Report_Fich.Image")));
+			this.Menu_Report_Fich.ImageTransparentColor = System.Drawing.Color.Fuchsia;
+			this.Menu_Report_Fich.Name = "Menu_Report_Fich";
+			this.Menu_Report_Fich.Size = new System.Drawing.Size(164, 22);
+			this.Menu_Report_Fich.Text = "Imprimer la &fiche";
+			// 
+			// List_Contract
+			// 
+			this.List_Contract.AdjustedColumnSize = "";
+			this.List_Contract.AlphaCharFilter = "";
+			this.List_Contract.ControlAdd = this.Btn_Add;
+			this.List_Contract.ControlDelete = this.Btn_Delete;
+			this.List_Contract.ControlEdit = this.Btn_Edit;
+			this.List_Contract.ControlPrintFich = this.Menu_Report_Fich;
+			this.List_Contract.ControlPrintList = this.Menu_Report_List;
+			this.List_Contract.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.List_Contract.DoubleClickEdit = true;
+			this.List_Contract.Id = -1;
+			this.List_Contract.Location = new System.Drawing.Point(0, 0);
+			this.List_Contract.Name = "List_Contract";
+			this.List_Contract.OwnerId = -1;
+			this.List_Contract.PropertyId = -1;
+			this.List_Contract.ShowContextMenuStrip = true;
+			this.List_Contract.Size = new System.Drawing.Size(964, 492);
+			this.List_Contract.State = GaldaNix.Components.ContractListState.All;
+			this.List_Contract.TabIndex = 19;
+			this.List_Contract.TenantId = -1;
+			this.List_Contract.VisibleColumns = new string[0];
+			// 
+			// EnterContractList
+			// 
+			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+			this.ClientSize = new System.Drawing.Size(964, 512);
+			this.Controls.Add(this.List_Contract);
+			this.Controls.Add(this.Pan_BottomDlg);
+			this.MaximizeBox = false;
+			this.MinimizeBox = false;
+			this.Name = "EnterContractList";
+			this.ShowIcon = false;
+			this.ShowInTaskbar = false;
+			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+			this.Text = "Liste des contrats";
+			this.Load += new System.EventHandler(this.List_Load);
+			this.Pan_BottomDlg.ResumeLayout(false);
+			this.Menu_Report.ResumeLayout(false);
+			this.ResumeLayout(false);
+		}
+
+		private System.Windows.Forms.Panel Pan_BottomDlg;
+		private GlassCtrl.GlassBtn Btn_Add;
+		private GlassCtrl.GlassPanel Pan_Space;
+		private GlassCtrl.GlassBtn Btn_Close;
+		private GlassCtrl.GlassBtn Btn_Delete;
+		private GlassCtrl.GlassBtn Btn_Edit;
+		private GlassCtrl.GlassBtn Btn_Print;
+		private System.Windows.Forms.ContextMenuStrip Menu_Report;
+		private System.Windows.Forms.ToolStripMenuItem Menu_Report_Fich;
+		private System.Windows.Forms.ToolStripMenuItem Menu_Report_List;
+		private GlassCtrl.GlassPanel Pan_Sep_Print;
+		private System.Windows.Forms.ToolTip ToolTip_Std;
+		internal GaldaNix.Components.ContractListCtrl List_Contract;
+	}
+}

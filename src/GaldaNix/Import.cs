@@ -1,0 +1,9 @@
+namespace GaldaNix
+{
+    /// <summary>
+    /// Empty class with no members.
+    /// </summary>
+    public class Import
+    {
+    }
+}
