@@ -9,6 +9,7 @@ using System.ComponentModel;
 using GfxLib;
 using CommonLib;
 using Screen = GfxLib.Screen;
+using Font = System.Drawing.Font;
 
 namespace AgendaCtrl
 {

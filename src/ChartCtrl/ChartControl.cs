@@ -4,8 +4,8 @@ namespace ChartCtrl {
 	using System.Drawing;
 	using System.Windows.Forms;
 
-  using Data;
-  using Graphic;
+  using static Data;
+  using static Graphic;
 
 	#region Types used
 	//--------

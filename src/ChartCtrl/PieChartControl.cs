@@ -2,10 +2,10 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using ChartCtrl.Data;
+using static ChartCtrl.Data;
 using GfxLib;
 using System.ComponentModel;
-using ChartCtrl.Graphic;
+using static ChartCtrl.Graphic;
 using System.Collections;
 
 

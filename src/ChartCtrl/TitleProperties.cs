@@ -1,5 +1,5 @@
 using System;
-using GfxLib.Screen;
+using static GfxLib.Screen;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;

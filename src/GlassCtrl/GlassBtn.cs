@@ -7,7 +7,6 @@ using System.Drawing.Drawing2D;
 
 using System.ComponentModel;
 using System.ComponentModel.Design;
-using GfxLib.Maths;
 
 namespace GlassCtrl
 {

@@ -3,7 +3,7 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
-using GfxLib.Screen;
+using static GfxLib.Screen;
 
 namespace MiscCtrl
 {

@@ -5,6 +5,7 @@ using System;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using System.Drawing;
+using System.Drawing.Text;
 using System.ComponentModel;
 using System.Collections.Generic;
 #endregion

@@ -5,7 +5,7 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Text;
 using System.ComponentModel;
 using GfxLib;
-using Ctrls.Properties;
+using static Ctrls.Properties;
 
 
 namespace MiscCtrl

@@ -8,6 +8,7 @@ using System.Net.Mime;
 using System.Net.NetworkInformation;
 
 using AppLib;
+using Application = System.Windows.Forms.Application;
 
 
 namespace NetLib

@@ -57,7 +57,7 @@ namespace ReportLib
     }
 
     //-------------------------------
-    public void AddInReport(String AReportName, String ANodeText, String ANodeName, String ANodeContent)
+    public void AddInReport(String AReportName, String ANodeText, String ANodeName, String ANodeContent = "")
     {
       // If several reports share the name, the first one wins. An unknown report is silently
       // ignored.

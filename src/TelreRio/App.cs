@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using GfxLib.Color;
-using WinAPI.SHELL.SHFOLDER;
 
 namespace TelreRio
 {

@@ -1,0 +1,7 @@
+namespace AppLib
+{
+    /// <summary>
+    /// Type de licence du logiciel.
+    /// </summary>
+    public enum TLicence { Shareware, Freeware, Interne };
+}
