@@ -371,9 +371,10 @@ namespace AppLib
             /// </summary>
             public static Path.DataLocationDir GetDataLoc(string _SoftwareRegKey)
             {
-                // The default is Root when nothing is stored. The stored integer is cast straight
-                // to the enum, so the order of the enum members must not change.
-                Path.DataLocationDir lReturn = (Path.DataLocationDir)RegistryLib.Value.Read((_SoftwareRegKey != "" ? _SoftwareRegKey : AppData.SoftwareRegKey) + "\\Data", "DataLoc", System.Convert.ToInt32(Path.DataLocationDir.Root));
+                // When nothing is stored, the location already set is kept (Root, or the one the
+                // DataDir.ini file gives). The stored integer is cast straight to the enum, so the
+                // order of the enum members must not change.
+                Path.DataLocationDir lReturn = (Path.DataLocationDir)RegistryLib.Value.Read((_SoftwareRegKey != "" ? _SoftwareRegKey : AppData.SoftwareRegKey) + "\\Data", "DataLoc", System.Convert.ToInt32(AppData.DataLocationDir));
                 // Directory mode with no stored folder has nowhere to point, so it falls back to
                 // Root.
                 if (lReturn == Path.DataLocationDir.Directory)

@@ -10,14 +10,15 @@ using GfxLib;
 using XmlLib;
 using AppLib;
 using DataBaseLib;
-using DataBaseLib.DB;
-using DataBaseLib.Sql.SQLite;
+using static DataBaseLib.DB;
+using static DataBaseLib.Sql.SQLite;
 using ReportLib;
 using NetLib;
 using MiscCtrl;
 using System.Xml;
 using BradaTra.Components;
 using Time = CommonLib.DatesTimes.Time;
+using Misc = AppLib.Misc;
 
 namespace BradaTra
 {

@@ -7,7 +7,7 @@ using CommonLib;
 using MiscCtrl;
 using GlassCtrl;
 using DataBaseLib;
-using Ctrls.Properties;
+using static Ctrls.Properties;
 
 namespace BradaTra
 {
@@ -275,7 +275,7 @@ namespace BradaTra
 
 		private void Btn_Delete_Click(object sender, EventArgs e)
 		{
-			if ( Dialog.ConfirmMsg( "Avertissement !!", "Confirmez-vous la suppression de cet anniversaire ?", false ) == true )
+			if ( CommonLib.Dialog.ConfirmMsg( "Avertissement !!", "Confirmez-vous la suppression de cet anniversaire ?", false ) == true )
 			{
 				if ( AnniversaryId != -1 )
 				{

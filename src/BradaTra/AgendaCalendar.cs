@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using CommonLib;
-using GfxLib.Screen;
+using static GfxLib.Screen;
 using AppLib;
 using GlassCtrl;
 using BradaTra.Components;
@@ -40,7 +40,7 @@ namespace BradaTra
 
             // Runs after InitializeComponent, because the controls and components it scales must
             // already exist.
-            Screen.Scale.Factor.Controls.Set(Controls, components);
+            GfxLib.Screen.Scale.Factor.Controls.Set(Controls, components);
         }
 
         // **********************************************************

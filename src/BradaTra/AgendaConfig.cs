@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
-using Agenda.Properties.Data;
-using Agenda;
+using static BradaTra.Agenda.Properties.Data;
+using static BradaTra.Agenda;
 
 namespace BradaTra
 {

@@ -131,9 +131,9 @@ namespace BradaTra
                 // the cast accepts is passed to GetTitle as it is.
                 if (openSQL.GetField("Priority") != DBNull.Value) Priority = Agenda.Priority.GetTitle((Agenda.Priority.Item)System.Convert.ToInt32(openSQL.GetField("Priority")));
                 if (openSQL.GetField("Category") != DBNull.Value) Category = openSQL.GetField("Category").ToString();
-                if (openSQL.GetField("Alarm") != DBNull.Value)
+                if (openSQL.GetField("Alarm_Active") != DBNull.Value)
                 {
-                    if (System.Convert.ToBoolean(openSQL.GetField("Alarm")) == true)
+                    if (System.Convert.ToBoolean(openSQL.GetField("Alarm_Active")) == true)
                     {
                         if (openSQL.GetField("Alarm_AtTime") != DBNull.Value)
                         {
@@ -152,9 +152,9 @@ namespace BradaTra
                         }
                     }
                 }
-                if (openSQL.GetField("Repeat") != DBNull.Value)
+                if (openSQL.GetField("Repeat_Active") != DBNull.Value)
                 {
-                    if (System.Convert.ToBoolean(openSQL.GetField("Repeat")) == true)
+                    if (System.Convert.ToBoolean(openSQL.GetField("Repeat_Active")) == true)
                     {
                         if (openSQL.GetField("Repeat_Value") != DBNull.Value && openSQL.GetField("Repeat_Unit") != DBNull.Value)
                         {

@@ -1,7 +1,6 @@
 using System;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using AppLib;
-using AppLib.DateControl;
 
 namespace BradaTra
 {
@@ -90,6 +89,7 @@ namespace BradaTra
                         // min gives a day part and a minute part only.
                         if (_Date <= _StartDate)
                         {
+                            S = "";
                             TimeSpan Ts = (_StartDate - _Date);
                             if (Ts.Days > 0) { S += Ts.Days.ToString() + " jour" + (Ts.Days > 1 ? "s" : ""); }
                             if (Ts.Hours > 0) { if (S != "") S += "\r\n"; S += Ts.Hours.ToString() + " heure" + (Ts.Hours > 1 ? "s" : ""); }

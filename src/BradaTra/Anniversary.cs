@@ -1,4 +1,3 @@
-using CommonLib.Mail;
 using System;
 using System.Collections.Generic;
 using System.Data;

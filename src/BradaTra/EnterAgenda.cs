@@ -1,14 +1,13 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using DataBaseLib.DB;
-using DataBaseLib.Sql;
-using CommonLib.DatesTimes;
+using static DataBaseLib.DB;
+using static DataBaseLib.Sql;
+using static CommonLib.DatesTimes;
 using MiscCtrl;
 using AppLib;
-using CommonLib.DataType;
-using DataBaseLib.Tree;
 using System.Reflection;
+using Application = System.Windows.Forms.Application;
 
 namespace BradaTra
 {

@@ -6,7 +6,6 @@ using System.Drawing.Drawing2D;
 using GlassCtrl;
 using MiscCtrl;
 using GfxLib;
-using UILib;
 using Ctrls;
 using AppLib;
 

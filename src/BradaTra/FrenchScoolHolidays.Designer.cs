@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 
 using Ctrls;
-using GfxLib.Screen.DPI;
 using MiscCtrl;
 using GlassCtrl;
 

@@ -4,33 +4,18 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using GfxLib;
-using GfxLib.Screen.DPI;
-using PrintingLib;
-using Logic.Agenda;
 
 using BradaTra;
-using BradaTra.Statistics;
-using BradaTra.Project;
-using BradaTra.Users;
 using BradaTra.Components;
-using BradaTra.IsDialog;
 
 using DataBaseLib;
-using DataBaseLib.Engine;
-using DataBaseLib.Data;
-using DataBaseLib.DB;
-using DataBaseLib.DB.Provider;
+using static DataBaseLib.DB;
 
-using CommonDialogs;
 
-using Serialization;
 
 using Ctrls;
 using MiscCtrl;
 using GlassCtrl;
-using DataGridViewLib;
-using Ado;
-using Bezier;
 using System.ComponentModel;
 using System.Drawing.Drawing2D;
 

@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using CommonLib;
-using GfxLib.Cursors;
-using Priritro70;
-using galdaNix;
 using MiscCtrl;
 using BradaTra.Components;
 

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Alarm;
+using static BradaTra.Alarm;
 using BradaTra;
 using CommonLib;
 

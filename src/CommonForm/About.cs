@@ -9,13 +9,14 @@ namespace CommonForm
     using System.Windows.Forms;
     using global::AppLib;
     using global::CommonLib;
-    using global::CommonLib.SystemMisc;
+    using static global::CommonLib.SystemMisc;
     using global::DataBaseLib;
     using global::EncryptionLib;
     using global::SharewareLib;
     using AppLib;
     using DataBaseLib;
     using Microsoft.Win32;
+    using Version = System.Version;
 
     public partial class About : Form
     {

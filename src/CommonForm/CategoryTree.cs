@@ -5,8 +5,9 @@ using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using System.Drawing.Text;
 using System.ComponentModel;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using CommonLib;
+using Font = System.Drawing.Font;
 
 namespace CommonForm
 {

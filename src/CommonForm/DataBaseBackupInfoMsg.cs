@@ -6,9 +6,7 @@ using Ctrls;
 using AppLib;
 using RegistryLib;
 using DataBaseLib;
-using ImageLib;
 using CommonLib;
-using VectorLib;
 
 namespace CommonForm
 {

@@ -7,9 +7,10 @@ using CommonLib;
 using XmlLib;
 using MiscCtrl;
 using AppLib;
-using DataBaseLib.DB;
-using DataBaseLib.Sql;
-using DataBaseLib.IO;
+using static DataBaseLib.DB;
+using static DataBaseLib.Sql;
+using static DataBaseLib.IO;
+using Application = System.Windows.Forms.Application;
 
 #pragma warning disable 0108
 
@@ -203,7 +204,7 @@ namespace CommonForm
 
             string fileName = String.Empty;
 
-            fileName = Dialog.SaveTxt(fileName);
+            fileName = CommonLib.Dialog.SaveTxt(fileName);
 
             // An empty name means the save dialog was cancelled; no query is run and the dataset
             // is only disposed.

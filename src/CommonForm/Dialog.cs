@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using AppLib;
 using CommonLib;
 using DataBaseLib;
-using Types;
+using Application = System.Windows.Forms.Application;
 
 namespace CommonForm
 {

@@ -3,7 +3,7 @@ using System.IO;
 using System.Windows.Forms;
 using CommonLib;
 using DataBaseLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using EncryptionLib;
 
 namespace CommonForm {

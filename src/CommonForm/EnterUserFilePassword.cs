@@ -376,7 +376,7 @@ namespace CommonForm
 			this.Btn_Ok.Checked = true;
 			this.Btn_Ok.CheckedToolTip = "";
 			this.Btn_Ok.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
-			this.Btn_Ok.CornerAngle = ((uint)(8u));
+			this.Btn_Ok.CornerAngle = 8;
 			this.Btn_Ok.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.Btn_Ok.DefaultRendering = GlassCtrl.TDefaultRendering.BorderImageText;
 			this.Btn_Ok.DisableImage = null;
@@ -447,7 +447,7 @@ namespace CommonForm
 			this.Btn_Cancel.Checked = true;
 			this.Btn_Cancel.CheckedToolTip = "";
 			this.Btn_Cancel.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
-			this.Btn_Cancel.CornerAngle = ((uint)(8u));
+			this.Btn_Cancel.CornerAngle = 8;
 			this.Btn_Cancel.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.Btn_Cancel.DefaultRendering = GlassCtrl.TDefaultRendering.BorderImageText;
 			this.Btn_Cancel.DisableImage = null;

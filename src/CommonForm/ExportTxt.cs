@@ -243,7 +243,7 @@ namespace CommonForm
 			string sqlFields = string.Empty;
 			DataBaseLib.DB.QueryDataSet Qry = new DataBaseLib.DB.QueryDataSet();
 			string FileName = string.Empty;
-			FileName = Dialog.SaveTxt(FileName);
+			FileName = CommonLib.Dialog.SaveTxt(FileName);
 			if (FileName != "")
 			{
 				int NbreRecords = 0;

@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Xml;
 using System.IO;
-using Dialog;
 
 namespace CommonForm
 {

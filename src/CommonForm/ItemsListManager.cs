@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using CommonLib;
 using DataBaseLib;
-using Types;
 namespace CommonForm
 {
 	public class ItemsListManager : Form

@@ -196,11 +196,11 @@ namespace CommonForm
             this.Btn_Ok.BackColor = System.Drawing.Color.Transparent;
             this.Btn_Ok.BorderInnerColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
             this.Btn_Ok.BorderInnerColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
-            this.Btn_Ok.BorderInnerWidth = 0F;
+            this.Btn_Ok.BorderInnerWidth = 0;
             this.Btn_Ok.BorderMargin = 5;
             this.Btn_Ok.BorderOuterColor1 = System.Drawing.Color.White;
             this.Btn_Ok.BorderOuterColor2 = System.Drawing.Color.Silver;
-            this.Btn_Ok.BorderOuterWidth = 1F;
+            this.Btn_Ok.BorderOuterWidth = 1;
             this.Btn_Ok.BottomColor1 = System.Drawing.Color.Silver;
             this.Btn_Ok.BottomColor2 = System.Drawing.Color.Gainsboro;
             this.Btn_Ok.BottomRound = true;
@@ -267,11 +267,11 @@ namespace CommonForm
             this.Btn_Cancel.BackColor = System.Drawing.Color.Transparent;
             this.Btn_Cancel.BorderInnerColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
             this.Btn_Cancel.BorderInnerColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
-            this.Btn_Cancel.BorderInnerWidth = 0F;
+            this.Btn_Cancel.BorderInnerWidth = 0;
             this.Btn_Cancel.BorderMargin = 5;
             this.Btn_Cancel.BorderOuterColor1 = System.Drawing.Color.White;
             this.Btn_Cancel.BorderOuterColor2 = System.Drawing.Color.Silver;
-            this.Btn_Cancel.BorderOuterWidth = 1F;
+            this.Btn_Cancel.BorderOuterWidth = 1;
             this.Btn_Cancel.BottomColor1 = System.Drawing.Color.Silver;
             this.Btn_Cancel.BottomColor2 = System.Drawing.Color.Gainsboro;
             this.Btn_Cancel.BottomRound = true;

@@ -5,10 +5,12 @@ using System.Data.SQLite;
 using System.Drawing;
 using System.Windows.Forms;
 
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using AppLib;
 using CommonLib;
 using GfxLib;
+using Resources = CommonLib.Resources;
+using Tree = CommonLib.Tree;
 
 namespace CommonForm
 {
@@ -287,7 +289,7 @@ namespace CommonForm
 		{
 			if(TreeView.SelectedNode!=null)
 			{
-				if(Dialog.ConfirmMsg("Avertissement !!","Confirmez-vous la suppression de cette localisation ?","Delete_Location"))
+				if(CommonLib.Dialog.ConfirmMsg("Avertissement !!","Confirmez-vous la suppression de cette localisation ?","Delete_Location"))
 				{
 					// Only nodes already in the database get queued for deletion: the node's own
 					// Id, then its saved descendants. Unsaved children are skipped because their

@@ -8,7 +8,7 @@ namespace CommonForm
 	using System.Collections.Generic;
 
 	using CommonLib;
-	using DataBaseLib.DB;
+	using static DataBaseLib.DB;
 	using GfxLib;
 
 	public class LocationTree : System.Windows.Forms.Form

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using GfxLib;
 using CommonLib;
+using Font = System.Drawing.Font;
 
 namespace CommonForm {
   public class MultiQuerySelection : System.Windows.Forms.Form {

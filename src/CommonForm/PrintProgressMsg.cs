@@ -4,7 +4,6 @@ using System;
 using System.Drawing;
 using System.Drawing.Text;
 using System.Windows.Forms;
-using CommonTools;
 using MiscCtrl;
 
 #endregion

@@ -12,19 +12,15 @@ using PdfSharp.Pdf.IO;
 using Microsoft.Win32;
 
 using GfxLib;
-using CommonFct;
 using ScannerLib;
 using CommonLib;
 using PdfLib;
 
 using System.Drawing.Drawing2D;
-using ScannerLib.Config;
+using static ScannerLib.Config;
 using MiscCtrl;
 using GlassCtrl;
 using Ctrls;
-using Ctrls.Ext;
-using Dialog.MsgBox;
-using CommonBase;
 
 namespace CommonForm
 {

@@ -72,6 +72,9 @@ namespace CommonForm
             Img_Update.Checked = IsNewVersion;
             if (IsNewVersion)
                 Lab_Result.Text = "Une nouvelle version " + UpdateData.Version.ToString().Replace(",", ".") + " est disponible.";
+            // Version stays 0 when the server could not be read.
+            else if (UpdateData.Version == 0)
+                Lab_Result.Text = "La recherche de mise à jour n'a pas pu être effectuée.";
             else
                 Lab_Result.Text = "Vous utilisez la dernière version du logiciel.";
 

@@ -14,7 +14,6 @@ using CommonLib;
 using MiscCtrl;
 using GfxLib;
 
-using Dialog;
 
 namespace CommonForm {
   public partial class SelectImage : System.Windows.Forms.Form {

@@ -6,6 +6,8 @@ using System.Windows.Forms;
 using CommonLib;
 using SplashLib;
 using AppLib;
+using Font = System.Drawing.Font;
+using Application = System.Windows.Forms.Application;
 
 namespace CommonForm
 {

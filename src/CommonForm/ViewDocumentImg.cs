@@ -10,6 +10,7 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Drawing.Imaging;
 using GfxLib;
+using Application = System.Windows.Forms.Application;
 
 namespace CommonForm
 {
@@ -138,7 +139,7 @@ namespace CommonForm
         private void Btn_Save_Click(object sender, EventArgs e)
         {
             String LocSaveFileName = CommonLib.Strings.SpecCharReplaceByUnderScore(Title);
-            LocSaveFileName = Dialog.SaveImage(LocSaveFileName);
+            LocSaveFileName = CommonLib.Dialog.SaveImage(LocSaveFileName);
             // An empty string from the dialog means the user cancelled. The stored file is copied
             // as is, so rotations made in the viewer are not saved.
             if (LocSaveFileName != "") File.Copy(DataImgFileName, LocSaveFileName);

@@ -14,7 +14,7 @@ using AppLib;
 using CommonLib;
 using ReportLib;
 using DataBaseLib;
-using WindowsLib;
+using Application = System.Windows.Forms.Application;
 using GlassCtrl;
 using MiscCtrl;
 #endregion
@@ -297,7 +297,7 @@ namespace CommonForm
 			// The label has special characters replaced with underscores before it is offered as
 			// the default name. An empty result means the dialog was cancelled.
 			FileName=CommonLib.Strings.SpecCharReplaceByUnderScore(ImageLabel);
-			FileName=Dialog.SaveImage(FileName);
+			FileName=CommonLib.Dialog.SaveImage(FileName);
 			if(FileName!="")
 				System.IO.File.Copy(DataImgFileName,FileName);
 		}

@@ -53,7 +53,7 @@ namespace CommonForm
         {
             string FilePath = this.FullName;
             // An empty string from the dialog means the user cancelled, so nothing is copied.
-            FilePath = Dialog.SaveImage(FilePath);
+            FilePath = CommonLib.Dialog.SaveImage(FilePath);
             if (FilePath != "")
                 File.Copy(this.FileName, FilePath);
         }

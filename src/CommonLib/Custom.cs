@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DataBaseLib;
-using CommonForm.Dialog;
+using static CommonForm.Dialog;
 
 namespace CommonLib
 {

@@ -14,8 +14,8 @@ namespace CommonLib
     {
       string _Dir = @"C:\";
       // Falls back to the root of the drive that holds the system directory when no C drive
-      // exists.
-      if (!LogicalDriveExist("C")) { _Dir = Path.GetPathRoot(Environment.SystemDirectory); }
+      // exists. Mono gives no system directory, so the root of the user's folder is taken there.
+      if (!LogicalDriveExist("C")) { _Dir = Path.GetPathRoot(Environment.SystemDirectory != "" ? Environment.SystemDirectory : Environment.GetFolderPath(Environment.SpecialFolder.Personal)); }
       return (_Dir);
     }
     

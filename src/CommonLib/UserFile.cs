@@ -10,7 +10,7 @@ using PdfiumViewer;
 using PdfSharp.Pdf;
 using MiscCtrl;
 using AppLib;
-using CommonForm.Dialog;
+using static CommonForm.Dialog;
 using System.Drawing.Printing;
 using System.Globalization;
 using CommonLib;

@@ -7,7 +7,7 @@ using System.IO;
 using System.Drawing;
 using System.Drawing.Imaging;
 //
-using DB;
+using static DataBaseLib.DB;
 
 namespace DataBaseLib
 {

@@ -10,6 +10,8 @@ using System.Globalization;
 using System.Xml;
 
 using CommonForm;
+using Application = System.Windows.Forms.Application;
+using Dialog = CommonLib.Dialog;
 
 namespace DataBaseLib {
 

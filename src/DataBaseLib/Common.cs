@@ -5,7 +5,7 @@ using System.Data.SqlClient;
 using CommonLib;
 using AppLib;
 //
-using DB;
+using static DataBaseLib.DB;
 
 namespace DataBaseLib
 {

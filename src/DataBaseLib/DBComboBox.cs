@@ -3,7 +3,7 @@ using System.Data.SQLite;
 using System.Windows.Forms;
 using CommonLib;
 using XmlLib;
-using DB;
+using static DataBaseLib.DB;
 
 namespace DataBaseLib
 {
@@ -144,7 +144,7 @@ namespace DataBaseLib
                 // The leading line break gives the list an empty first item, so the drop-down
                 // offers a blank choice.
                 if (r1.HasRows) r = "\r\n" + r1[AField].ToString();
-                cmd.Dispose();
+                r1.Close(); cmd.Dispose();
             }
             catch (Exception e)
             {

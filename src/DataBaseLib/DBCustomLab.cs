@@ -77,7 +77,7 @@ namespace DataBaseLib
                         SQLiteDataReader r1 = cmd.ExecuteReader();
                         r1.Read();
                         if (r1.HasRows) r = r1[AField].ToString();
-                        cmd.Dispose();
+                        r1.Close(); cmd.Dispose();
                     }
             }
             catch (Exception e)

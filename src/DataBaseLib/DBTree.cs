@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Drawing;
 using CommonLib;
-using DB;
+using static DataBaseLib.DB;
 
 namespace DataBaseLib
 {

@@ -5,10 +5,7 @@ using System.Globalization;
 using System.Windows.Forms;
 
 using CommonForm;
-using CommonDialog;
-using Sql;
 using XmlLib;
-using XmlLib.Sql;
 
 
 namespace DataBaseLib

@@ -4,6 +4,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using CommonLib;
+using DataGridView = System.Windows.Forms.DataGridView;
+using Font = System.Drawing.Font;
 
 namespace DataBaseLib
 {

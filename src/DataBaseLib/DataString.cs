@@ -4,6 +4,12 @@ using CommonLib;
 
 namespace DataBaseLib
 {
+    public enum TDataType
+    {
+        String,
+        Numeric
+    }
+
     public class DataString
     {
         /// <summary>

@@ -16,6 +16,7 @@ using ICSharpCode.SharpZipLib.Zip;
 
 using DataBaseLib;
 using CommonForm;
+using Path = System.IO.Path;
 
 namespace DataBaseLib {
 

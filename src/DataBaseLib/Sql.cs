@@ -2,7 +2,7 @@ using System;
 using System.Globalization;
 
 using CommonLib;
-using DB = DataBaseLib.SQLite;
+using DB = DataBaseLib.DB;
 
 namespace DataBaseLib
 {

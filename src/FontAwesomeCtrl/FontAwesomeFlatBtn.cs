@@ -608,7 +608,7 @@ namespace FontAwesomeCtrl
             else if (MouseState == CtrlMouseState .Click)
                 _BgColor = ClickBackColor;
             // ECRASE L'ARRIERE PLAN
-            Draw.Rectangle(e.Graphics, new Rectangle(0, 0, this.Width, this.Height), new SolidBrush(_BgColor), _BgColor);
+            Draw.Rectangle(e.Graphics, new Rectangle(0, 0, this.Width, this.Height), new SolidBrush(_BgColor), _BgColor, 0);
 
             // SET SMOOTH
             e.Graphics.SmoothingMode = SmoothingMode;

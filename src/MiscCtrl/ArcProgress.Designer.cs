@@ -7,7 +7,7 @@ using GfxLib;
 using System.ComponentModel.Design;
 namespace MiscCtrl
 {
-  [ToolboxBitmap(typeof(Gauge))]
+  [ToolboxBitmap(typeof(ProgressBar))]
   public class ArcProgress : UserControl
   {
 

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using GfxLib.Maths;
 using System.Drawing.Design;
 
 namespace MiscCtrl
@@ -52,8 +51,8 @@ namespace MiscCtrl
     }
 
     [Category("Comportement"), 
-      TypeConverter(typeof(ColorPropertyConverter)),
-      Editor(typeof(ColorPropertyEditor), typeof(UITypeEditor))]
+      TypeConverter(typeof(ColorConverter)),
+      Editor("System.Drawing.Design.ColorEditor, System.Drawing.Design, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", typeof(UITypeEditor))]
     public Color Color {
       get { return ColorComboBox.Color; }
       set { ColorComboBox.Color = value; }

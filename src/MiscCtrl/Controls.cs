@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace MiscCtrl
 {
-    [ToolboxBitmap(typeof(Gauge))]
+    [ToolboxBitmap(typeof(ProgressBar))]
     public class WaitAnimCtrl : UserControl
     {
         /// <summary>
@@ -510,6 +510,38 @@ namespace MiscCtrl
                 }
             }
             base.OnDrawItem(ea);
+        }
+    }
+
+    /// <summary>
+    /// Item of a ComboBoxEx: its text, drawn after the image of ImageIndex (-1 for none).
+    /// </summary>
+    class ComboBoxExItem
+    {
+        private string _Text;
+        private int _ImageIndex;
+
+        public ComboBoxExItem(string AText, int AImageIndex)
+        {
+            _Text = AText;
+            _ImageIndex = AImageIndex;
+        }
+
+        public string Text
+        {
+            get { return _Text; }
+            set { _Text = value; }
+        }
+
+        public int ImageIndex
+        {
+            get { return _ImageIndex; }
+            set { _ImageIndex = value; }
+        }
+
+        public override string ToString()
+        {
+            return _Text;
         }
     }
 }

@@ -3,9 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using Draw;
 using System.Data.SQLite;
-using Dll_DBTools;
 
 namespace MiscCtrl {
     public class CustomFieldsPanel : UserControl {

@@ -6,10 +6,9 @@ using System.Windows.Forms;
 
 using Factor = GfxLib.Screen.Scale.Factor;
 
-using CommonLib.Custom;
+using static CommonLib.Custom;
 using DataBaseLib;
 
-using MiscCtrl.Classe;
 
 namespace MiscCtrl {
     public partial class DataComboBox : UserControl {

@@ -7,13 +7,13 @@ using System.Drawing;
 using System.Data.SQLite;
 
 using CommonLib;
-using CommonLib.WinForm;
+using static CommonLib.WinForm;
 using DataBaseLib;
-using GfxLib.Screen;
+using static GfxLib.Screen;
 
 using AppLib;
 
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 
 namespace MiscCtrl
 {

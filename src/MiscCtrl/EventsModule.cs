@@ -7,7 +7,8 @@ using System.Data.SQLite;
 using System.Drawing;
 using System.Windows.Forms;
 using DataBaseLib;
-using DataBaseLib.DB;
+using DataGrid = DataBaseLib.DataGrid;
+using static DataBaseLib.DB;
 
 #endregion
 

@@ -59,7 +59,7 @@ namespace MiscCtrl
             this.Image = new SmartTabsControls.PageTab(this.components);
             this.Ged_Images = new Ged_Images_();
             this.File = new SmartTabsControls.PageTab(this.components);
-            this.Ged_Files = new Ged_Files_();
+            this.Ged_Files = new Ged_Files();
             this.Pan_Btn_Pdf = new ModPanel();
             this.glassSeparator2 = new GlassCtrl.GlassSeparator();
             this.Pan_Btn_Image = new ModPanel();
@@ -2183,7 +2183,7 @@ namespace MiscCtrl
         private SmartTabsControls.PageTab Pdf;
         private Ged_Pdf Ged_Pdf;
         private SmartTabsControls.PageTab File;
-        private Ged_Files_ Ged_Files;
+        private Ged_Files Ged_Files;
         private SmartTabsControls.PageTab Image;
         private Ged_Images_ Ged_Images;
         internal SmartTabsControls.TabsPanels TabsCtrl;

@@ -5,6 +5,7 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using CommonLib;
+using Font = System.Drawing.Font;
 using DataBaseLib;
 
 namespace MiscCtrl

@@ -1,9 +1,8 @@
 using System;
 using System.Windows.Forms;
-using ImageBtnLib;
 using CommonLib;
 using GfxLib;
-using Ctrls.Properties;
+using static Ctrls.Properties;
 using GlassCtrl;
 
 namespace MiscCtrl

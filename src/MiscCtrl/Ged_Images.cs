@@ -10,9 +10,9 @@ using System.Data.SQLite;
 using System.IO;
 using CommonLib;
 using DataBaseLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using GfxLib;
-using Ctrls.Properties;
+using static Ctrls.Properties;
 
 namespace MiscCtrl {
   public partial class Ged_Images : UserControl {

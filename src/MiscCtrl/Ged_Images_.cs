@@ -7,13 +7,13 @@ using System.Data.SQLite;
 using System.IO;
 
 using ReportLib;
-using CommonForm.Dialog;
-using DataBaseLib.DB;
+using static CommonForm.Dialog;
+using static DataBaseLib.DB;
 using DataBaseLib;
 using CommonLib;
 using GfxLib;
 
-using Ctrls.Properties;
+using static Ctrls.Properties;
 
 namespace MiscCtrl
 {

@@ -220,20 +220,20 @@ namespace MiscCtrl
       this.components = new System.ComponentModel.Container();
       System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Ged_Tree));
       this.ToolTip_Std = new System.Windows.Forms.ToolTip(this.components);
-      this.Btn_Add = new Ctrls.ImageBtn();
-      this.Btn_Collapse = new Ctrls.ImageBtn();
-      this.Btn_CollapseAll = new Ctrls.ImageBtn();
-      this.Btn_Delete = new Ctrls.ImageBtn();
-      this.Btn_Down = new Ctrls.ImageBtn();
-      this.Btn_Edit = new Ctrls.ImageBtn();
-      this.Btn_Expand = new Ctrls.ImageBtn();
-      this.Btn_ExpandAll = new Ctrls.ImageBtn();
-      this.Btn_Up = new Ctrls.ImageBtn();
+      this.Btn_Add = new MiscCtrl.ImageBtn();
+      this.Btn_Collapse = new MiscCtrl.ImageBtn();
+      this.Btn_CollapseAll = new MiscCtrl.ImageBtn();
+      this.Btn_Delete = new MiscCtrl.ImageBtn();
+      this.Btn_Down = new MiscCtrl.ImageBtn();
+      this.Btn_Edit = new MiscCtrl.ImageBtn();
+      this.Btn_Expand = new MiscCtrl.ImageBtn();
+      this.Btn_ExpandAll = new MiscCtrl.ImageBtn();
+      this.Btn_Up = new MiscCtrl.ImageBtn();
       this.DataItemsTreeCtrl = new MiscCtrl.DataItemsTreeCtrl();
-      this.Pan_Title = new Ctrls.ModPanel();
-      this.Lab_Title = new Ctrls.LabelPlus();
+      this.Pan_Title = new MiscCtrl.ModPanel();
+      this.Lab_Title = new MiscCtrl.LabelPlus();
       this.glassSeparator2 = new GlassCtrl.GlassSeparator();
-      this.Shadow_Bottom = new Ctrls.ShadowCtrl();
+      this.Shadow_Bottom = new MiscCtrl.ShadowCtrl();
       this.Pan_Title.SuspendLayout();
       this.SuspendLayout();
       // 
@@ -875,7 +875,7 @@ namespace MiscCtrl
       // 
       // Pan_Title
       // 
-      this.Pan_Title.Appearance = Ctrls.ModPanel.Appearances.None;
+      this.Pan_Title.Appearance = MiscCtrl.ModPanel.Appearances.None;
       this.Pan_Title.AutoHide = false;
       this.Pan_Title.BackColor = System.Drawing.Color.WhiteSmoke;
       this.Pan_Title.Borders.BottomColor = System.Drawing.Color.Gray;
@@ -933,7 +933,7 @@ namespace MiscCtrl
       this.Pan_Title.ShapeBorder = false;
       this.Pan_Title.ShapeBorderColor = System.Drawing.Color.White;
       this.Pan_Title.ShapeBorderWidth = 1;
-      this.Pan_Title.ShapeStyle = Ctrls.ModPanel.ShapeStyles.None;
+      this.Pan_Title.ShapeStyle = MiscCtrl.ModPanel.ShapeStyles.None;
       this.Pan_Title.Size = new System.Drawing.Size(500, 30);
       this.Pan_Title.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
       this.Pan_Title.TabIndex = 155;

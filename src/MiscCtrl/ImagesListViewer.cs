@@ -744,8 +744,8 @@ namespace MiscCtrl {
 							e.Graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.None;
 							// The selection bar takes precedence. A hovered item that is also
 							// selected shows only the selected bar.
-							if(Index == SelectedIndex && SelectedDrawEnabled) GfxLib.Draw.Rectangle(e.Graphics, new System.Drawing.Rectangle(rCell.X + SelectedDrawRect.X, rCell.Y + SelectedDrawRect.Y, SelectedDrawRect.Width, SelectedDrawRect.Height), new System.Drawing.SolidBrush(SelectedDrawColor), SelectedDrawColor);
-							else if(Index == MouseOverIndex && OverDrawEnabled) GfxLib.Draw.Rectangle(e.Graphics, new System.Drawing.Rectangle(rCell.X + OverDrawRect.X, rCell.Y + OverDrawRect.Y, OverDrawRect.Width, OverDrawRect.Height), new System.Drawing.SolidBrush(OverDrawColor), OverDrawColor);
+							if(Index == SelectedIndex && SelectedDrawEnabled) GfxLib.Draw.Rectangle(e.Graphics, new System.Drawing.Rectangle(rCell.X + SelectedDrawRect.X, rCell.Y + SelectedDrawRect.Y, SelectedDrawRect.Width, SelectedDrawRect.Height), new System.Drawing.SolidBrush(SelectedDrawColor), SelectedDrawColor, 0);
+							else if(Index == MouseOverIndex && OverDrawEnabled) GfxLib.Draw.Rectangle(e.Graphics, new System.Drawing.Rectangle(rCell.X + OverDrawRect.X, rCell.Y + OverDrawRect.Y, OverDrawRect.Width, OverDrawRect.Height), new System.Drawing.SolidBrush(OverDrawColor), OverDrawColor, 0);
 							e.Graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
 						}
 					}

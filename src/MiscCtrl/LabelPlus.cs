@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Drawing.Design;
 using System.Drawing.Drawing2D;
 using System.Drawing.Text;
+using BlinkState = GlassCtrl.BlinkState;
 
 namespace MiscCtrl
 {

@@ -1,6 +1,6 @@
 namespace MiscCtrl
 {
-    using GfxLib.Screen;
+    using static GfxLib.Screen;
     using System;
     using System.ComponentModel;
     using System.Drawing;

@@ -10,6 +10,7 @@ using System.Windows.Forms;
 using System.Xml;
 using AppLib;
 using CommonLib;
+using Font = System.Drawing.Font;
 using DataBaseLib;
 
 namespace MiscCtrl

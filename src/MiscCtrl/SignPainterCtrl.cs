@@ -1,4 +1,4 @@
-using CommonLib.WinForm;
+using static CommonLib.WinForm;
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using CommonForm;
 using CommonLib;
 using GfxLib;
+using Dialog = CommonLib.Dialog;
 
 namespace MiscCtrl
 {

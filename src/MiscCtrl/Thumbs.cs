@@ -8,24 +8,14 @@ using System.Drawing.Drawing2D;
 using System.IO;
 using System.Security.Cryptography;
 
-using CommonLib.Config;
-using CommonLib.Control;
-using FrameworkLib.Config;
-using FrameworkLib.Controls;
-using FrameworkLib.Maths;
 
-using ScannerLib.Interfaces;
-using ScannerLib.Config;
-using ScannerLib.Services;
-using ScannerLib.Structures;
+using static ScannerLib.Config;
 
 using CommonLib;
 using GfxLib;
-using GfxLib.Thumbils;
-using GfxLib.Screen;
+using static GfxLib.Screen;
 
-using CommonForm.Forms;
-using CommonForm.Dialog;
+using static CommonForm.Dialog;
 
 namespace MiscCtrl
 {

@@ -12,7 +12,7 @@ namespace MiscCtrl
         public delegate void ValueAsChangedHandler(object sender, EventArgs e);
         public delegate void KeyPressedHandler(object sender, EventArgs e);
         private string[] _WordTags;
-        public CustomRichTextBoxCtrl RichTextBox_RTF;
+        public RichTextBox RichTextBox_RTF;
         private ToolTip ToolTip_Std;
         private ToolStrip ToolBar;
         private ToolStripButton Btn_Bold;
@@ -684,7 +684,7 @@ namespace MiscCtrl
         private void Btn_DataMerge_Click(object sender, EventArgs e)
         {
             string SelectedElement = "";
-            if (MiscCtrl.CommonForm.Dialog.DataModelList.Show(XmlDataMergeFileName, XmlDataMergeGroupFileName, ref SelectedElement))
+            if (CommonForm.Dialog.DataModelList.Show(XmlDataMergeFileName, XmlDataMergeGroupFileName, ref SelectedElement))
             {
                 // The element is wrapped in angle brackets so GetWord and IsWordTag see it as one
                 // word.

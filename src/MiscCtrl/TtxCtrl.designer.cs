@@ -109,7 +109,7 @@ namespace MiscCtrl {
             this.FontDialog = new System.Windows.Forms.FontDialog();
             this.button1 = new System.Windows.Forms.Button();
             this.Pan_LeftMargin = new System.Windows.Forms.Panel();
-            this.RichTextBox_RTF = new MiscCtrl.CustomRichTextBoxCtrl();
+            this.RichTextBox_RTF = new System.Windows.Forms.RichTextBox();
             this.Menu_Context.SuspendLayout();
             this.ToolBar.SuspendLayout();
             this.SuspendLayout();

@@ -1,9 +1,8 @@
 using System;
 using System.Threading;
 using System.Windows.Forms;
-using Ctrls.Misc;
 
-using Ctrls.Properties;
+using static Ctrls.Properties;
 using FontAwesome.Sharp;
 
 

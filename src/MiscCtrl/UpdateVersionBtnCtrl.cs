@@ -39,11 +39,11 @@ namespace MiscCtrl
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(UpdateVersionBtnCtrl));
             this.ToolTip_Std = new System.Windows.Forms.ToolTip(this.components);
-            this.Btn_Update = new Ctrls.Misc.WebFlatBtn();
+            this.Btn_Update = new MiscCtrl.WebFlatBtn();
             this.Img_Wait = new System.Windows.Forms.PictureBox();
             this.Timer_Refresh = new System.Windows.Forms.Timer(this.components);
-            this.Lab_cb = new Ctrls.Misc.LabelPlus();
-            this.waitAnimCtrl1 = new Ctrls.Misc.WaitAnimCtrl();
+            this.Lab_cb = new MiscCtrl.LabelPlus();
+            this.waitAnimCtrl1 = new MiscCtrl.WaitAnimCtrl();
             ((System.ComponentModel.ISupportInitialize)(this.Img_Wait)).BeginInit();
             this.SuspendLayout();
             // 
@@ -268,9 +268,9 @@ namespace MiscCtrl
         private System.Windows.Forms.ToolTip ToolTip_Std;
         private System.Windows.Forms.PictureBox Img_Wait;
         private System.Windows.Forms.Timer Timer_Refresh;
-        private Ctrls.Misc.WebFlatBtn Btn_Update;
-        private Ctrls.Misc.WaitAnimCtrl waitAnimCtrl1;
-        private Ctrls.Misc.LabelPlus Lab_cb;
+        private MiscCtrl.WebFlatBtn Btn_Update;
+        private MiscCtrl.WaitAnimCtrl waitAnimCtrl1;
+        private MiscCtrl.LabelPlus Lab_cb;
     }
 
 }

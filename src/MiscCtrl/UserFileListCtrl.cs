@@ -1,6 +1,5 @@
 using DataBaseLib;
 using GfxLib;
-using GlobalObject;
 using System;
 using System.Collections.Specialized;
 using System.Collections.Generic;
@@ -11,6 +10,7 @@ using System.Drawing.Text;
 using System.ComponentModel;
 using System.Data.SQLite;
 using CommonLib;
+using Font = System.Drawing.Font;
 
 namespace MiscCtrl
 {

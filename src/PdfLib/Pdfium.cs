@@ -9,6 +9,7 @@ using AppLib;
 using PdfSharp.Pdf;
 using PdfSharp.Pdf.IO;
 using PdfiumViewer;
+using Path = System.IO.Path;
 
 namespace PdfLib
 {
@@ -33,7 +34,7 @@ namespace PdfLib
 						PVThumb.Document = PdfiumViewer.PdfDocument.Load( stream );
 						
 						Image ImgThumb = PVThumb.Document.Render( 0, _Width, _Width, false );
-						Result = Images.ResizeInRect( ImgThumb, _Width, _Height );
+						Result = GfxLib.Images.ResizeInRect( ImgThumb, _Width, _Height );
 					}
 					catch( Exception ex ) {
 						MessageBox.Show( ex.Message, "Erreur", MessageBoxButtons.OK, MessageBoxIcon.Error );

@@ -32,9 +32,9 @@ namespace RegistryLib
 
 		static public void Create( string _Key )
 		{
-			// Opens Software with write access, which CreateSubKey needs. Nested paths in _Key are
-			// created in one call.
-			RegistryKey rk = Registry.CurrentUser.OpenSubKey( @"Software\", true );
+			// Opens Software with write access, which CreateSubKey needs, creating it when a new
+			// registry has none yet. Nested paths in _Key are created in one call.
+			RegistryKey rk = Registry.CurrentUser.CreateSubKey( @"Software\" );
 			rk.CreateSubKey( _Key );
 			rk.Close();
 		}

@@ -9,10 +9,8 @@ using AppLib;
 using NetLib;
 using SharewareLib;
 using EncryptionLib;
-using PDFlib;
 using DataBaseLib;
 using System.Data;
-using CSVlib;
 
 namespace SLib
 {

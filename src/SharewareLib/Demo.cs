@@ -5,6 +5,11 @@ namespace SharewareLib {
     public class Demo {
 
         /// <summary>
+        /// Tables dont l'ajout peut être limité
+        /// </summary>
+        public enum Types { AGENDA };
+
+        /// <summary>
         /// // Gestion de l'affichage du menu 'Enregistrement en ligne'
         /// </summary>
         /// <param name="AMenu"></param>
@@ -39,9 +44,21 @@ namespace SharewareLib {
         }
 
         /// <summary>
+        /// Seule une table présente dans Data.Limitation est limitée
+        /// </summary>
+        public static bool CanAdd(Types _Type) {
+            bool Result = true;
+            for (int i = 0; i < Data.Limitation.Length; i++)
+                if (Data.Limitation[i].TableName == _Type.ToString()) Result = CanAdd(i);
+            return Result;
+        }
+
+        /// <summary>
         /// Message prévenant que c'est impossible d'ajouter
         /// </summary>
         public static void NotCanAddMsg() => NotCanAddMsg(0);
+
+        public static void NotCanAddMsg(Types _Type) => NotCanAddMsg(0);
 
         public static void NotCanAddMsg(int _Index) {
             string p = "";

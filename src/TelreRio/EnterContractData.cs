@@ -4,9 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SQLite;
 using GlassCtrl;
-using Outils;
-using Datas;
-using CustomCtrl;
 using MiscCtrl;
 
 namespace TelreRio {

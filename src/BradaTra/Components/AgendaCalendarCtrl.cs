@@ -8,25 +8,23 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Text;
 
-using CommonLib.Types;
-using CommonLib.Function;
-using CommonLib.WinForm;
+using static CommonLib.WinForm;
 
-using GfxLib.Animation.Blend;
-using GfxLib.Screen.Scale;
+using static GfxLib.Screen.Scale;
 
 using Ctrls;
 using MiscCtrl;
 using DataBaseLib;
-using Agenda;
-using CommonCtrl;
+using static BradaTra.Agenda;
 using CommonForm;
-using CommonForm.Dialog;
+using static CommonForm.Dialog;
 
 #endregion
 
 namespace BradaTra.Components
 {
+    using FrenchScoolHolidays = BradaTra.Agenda.FrenchScoolHolidays;
+
     /// <summary>
     /// Panel showing six months of one half-year side by side, with navigation by half-year or
     /// year, a jump to today, and buttons that open the agenda data editors.
@@ -478,7 +476,7 @@ namespace BradaTra.Components
         {
 
             // Edition de la liste des catégories
-            if (ItemsListManager.Show("AGENDACATEGORIESLIST", "AGENDA", "Id_Category", CommonForm.Types.ItemsListManager.UpdateLinkedData.Forbidden, "Cette catégorie est liée à un ou plusieurs évènements.\r\n\r\nVous devez annuler ces sélections avant de supprimer cette catégorie.", "Organisation des catégories des évènements", "Liste des catégories", "Edition de la catégorie sélectionnée", true, true))
+            if (CommonForm.Dialog.ItemsListManager.Show("AGENDACATEGORIESLIST", "AGENDA", "Id_Category", CommonForm.Types.ItemsListManager.UpdateLinkedData.Forbidden, "Cette catégorie est liée à un ou plusieurs évènements.\r\n\r\nVous devez annuler ces sélections avant de supprimer cette catégorie.", "Organisation des catégories des évènements", "Liste des catégories", "Edition de la catégorie sélectionnée", true, true))
             {
                 // Mise à jour de l'affichage
                 RefreshCtrl();

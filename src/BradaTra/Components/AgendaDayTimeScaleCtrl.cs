@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 
-using CommonLib.DatesTimes;
+using static CommonLib.DatesTimes;
 
 using GfxLib;
 
@@ -704,7 +704,7 @@ namespace BradaTra.Components
                     // The working-hours band covers hours from WorkAreaFirstHour up to, but not
                     // including, WorkAreaLastHour.
                     if ((yHour >= WorkAreaFirstHour) && (yHour < WorkAreaLastHour))
-                        Draw.Rectangle(g, new Rectangle(0, yLine, Width, HourPixelSize), new SolidBrush(WorkAreaColor), WorkAreaColor);
+                        Draw.Rectangle(g, new Rectangle(0, yLine, Width, HourPixelSize), new SolidBrush(WorkAreaColor), WorkAreaColor, 0);
                 }
                 if (HourLineVisible)
                 {

@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Windows.Forms.VisualStyles;
 using ContentAlignment = System.Drawing.ContentAlignment;
 using CommonLib;
+using Font = System.Drawing.Font;
 
 namespace BradaTra.Components
 {

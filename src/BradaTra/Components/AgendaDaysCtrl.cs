@@ -1,12 +1,13 @@
 using CommonLib;
-using CommonLib.DatesTimes;
-using Agenda;
+using static CommonLib.DatesTimes;
+using static BradaTra.Agenda;
 using GfxLib;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using Font = System.Drawing.Font;
 
 namespace BradaTra.Components
 {
@@ -993,10 +994,10 @@ namespace BradaTra.Components
             this.ToolTip_Std = new System.Windows.Forms.ToolTip(this.components);
             this.Timer = new System.Windows.Forms.Timer(this.components);
             this.PriorityImagesList = new System.Windows.Forms.ImageList(this.components);
-            this.AgendaDaysEventsCtrl = new Agenda.AgendaDaysEventsCtrl();
-            this.AgendaDaysTimeSlotCtrl = new Agenda.AgendaDaysTimeSlotCtrl();
-            this.AgendaDayTitleCtrl2 = new Agenda.AgendaDayTitleCtrl();
-            this.AgendaDayTitleCtrl1 = new Agenda.AgendaDayTitleCtrl();
+            this.AgendaDaysEventsCtrl = new AgendaDaysEventsCtrl();
+            this.AgendaDaysTimeSlotCtrl = new AgendaDaysTimeSlotCtrl();
+            this.AgendaDayTitleCtrl2 = new AgendaDayTitleCtrl();
+            this.AgendaDayTitleCtrl1 = new AgendaDayTitleCtrl();
             this.ContextMenu.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -1120,19 +1121,19 @@ namespace BradaTra.Components
             this.AgendaDaysEventsCtrl.WorkAreaLastHour = 18;
             this.AgendaDaysEventsCtrl.WorkAreaVisible = true;
             this.AgendaDaysEventsCtrl.XmlDataString = "";
-            this.AgendaDaysEventsCtrl.Change += new Agenda.AgendaDaysEventsCtrl.ChangeTimeSlotEventHandler(this.AgendaDaysEventsCtrl_Change);
-            this.AgendaDaysEventsCtrl.AfterAdd += new Agenda.AgendaDaysEventsCtrl.AfterAddEventHandler(this.AgendaDaysEventsCtrl_AfterAdd);
-            this.AgendaDaysEventsCtrl.AfterEdit += new Agenda.AgendaDaysEventsCtrl.AfterEditEventHandler(this.AgendaDaysEventsCtrl_AfterEdit);
-            this.AgendaDaysEventsCtrl.AfterDelete += new Agenda.AgendaDaysEventsCtrl.AfterDeleteEventHandler(this.AgendaDaysEventsCtrl_AfterDelete);
-            this.AgendaDaysEventsCtrl.ChangeEventRepeat += new Agenda.AgendaDaysEventsCtrl.ChangeEventRepeatEventHandler(this.AgendaDaysEventsCtrl_ChangeEventRepeat);
-            this.AgendaDaysEventsCtrl.ChangeEventDate += new Agenda.AgendaDaysEventsCtrl.ChangeEventDateEventHandler(this.AgendaDaysEventsCtrl_ChangeEventDate);
-            this.AgendaDaysEventsCtrl.EventSelectionChanged += new Agenda.AgendaDaysEventsCtrl.EventSelectionChangedEventHandler(this.AgendaDaysEventsCtrl_EventSelectionChanged);
-            this.AgendaDaysEventsCtrl.SaintsDaysChanged += new Agenda.AgendaDaysEventsCtrl.SaintsDaysChangedEventHandler(this.AgendaDaysEventsCtrl_SaintsDaysChanged);
-            this.AgendaDaysEventsCtrl.InfosDaysChanged += new Agenda.AgendaDaysEventsCtrl.InfosDaysChangedEventHandler(this.AgendaDaysEventsCtrl_InfosDaysChanged);
-            this.AgendaDaysEventsCtrl.PublicHolidaysChanged += new Agenda.AgendaDaysEventsCtrl.PublicHolidaysChangedEventHandler(this.AgendaDaysEventsCtrl_PublicHolidaysChanged);
-            this.AgendaDaysEventsCtrl.FrenchScoolHolidaysChanged += new Agenda.AgendaDaysEventsCtrl.FrenchScoolHolidaysChangedEventHandler(this.AgendaDaysEventsCtrl_FrenchScoolHolidaysChanged);
-            this.AgendaDaysEventsCtrl.CategoryChanged += new Agenda.AgendaDaysEventsCtrl.CategoryChangedEventHandler(this.AgendaDaysEventsCtrl_CategoryChanged);
-            this.AgendaDaysEventsCtrl.AnniversaryChanged += new Agenda.AgendaDaysEventsCtrl.AnniversaryChangedEventHandler(this.AgendaDaysEventsCtrl_AnniversaryChanged);
+            this.AgendaDaysEventsCtrl.Change += new AgendaDaysEventsCtrl.ChangeTimeSlotEventHandler(this.AgendaDaysEventsCtrl_Change);
+            this.AgendaDaysEventsCtrl.AfterAdd += new AgendaDaysEventsCtrl.AfterAddEventHandler(this.AgendaDaysEventsCtrl_AfterAdd);
+            this.AgendaDaysEventsCtrl.AfterEdit += new AgendaDaysEventsCtrl.AfterEditEventHandler(this.AgendaDaysEventsCtrl_AfterEdit);
+            this.AgendaDaysEventsCtrl.AfterDelete += new AgendaDaysEventsCtrl.AfterDeleteEventHandler(this.AgendaDaysEventsCtrl_AfterDelete);
+            this.AgendaDaysEventsCtrl.ChangeEventRepeat += new AgendaDaysEventsCtrl.ChangeEventRepeatEventHandler(this.AgendaDaysEventsCtrl_ChangeEventRepeat);
+            this.AgendaDaysEventsCtrl.ChangeEventDate += new AgendaDaysEventsCtrl.ChangeEventDateEventHandler(this.AgendaDaysEventsCtrl_ChangeEventDate);
+            this.AgendaDaysEventsCtrl.EventSelectionChanged += new AgendaDaysEventsCtrl.EventSelectionChangedEventHandler(this.AgendaDaysEventsCtrl_EventSelectionChanged);
+            this.AgendaDaysEventsCtrl.SaintsDaysChanged += new AgendaDaysEventsCtrl.SaintsDaysChangedEventHandler(this.AgendaDaysEventsCtrl_SaintsDaysChanged);
+            this.AgendaDaysEventsCtrl.InfosDaysChanged += new AgendaDaysEventsCtrl.InfosDaysChangedEventHandler(this.AgendaDaysEventsCtrl_InfosDaysChanged);
+            this.AgendaDaysEventsCtrl.PublicHolidaysChanged += new AgendaDaysEventsCtrl.PublicHolidaysChangedEventHandler(this.AgendaDaysEventsCtrl_PublicHolidaysChanged);
+            this.AgendaDaysEventsCtrl.FrenchScoolHolidaysChanged += new AgendaDaysEventsCtrl.FrenchScoolHolidaysChangedEventHandler(this.AgendaDaysEventsCtrl_FrenchScoolHolidaysChanged);
+            this.AgendaDaysEventsCtrl.CategoryChanged += new AgendaDaysEventsCtrl.CategoryChangedEventHandler(this.AgendaDaysEventsCtrl_CategoryChanged);
+            this.AgendaDaysEventsCtrl.AnniversaryChanged += new AgendaDaysEventsCtrl.AnniversaryChangedEventHandler(this.AgendaDaysEventsCtrl_AnniversaryChanged);
             // 
             // AgendaDaysTimeSlotCtrl
             // 
@@ -1184,7 +1185,7 @@ namespace BradaTra.Components
             this.AgendaDaysTimeSlotCtrl.WorkAreaLastHour = 18;
             this.AgendaDaysTimeSlotCtrl.WorkAreaVisible = true;
             this.AgendaDaysTimeSlotCtrl.XmlDataString = "";
-            this.AgendaDaysTimeSlotCtrl.Change += new Agenda.AgendaDaysTimeSlotCtrl.ChangeEventHandler(this.AgendaDaysTimeSlotCtrl_Change);
+            this.AgendaDaysTimeSlotCtrl.Change += new AgendaDaysTimeSlotCtrl.ChangeEventHandler(this.AgendaDaysTimeSlotCtrl_Change);
             // 
             // AgendaDayTitleCtrl2
             // 
@@ -1300,8 +1301,8 @@ namespace BradaTra.Components
             this.AgendaDayTitleCtrl2.TopColor1 = System.Drawing.Color.White;
             this.AgendaDayTitleCtrl2.TopColor2 = System.Drawing.Color.White;
             this.AgendaDayTitleCtrl2.TopRound = false;
-            this.AgendaDayTitleCtrl2.AnniversaryChanged += new Agenda.AgendaDayTitleCtrl.AnniversaryChangedEventHandler(this.AgendaDaysEventsCtrl_AnniversaryChanged);
-            this.AgendaDayTitleCtrl2.ChangeDate += new Agenda.AgendaDayTitleCtrl.ChangeDateEventHandler(this.AgendaDayTitleCtrl_ChangeDate);
+            this.AgendaDayTitleCtrl2.AnniversaryChanged += new AgendaDayTitleCtrl.AnniversaryChangedEventHandler(this.AgendaDaysEventsCtrl_AnniversaryChanged);
+            this.AgendaDayTitleCtrl2.ChangeDate += new AgendaDayTitleCtrl.ChangeDateEventHandler(this.AgendaDayTitleCtrl_ChangeDate);
             // 
             // AgendaDayTitleCtrl1
             // 

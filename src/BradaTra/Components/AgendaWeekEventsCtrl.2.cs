@@ -1,4 +1,4 @@
-using Agenda;
+using static BradaTra.Agenda;
 using CommonForm;
 using CommonLib;
 using SharewareLib;
@@ -8,6 +8,8 @@ using System.Drawing.Drawing2D;
 using System.Globalization;
 using System.Timers;
 using System.Windows.Forms;
+using Font = System.Drawing.Font;
+using Event = BradaTra.Agenda.Event;
 
 using GfxLib;
 using static CommonLib.DatesTimes;
@@ -17,6 +19,8 @@ using static CommonLib.DatesTimes;
 
 namespace BradaTra.Components
 {
+    using FrenchScoolHolidays = BradaTra.Agenda.FrenchScoolHolidays;
+
     public partial class AgendaWeekEventsCtrl : UserControl
     {
         // --- METHODES INTERNES --- 
@@ -514,6 +518,10 @@ namespace BradaTra.Components
 
         public event WeekChangedEventHandler WeekChanged;
 
+        /// <summary>
+        /// Handlers receive the control that raised the change as sender and no extra data beyond
+        /// the plain EventArgs.
+        /// </summary>
         public delegate void WeekChangedEventHandler(object sender, EventArgs e);
 
         protected virtual void OnWeekChanged(EventArgs e)

@@ -1,18 +1,9 @@
-using BradaTra.Controls;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using _Global = Agenda_Globals.Globals;
-using FrBarCode128;
-using Zen.Barcode;
-using Global = groupware.Globals;
 using System.Drawing;
-using MiscCtrl.Controls;
-using GlassCtrl.Controls;
-using GraphicsProcess;
 using MiscCtrl;
-using MiscProcess;
 
 namespace BradaTra.Components
 {

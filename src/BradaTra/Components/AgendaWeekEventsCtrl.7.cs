@@ -8,7 +8,6 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
 
-using CommonFunctions;
 using CommonType;
 
 #endregion
@@ -867,6 +866,85 @@ namespace BradaTra.Components
 		    this.Lab_Date.Location = new System.Drawing.Point (178, 0);
 		    this.Lab_Date.Margin = new System.Windows.Forms.Padding(0);
 	    }
+
+        /// <summary>
+        /// Ends the setup: the title bar's last controls, the control itself, then every layout
+        /// suspended in InitializeComponent is resumed.
+        /// </summary>
+        private void InitializeComponentPart5()
+        {
+            this.Lab_Date.Name = "Lab_Date";
+            this.Lab_Date.Size = new System.Drawing.Size(700, 30);
+            this.Lab_Date.TabIndex = 0;
+            this.Lab_Date.Text = "";
+            this.Lab_Date.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // AnniversaryBtnCtrl
+            // 
+            this.AnniversaryBtnCtrl.BackColor = System.Drawing.Color.Transparent;
+            this.AnniversaryBtnCtrl.Dock = System.Windows.Forms.DockStyle.Right;
+            this.AnniversaryBtnCtrl.Name = "AnniversaryBtnCtrl";
+            this.AnniversaryBtnCtrl.Size = new System.Drawing.Size(30, 30);
+            this.AnniversaryBtnCtrl.TabStop = false;
+            // 
+            // AlarmBtnCtrl
+            // 
+            this.AlarmBtnCtrl.BackColor = System.Drawing.Color.Transparent;
+            this.AlarmBtnCtrl.Dock = System.Windows.Forms.DockStyle.Right;
+            this.AlarmBtnCtrl.Name = "AlarmBtnCtrl";
+            this.AlarmBtnCtrl.Size = new System.Drawing.Size(30, 30);
+            this.AlarmBtnCtrl.TabStop = false;
+            this.AlarmBtnCtrl.AlarmChanged += new AlarmBtnCtrl.AlarmChangedEventHandler(this.AlarmBtnCtrl_AlarmChanged);
+            this.AlarmBtnCtrl.SearchEvent += new AlarmBtnCtrl.SearchEventHandler(this.AlarmBtnCtrl_SearchEvent);
+            // 
+            // emptyCtrl2, emptyCtrl4, emptyCtrl3
+            // 
+            this.emptyCtrl2.BackColor = System.Drawing.Color.Transparent;
+            this.emptyCtrl2.Dock = System.Windows.Forms.DockStyle.Right;
+            this.emptyCtrl2.Name = "emptyCtrl2";
+            this.emptyCtrl2.Size = new System.Drawing.Size(5, 30);
+            this.emptyCtrl4.BackColor = System.Drawing.Color.Transparent;
+            this.emptyCtrl4.Dock = System.Windows.Forms.DockStyle.Right;
+            this.emptyCtrl4.Name = "emptyCtrl4";
+            this.emptyCtrl4.Size = new System.Drawing.Size(5, 30);
+            this.emptyCtrl3.BackColor = System.Drawing.Color.Transparent;
+            this.emptyCtrl3.Dock = System.Windows.Forms.DockStyle.Left;
+            this.emptyCtrl3.Name = "emptyCtrl3";
+            this.emptyCtrl3.Size = new System.Drawing.Size(5, 30);
+            // 
+            // Btn_Title_Calendar
+            // 
+            this.Btn_Title_Calendar.BackColor = System.Drawing.Color.Transparent;
+            this.Btn_Title_Calendar.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.Btn_Title_Calendar.Dock = System.Windows.Forms.DockStyle.Left;
+            this.Btn_Title_Calendar.Name = "Btn_Title_Calendar";
+            this.Btn_Title_Calendar.Size = new System.Drawing.Size(30, 30);
+            this.Btn_Title_Calendar.TabStop = false;
+            this.ToolTip_Std.SetToolTip(this.Btn_Title_Calendar, "Calendrier");
+            this.Btn_Title_Calendar.Visible = false;
+            this.Btn_Title_Calendar.Click += new System.EventHandler(this.Btn_Calendar_Click);
+            this.Btn_Title_Prior.Click += new System.EventHandler(this.Btn_PreviousWeek_Click);
+            this.Btn_Title_Next.Click += new System.EventHandler(this.Btn_NextWeek_Click);
+            // 
+            // AgendaWeekEventsCtrl
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
+            this.Controls.Add(this.Pan_Main);
+            this.Name = "AgendaWeekEventsCtrl";
+            this.Size = new System.Drawing.Size(1118, 567);
+            this.EnabledChanged += new System.EventHandler(this.AgendaWeekEventsCtrl_EnabledChanged);
+            this.ContextMenu.ResumeLayout(false);
+            this.Pan_Body.ResumeLayout(false);
+            this.Pan_Header.ResumeLayout(false);
+            this.Pan_Btn.ResumeLayout(false);
+            this.panel1.ResumeLayout(false);
+            this.Pan_Title_Btn.ResumeLayout(false);
+            this.Pan_Main.ResumeLayout(false);
+            this.Pan_Title.ResumeLayout(false);
+            this.Pan_Space.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
 
         #endregion
    }

@@ -3,9 +3,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using GfxLib;
-using GfxLib.Screen;
+using static GfxLib.Screen;
 using CommonLib;
-using CommonLib.WinForm;
+using static CommonLib.WinForm;
 using MiscCtrl;
 using GlassCtrl;
 

@@ -7,9 +7,10 @@ using System.Windows.Forms;
 using CommonLib;
 using DataBaseLib;
 using GfxLib;
-using Alarm;
+using static BradaTra.Alarm;
 
-using CommonLib.WinForm;
+using static CommonLib.WinForm;
+using Font = System.Drawing.Font;
 
 namespace BradaTra.Components
 {
@@ -950,7 +951,7 @@ namespace BradaTra.Components
 
 		private void Menu_Event_Delete_All_Click(object sender, System.EventArgs e)
 		{
-			Boolean _Confirm = Dialog.ConfirmMsg("Avertissement !!", "Souhaitez-vous supprimer toutes les alarmes ?");
+			Boolean _Confirm = CommonLib.Dialog.ConfirmMsg("Avertissement !!", "Souhaitez-vous supprimer toutes les alarmes ?");
 			if (_Confirm)
 			{
 				// Only the source of the selected row is cleared: every agenda alarm or every task

@@ -8,6 +8,7 @@ using GfxLib;
 using System.Drawing.Drawing2D;
 using CommonLib;
 using System.Data.SQLite;
+using Font = System.Drawing.Font;
 
 namespace BradaTra.Components
 {
