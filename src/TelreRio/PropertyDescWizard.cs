@@ -2,7 +2,8 @@ using System;
 using System.Windows.Forms;
 using DataBaseLib;
 using AppLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
+using Application = System.Windows.Forms.Application;
 
 namespace TelreRio
 {
