@@ -12,9 +12,9 @@ namespace GaldaNix
         /// </summary>
         public static bool DeleteAll()
         {
-            DataBaseLib.DB.Command.DeleteDataInTableList(new string[] { "DOCUMENTFILE", "DOCUMENTIMG", "INVENTORY", "INVENTORYDETAIL", "INVENTORYKEY", "INVENTORYMETER", "OWNER", "PROPERTY", "PROPERTYDESCKEY", "PROPERTYDESCMETER", "TENANT" });
-            // Only location rows tied to property id -1 are removed; other location rows remain.
-            DataBaseLib.DB.Command.Delete("PROPERTYDESCLOCATION", "Id_Property=-1");
+            DataBaseLib.DB.Command.DeleteDataInTableList(new string[] { "CONTRACT", "DOCUMENTFILE", "DOCUMENTIMG", "INVENTORY", "INVENTORYDETAIL", "INVENTORYKEY", "INVENTORYMETER", "OWNER", "PROPERTY", "PROPERTYDESCKEY", "PROPERTYDESCMETER", "TENANT" });
+            // The default model's location rows (property id -1) remain; the properties' rows go.
+            DataBaseLib.DB.Command.Delete("PROPERTYDESCLOCATION", "Id_Property<>-1");
             // Location items with Id_PropertyLocation 6 or below are kept; only rows above 6 are
             // deleted.
             DataBaseLib.DB.Command.Delete("PROPERTYDESCLOCATIONITEM", "Id_PropertyLocation>6");

@@ -7,7 +7,7 @@ using System.ComponentModel;
 using CommonLib;
 using AppLib;
 using DataBaseLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using MiscCtrl;
 using TelreRio;
 using TelreRio.Components;
@@ -177,6 +177,7 @@ namespace GaldaNix
 			((Control)sender).Focus();
 			SaveData();
 			Query_Contract.Post();
+			if (Add) CodeCounter.IncInDataBase(Contract.ToString());
 			DialogResult = DialogResult.OK;
 		}
 		private void ControlsState()

@@ -2,7 +2,7 @@ namespace GaldaNix {
     using System;
     using System.Drawing;
     using System.Windows.Forms;
-    using CommonLib.Custom;
+    using static CommonLib.Custom;
     using DataBaseLib;
     using GlassCtrl;
     using TelreRio;
@@ -98,6 +98,7 @@ namespace GaldaNix {
             
             InitializeComponent();
             TreeView_Properties.ExpandAll();
+            TreeView_Properties.SelectedNode = TreeView_Properties.Nodes[APageIndex];
         }
        
         private void Enter_Load(object sender, System.EventArgs e) {
@@ -169,8 +170,8 @@ namespace GaldaNix {
             BDObject.SetBoolValue(AppLib.AppData.Id_File, "SendEmail", "PdfAttachment", CheckBox_SendEmail_PdfAttachment.Checked);
             BDObject.SetBoolValue(AppLib.AppData.Id_File, "SendEmail", "ExcelAttachment", CheckBox_SendEmail_ExcelAttachment.Checked);
             BDObject.SetBoolValue(AppLib.AppData.Id_File, "SendEmail", "ImageAttachment", CheckBox_SendEmail_ImageAttachment.Checked);
-            BDObject.SetStringValue(AppLib.AppData.Id_File, "SendEmail_Inventory", "Subject", Ed_SendEmail_Inventory_Subject.Text);
-            BDObject.SetStringValue(AppLib.AppData.Id_File, "SendEmail_Inventory", "Body", Ed_SendEmail_Inventory_Body.Text);
+            BDObject.SetStringValue(AppLib.AppData.Id_File, "SendEmail_InventoryForm", "Subject", Ed_SendEmail_Inventory_Subject.Text);
+            BDObject.SetStringValue(AppLib.AppData.Id_File, "SendEmail_InventoryForm", "Body", Ed_SendEmail_Inventory_Body.Text);
            
             DialogResult = System.Windows.Forms.DialogResult.OK;
         }

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 
 using AppLib;
+using Application = System.Windows.Forms.Application;
 
 namespace GaldaNix
 {
@@ -29,7 +30,7 @@ namespace GaldaNix
             SplashLib.Splasher.Show(typeof(CommonForm.Splash));
 
             fMain mainForm = new fMain();
-            Application.Run(new fMain());
+            Application.Run(mainForm);
         }
     }
 }

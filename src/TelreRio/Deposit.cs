@@ -4,7 +4,7 @@ using CommonLib;
 using NetLib;
 using AppLib;
 using DataBaseLib;
-using DataBaseLib.Sql;
+using static DataBaseLib.Sql;
 using MiscCtrl;
 
 namespace TelreRio
@@ -62,7 +62,7 @@ namespace TelreRio
         {
             // A deposit can be deleted only while no payment of type Deposit refers to it through
             // Id_Ref.
-            if (DB.Command.GetId(TABLE.PAYMENT.ToString(), FIELD.PAYMENT.PaymentType + "=" + ((int)Payment.PaymentType.Deposit).ToString() + " AND Id_Ref=" + AId.ToString()) == -1)
+            if (DB.Command.GetId(TABLE.PAYMENT.ToString(), FIELD.PAYMENT.PaymentType + "=" + ((int)Operation.Type.Item.Guarantee).ToString() + " AND Id_Ref=" + AId.ToString()) == -1)
             {
                 DB.Command.DeleteRecord(TABLE.DEPOSIT.ToString(), AId);
 

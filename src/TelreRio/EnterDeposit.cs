@@ -2,15 +2,10 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DataBaseLib;
-using MiscLib;
 using CommonLib;
-using CommonLib.AppLib;
-using InputCls;
+using AppLib;
 using GlassCtrl;
 using MiscCtrl;
-using DebugDef;
-using TelreRio.MyDocuments;
-using AppDef;
 
 namespace TelreRio {
 	public partial class EnterDeposit : Form {

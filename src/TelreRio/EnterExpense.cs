@@ -5,7 +5,7 @@ using System.Drawing;
 
 using CommonLib;
 using DataBaseLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using AppLib;
 using GlassCtrl;
 

@@ -855,7 +855,7 @@ namespace TelreRio
             this.List_Expenses.ControlAdd = this.Btn_Add;
             this.List_Expenses.ControlDelete = this.Btn_Delete;
             this.List_Expenses.ControlEdit = this.Btn_Edit;
-            this.List_Expenses.ControlPayment = null;
+            this.List_Expenses.ControlPayment = this.Btn_Payment;
             this.List_Expenses.ControlPrintFich = this.Menu_Report_Fich;
             this.List_Expenses.ControlPrintList = this.Menu_Report_List;
             this.List_Expenses.Date1 = new System.DateTime(2010, 6, 6, 10, 44, 35, 90);

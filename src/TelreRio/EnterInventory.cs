@@ -5,7 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 
 namespace TelreRio
 {

@@ -184,12 +184,12 @@ namespace TelreRio
             if (Convert.ToInt32(Btn_Lock.Tag) == 0)
             {
                 ToolTip_Std.SetToolTip(Btn_Lock, "Valider et verrouiller l'état des lieux");
-                Btn_Lock.Image = CommonLib.Resources.GetImageResource("Resources.Images.lock_16_1.png");
+                Btn_Lock.Image = (System.Drawing.Bitmap)CommonLib.Resources.GetImageResource("Resources.Images.lock_16_1.png");
             }
             else
             {
                 ToolTip_Std.SetToolTip(Btn_Lock, "Déverrouiller l'état des lieux");
-                Btn_Lock.Image = CommonLib.Resources.GetImageResource("Resources.Images.unlock_16_1.png");
+                Btn_Lock.Image = (System.Drawing.Bitmap)CommonLib.Resources.GetImageResource("Resources.Images.unlock_16_1.png");
             }
         }
         #endregion

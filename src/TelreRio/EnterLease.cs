@@ -1,8 +1,7 @@
 using System;
 using CommonLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using System.Windows.Forms;
-using CommonLib.U;
 
 namespace TelreRio
 {
@@ -263,13 +262,13 @@ namespace TelreRio
             Ged_Images.Id_File = AppLib.AppData.Id_File;
             Ged_Images.Id_Ref = Id_Lease;
             Ged_Images.Tag = Lease.Tag();
-            Ged_Images.RefreshData();
+            Ged_Images.RefreshData(-1);
 
             Ged_Files.DBConnection = DataBaseLib.DB.Connection.DBConnection;
             Ged_Files.Id_File = AppLib.AppData.Id_File;
             Ged_Files.Id_Ref = Id_Lease;
             Ged_Files.Tag = Lease.Tag();
-            Ged_Files.RefreshData();
+            Ged_Files.RefreshData(-1);
 
             CustomFieldsPanel.DataTag = Lease.ToString();
 
@@ -561,6 +560,134 @@ namespace TelreRio
 			// amount.
 			Lab_TotalRentAmount.Text    = (Amount - Ed_RentSubsidyAmount.Value).ToString(Culture.Format.CurrencyString()) + " ";
 
+		}
+
+		//=============================================================================================
+		/// <summary>
+		/// The fields read here must match the SELECT in Enter_Load and the fields written in
+		/// SaveData.
+		/// </summary>
+		void LoadData()
+		{
+			Ed_Code.Text                    = Query_Lease.GetField("Code").ToString();
+			TenantCtrl.Id                   = Convert.ToInt32(Query_Lease.GetField("Id_Tenant"));
+			PropertyCtrl.Id                 = Convert.ToInt32(Query_Lease.GetField("Id_Property"));
+			// The property accepted so far, to fall back on in Ed_TextChanged.
+			Id_Property                     = PropertyCtrl.Id;
+			LeaseType.Value                 = (Lease.Type.Item)Convert.ToInt32(Query_Lease.GetField("LeaseType"));
+			LeaseDurationYear.Value         = Convert.ToInt32(Query_Lease.GetField("LeaseDurationYear"));
+			DateTime_Contract_Date.Value    = Query_Lease.GetField("Contract_Date");
+			DateTime_End_Date.Value         = Query_Lease.GetField("End_Date");
+			DateTime_Departure_Date.Value   = Query_Lease.GetField("DepartureDate");
+			DateTime_FirstRent_Date.Value   = Query_Lease.GetField("FirstRentDate");
+			checkBox1.Checked               = Convert.ToBoolean(Query_Lease.GetField("FirstRentProportionally"));
+			Ed_RentCallDay.Value            = Convert.ToInt32(Query_Lease.GetField("RentCallDay"));
+			Ed_RentCallDueDelayDays.Value   = Convert.ToInt32(Query_Lease.GetField("RentCallDueDelayDays"));
+			RentFrequency.Value             = (Rent.Frequency.Type.Item)Convert.ToInt32(Query_Lease.GetField("RentFrequency"));
+			Ed_RentSubsidyAmount.Value      = Convert.ToDecimal(Query_Lease.GetField("RentSubsidyAmount"));
+			DepositOfGuaranteeMonth.Value   = Convert.ToInt32(Query_Lease.GetField("DepositOfGuaranteeMonth"));
+			Ed_DepositOfGuaranteeAmount.Value = Convert.ToDecimal(Query_Lease.GetField("DepositOfGuaranteeAmount"));
+			DateTime_InsuranceTermDate.Value = Query_Lease.GetField("InsuranceTermDate");
+			Ed_InsuranceReference.Text      = Query_Lease.GetField("InsuranceReference").ToString();
+			DateTime_MaintenanceDate1.Value = Query_Lease.GetField("MaintenanceDate1");
+			Ed_MaintenanceTitle1.Text       = Query_Lease.GetField("MaintenanceTitle1").ToString();
+			Ed_MaintenanceReference1.Text   = Query_Lease.GetField("MaintenanceReference1").ToString();
+			DateTime_MaintenanceDate2.Value = Query_Lease.GetField("MaintenanceDate2");
+			Ed_MaintenanceTitle2.Text       = Query_Lease.GetField("MaintenanceTitle2").ToString();
+			Ed_MaintenanceReference2.Text   = Query_Lease.GetField("MaintenanceReference2").ToString();
+			DateTime_MaintenanceDate3.Value = Query_Lease.GetField("MaintenanceDate3");
+			Ed_MaintenanceTitle3.Text       = Query_Lease.GetField("MaintenanceTitle3").ToString();
+			Ed_MaintenanceReference3.Text   = Query_Lease.GetField("MaintenanceReference3").ToString();
+			Check_Revaluation.Checked       = Convert.ToBoolean(Query_Lease.GetField("Revaluation"));
+			Check_RevaluationAutomatic.Checked = Convert.ToBoolean(Query_Lease.GetField("RevaluationAutomatic"));
+			DateTime_RevaluationDate.Value  = Query_Lease.GetField("RevaluationDate");
+			// The index list runs from the year before the contract up to today.
+			IndexQuarter.FirstDate          = Convert.ToDateTime(Query_Lease.GetField("Contract_Date")).AddYears(-1);
+			IndexQuarter.Date               = DateTime.Now;
+			IndexQuarter.Quarter            = Convert.ToInt32(Query_Lease.GetField("RevaluationQuarter"));
+			IndexQuarter.Year               = Convert.ToInt32(Query_Lease.GetField("RevaluationYear"));
+			IndexQuarter.SelectedIndex(false);
+			Ed_Comment.Text                 = Query_Lease.GetField("Comment").ToString();
+			Ed_GuaranteeComment.Text        = Query_Lease.GetField("GuaranteeComment").ToString();
+			Ed_AdvancedComment.Text         = Query_Lease.GetField("AdvancedComment").ToString();
+
+			CustomFieldsPanel.FieldMisc01   = Query_Lease.GetField("Misc01").ToString();
+			CustomFieldsPanel.FieldMisc02   = Query_Lease.GetField("Misc02").ToString();
+			CustomFieldsPanel.FieldMisc03   = Query_Lease.GetField("Misc03").ToString();
+			CustomFieldsPanel.FieldMisc04   = Query_Lease.GetField("Misc04").ToString();
+			CustomFieldsPanel.FieldMisc05   = Query_Lease.GetField("Misc05").ToString();
+			CustomFieldsPanel.FieldMisc06   = Query_Lease.GetField("Misc06").ToString();
+			CustomFieldsPanel.FieldMisc07   = Query_Lease.GetField("Misc07").ToString();
+			CustomFieldsPanel.FieldMisc08   = Query_Lease.GetField("Misc08").ToString();
+			CustomFieldsPanel.FieldMisc09   = Query_Lease.GetField("Misc09").ToString();
+			CustomFieldsPanel.FieldMisc10   = Query_Lease.GetField("Misc10").ToString();
+			CustomFieldsPanel.FieldMisc11   = Query_Lease.GetField("Misc11").ToString();
+			CustomFieldsPanel.FieldMisc12   = Query_Lease.GetField("Misc12").ToString();
+		}
+		//=============================================================================================
+		void SaveData()
+		{
+			Query_Lease.SetField("Code",                    Ed_Code.Text);
+			Query_Lease.SetField("Id_Tenant",               TenantCtrl.Id);
+			Query_Lease.SetField("Id_Property",             PropertyCtrl.Id);
+			Query_Lease.SetField("LeaseType",               Convert.ToInt32(LeaseType.Value));
+			Query_Lease.SetField("LeaseDurationYear",       LeaseDurationYear.Value);
+			Query_Lease.SetField("Contract_Date",           DateTime_Contract_Date.Value);
+			Query_Lease.SetField("End_Date",                DateTime_End_Date.Value);
+			Query_Lease.SetField("DepartureDate",           DateTime_Departure_Date.Value);
+			Query_Lease.SetField("FirstRentDate",           DateTime_FirstRent_Date.Value);
+			Query_Lease.SetField("FirstRentProportionally", checkBox1.Checked);
+			Query_Lease.SetField("RentCallDay",             Convert.ToInt32(Ed_RentCallDay.Value));
+			Query_Lease.SetField("RentCallDueDelayDays",    Convert.ToInt32(Ed_RentCallDueDelayDays.Value));
+			Query_Lease.SetField("RentFrequency",           Convert.ToInt32(RentFrequency.Value));
+			Query_Lease.SetField("RentSubsidyAmount",       Ed_RentSubsidyAmount.Value);
+			Query_Lease.SetField("DepositOfGuaranteeMonth", DepositOfGuaranteeMonth.Value);
+			Query_Lease.SetField("DepositOfGuaranteeAmount", Ed_DepositOfGuaranteeAmount.Value);
+			Query_Lease.SetField("InsuranceTermDate",       DateTime_InsuranceTermDate.Value);
+			Query_Lease.SetField("InsuranceReference",      Ed_InsuranceReference.Text);
+			Query_Lease.SetField("MaintenanceDate1",        DateTime_MaintenanceDate1.Value);
+			Query_Lease.SetField("MaintenanceTitle1",       Ed_MaintenanceTitle1.Text);
+			Query_Lease.SetField("MaintenanceReference1",   Ed_MaintenanceReference1.Text);
+			Query_Lease.SetField("MaintenanceDate2",        DateTime_MaintenanceDate2.Value);
+			Query_Lease.SetField("MaintenanceTitle2",       Ed_MaintenanceTitle2.Text);
+			Query_Lease.SetField("MaintenanceReference2",   Ed_MaintenanceReference2.Text);
+			Query_Lease.SetField("MaintenanceDate3",        DateTime_MaintenanceDate3.Value);
+			Query_Lease.SetField("MaintenanceTitle3",       Ed_MaintenanceTitle3.Text);
+			Query_Lease.SetField("MaintenanceReference3",   Ed_MaintenanceReference3.Text);
+			Query_Lease.SetField("Revaluation",             Check_Revaluation.Checked);
+			Query_Lease.SetField("RevaluationAutomatic",    Check_RevaluationAutomatic.Checked);
+			Query_Lease.SetField("RevaluationDate",         DateTime_RevaluationDate.Value);
+			Query_Lease.SetField("RevaluationQuarter",      IndexQuarter.Quarter);
+			Query_Lease.SetField("RevaluationYear",         IndexQuarter.Year);
+			Query_Lease.SetField("Comment",                 Ed_Comment.Text);
+			Query_Lease.SetField("GuaranteeComment",        Ed_GuaranteeComment.Text);
+			Query_Lease.SetField("AdvancedComment",         Ed_AdvancedComment.Text);
+
+			Query_Lease.SetField("Misc01",                  CustomFieldsPanel.FieldMisc01);
+			Query_Lease.SetField("Misc02",                  CustomFieldsPanel.FieldMisc02);
+			Query_Lease.SetField("Misc03",                  CustomFieldsPanel.FieldMisc03);
+			Query_Lease.SetField("Misc04",                  CustomFieldsPanel.FieldMisc04);
+			Query_Lease.SetField("Misc05",                  CustomFieldsPanel.FieldMisc05);
+			Query_Lease.SetField("Misc06",                  CustomFieldsPanel.FieldMisc06);
+			Query_Lease.SetField("Misc07",                  CustomFieldsPanel.FieldMisc07);
+			Query_Lease.SetField("Misc08",                  CustomFieldsPanel.FieldMisc08);
+			Query_Lease.SetField("Misc09",                  CustomFieldsPanel.FieldMisc09);
+			Query_Lease.SetField("Misc10",                  CustomFieldsPanel.FieldMisc10);
+			Query_Lease.SetField("Misc11",                  CustomFieldsPanel.FieldMisc11);
+			Query_Lease.SetField("Misc12",                  CustomFieldsPanel.FieldMisc12);
+			Query_Lease.SetField("Mod_Date",                DateTime.Now);
+		}
+		//=============================================================================================
+		/// <summary>
+		/// Last and next revaluation dates and the reference index, as the Rent.Revaluation rules
+		/// give them for this lease.
+		/// </summary>
+		void RefreshRevaluationData()
+		{
+			DateTime RevaluationDate = (DateTime_RevaluationDate.Value != null && DateTime_RevaluationDate.Value != DBNull.Value) ? Convert.ToDateTime(DateTime_RevaluationDate.Value) : DateTime.MinValue;
+			Lab_LastRevaluation.Text  = Rent.Revaluation.GetLastStringDate(Id_Lease, RevaluationDate);
+			Lab_NextRevaluation.Text  = Rent.Revaluation.GetNextStringDate(Id_Lease, RevaluationDate);
+			Lab_IndexRevaluation.Text = Rent.Revaluation.GetStringBaseIndex(Id_Lease, IndexQuarter.Quarter, IndexQuarter.Year);
 		}
 
     }

@@ -578,7 +578,7 @@ namespace TelreRio {
             // 
             this.List_MeterType.AdjustedColumnSize = "Title";
             this.List_MeterType.ControlAdd = null;
-            this.List_MeterType.ControlDelete = null;
+            this.List_MeterType.ControlDelete = this.Btn_Delete;
             this.List_MeterType.ControlEdit = null;
             this.List_MeterType.ControlPrintList = null;
             this.List_MeterType.Dock = System.Windows.Forms.DockStyle.Fill;

@@ -3,11 +3,8 @@ using System.Drawing ;
 using System.ComponentModel ;
 using System.Windows.Forms ;
 using CommonLib ;
+using Font = System.Drawing.Font;
 using TelreRio.Components ;
-using Operation ;
-using Payment ;
-using TempLib;
-using Tenant ;
 
 namespace TelreRio
 {
@@ -144,7 +141,7 @@ namespace TelreRio
 	  {
 		 if(e.Id != -1)
 			{
-			DateTime D = Payment.Payment.GetDate(e.Id) ;
+			DateTime D = Payment.GetDate(e.Id) ;
 			// This also applies when the "*" tab is selected, because its text never equals a
 			// year. The tab switch keeps the added or edited payment in view.
 			if(D.Year.ToString() != TabsCtrl_Year.Tabs[TabsCtrl_Year.TabsIndex].TabText)
@@ -185,13 +182,13 @@ namespace TelreRio
 		  TabsCtrl_Year.Tabs[TabsCtrl_Year.Tabs.Count-1].TabColor = Color.FromArgb(192,192,255);
         TabsCtrl_Year.Tabs[TabsCtrl_Year.Tabs.Count - 1].TabTextFont = new Font("Arial", 11, FontStyle.Bold); 
 
-		  int YearStart = Payment.Payment.GetFirstDate(PaymentType).Year;
+		  int YearStart = Payment.GetFirstDate(PaymentType).Year;
 
         // A first date in year 1, the year of a default DateTime, means no payment of this type
         // was found, and no year tabs are added.
         if (YearStart != new DateTime().Year)
 		  {
-			  int YearEnd = Payment.Payment.GetLastDate(PaymentType).Year ;
+			  int YearEnd = Payment.GetLastDate(PaymentType).Year ;
 			  // The range always reaches the current year. For example, payments from 2018 to 2021
 			  // seen in 2024 give the tabs "*", 2018 to 2024.
 			  if(YearEnd < DateTime.Now.Year)
@@ -474,7 +471,7 @@ namespace TelreRio
 			this.Btn_Email.Dock = System.Windows.Forms.DockStyle.Left;
 			this.Btn_Email.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.Btn_Email.GlowColor = System.Drawing.Color.AliceBlue;
-			this.Btn_Email.Image = ((System.Drawing.Image)(resources.GetObject("Btn_Email.Image")));
+			this.Btn_Email.Image = ((System.Drawing.Bitmap)(resources.GetObject("Btn_Email.Image")));
 			this.Btn_Email.Image2TextSpacing = 2;
 			this.Btn_Email.ImageBlink = false;
 			this.Btn_Email.ImageBlinkInterval = 700;
@@ -577,7 +574,7 @@ namespace TelreRio
 			this.Btn_Print.Dock = System.Windows.Forms.DockStyle.Left;
 			this.Btn_Print.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.Btn_Print.GlowColor = System.Drawing.Color.AliceBlue;
-			this.Btn_Print.Image = ((System.Drawing.Image)(resources.GetObject("Btn_Print.Image")));
+			this.Btn_Print.Image = ((System.Drawing.Bitmap)(resources.GetObject("Btn_Print.Image")));
 			this.Btn_Print.Image2TextSpacing = 4;
 			this.Btn_Print.ImageBlink = false;
 			this.Btn_Print.ImageBlinkInterval = 700;
@@ -681,7 +678,7 @@ namespace TelreRio
 			this.Btn_Delete.Dock = System.Windows.Forms.DockStyle.Left;
 			this.Btn_Delete.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.Btn_Delete.GlowColor = System.Drawing.Color.AliceBlue;
-			this.Btn_Delete.Image = ((System.Drawing.Image)(resources.GetObject("Btn_Delete.Image")));
+			this.Btn_Delete.Image = ((System.Drawing.Bitmap)(resources.GetObject("Btn_Delete.Image")));
 			this.Btn_Delete.Image2TextSpacing = 2;
 			this.Btn_Delete.ImageBlink = false;
 			this.Btn_Delete.ImageBlinkInterval = 700;
@@ -739,7 +736,7 @@ namespace TelreRio
 			this.Btn_Edit.Dock = System.Windows.Forms.DockStyle.Left;
 			this.Btn_Edit.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.Btn_Edit.GlowColor = System.Drawing.Color.AliceBlue;
-			this.Btn_Edit.Image = ((System.Drawing.Image)(resources.GetObject("Btn_Edit.Image")));
+			this.Btn_Edit.Image = ((System.Drawing.Bitmap)(resources.GetObject("Btn_Edit.Image")));
 			this.Btn_Edit.Image2TextSpacing = 2;
 			this.Btn_Edit.ImageBlink = false;
 			this.Btn_Edit.ImageBlinkInterval = 700;
@@ -797,7 +794,7 @@ namespace TelreRio
 			this.Btn_Add.Dock = System.Windows.Forms.DockStyle.Left;
 			this.Btn_Add.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.Btn_Add.GlowColor = System.Drawing.Color.AliceBlue;
-			this.Btn_Add.Image = ((System.Drawing.Image)(resources.GetObject("Btn_Add.Image")));
+			this.Btn_Add.Image = ((System.Drawing.Bitmap)(resources.GetObject("Btn_Add.Image")));
 			this.Btn_Add.Image2TextSpacing = 2;
 			this.Btn_Add.ImageBlink = false;
 			this.Btn_Add.ImageBlinkInterval = 700;
@@ -855,7 +852,7 @@ namespace TelreRio
 			this.Btn_Close.Dock = System.Windows.Forms.DockStyle.Right;
 			this.Btn_Close.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.Btn_Close.GlowColor = System.Drawing.Color.AliceBlue;
-			this.Btn_Close.Image = ((System.Drawing.Image)(resources.GetObject("Btn_Close.Image")));
+			this.Btn_Close.Image = ((System.Drawing.Bitmap)(resources.GetObject("Btn_Close.Image")));
 			this.Btn_Close.Image2TextSpacing = 2;
 			this.Btn_Close.ImageBlink = false;
 			this.Btn_Close.ImageBlinkInterval = 700;

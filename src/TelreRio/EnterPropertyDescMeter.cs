@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using AppLib;
 
 namespace TelreRio

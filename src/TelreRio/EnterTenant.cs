@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.IO;
 
 using DataBaseLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using MiscCtrl;
 
 namespace TelreRio {
@@ -353,7 +353,7 @@ namespace TelreRio {
         }
       }
 
-      if (TabsPanelsCtrl.PagesTabs[e.NewPage].TabText == "Historiques")
+      if (TabsPanelsCtrl.PagesTabs[e.NewPage].TabText == "Historiques" || TabsPanelsCtrl.PagesTabs[e.NewPage].TabText == "Etats des lieux")
       {
         List_Inventory.TenantId = Id_Tenant;
         List_Inventory.RefreshList(-1);

@@ -189,7 +189,7 @@ namespace TelreRio
             Pan_Space.SubTextFont = new System.Drawing.Font("Arial", 10f);
             Pan_Space.TabIndex = 34;
             Pan_Space.Tag = "BottomForm";
-            Pan_Space.Text2SubTextSpacing = 0f;
+            Pan_Space.Text2SubTextSpacing = 0;
             Pan_Space.TextBlink = false;
             Pan_Space.TextBlinkInterval = (short)700;
             Pan_Space.TextImageRelation = TextImageRelation.ImageBeforeText;
@@ -217,7 +217,7 @@ namespace TelreRio
             Btn_Ok.Dock = DockStyle.Right;
             Btn_Ok.Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
             Btn_Ok.GlowColor = System.Drawing.Color.AliceBlue;
-            Btn_Ok.Image = (System.Drawing.Image)resources.GetObject("Btn_Ok.Image");
+            Btn_Ok.Image = (System.Drawing.Bitmap)resources.GetObject("Btn_Ok.Image");
             Btn_Ok.Image2TextSpacing = 2;
             Btn_Ok.ImageBlink = false;
             Btn_Ok.ImageBlinkInterval = (short)700;
@@ -238,7 +238,7 @@ namespace TelreRio
             Btn_Ok.TabStop = false;
             Btn_Ok.Tag = "BottomForm";
             Btn_Ok.Text = "Ok";
-            Btn_Ok.Text2SubTextSpacing = 0f;
+            Btn_Ok.Text2SubTextSpacing = 0;
             Btn_Ok.TextBlink = false;
             Btn_Ok.TextBlinkInterval = (short)700;
             Btn_Ok.TextImageRelation = TextImageRelation.ImageBeforeText;
@@ -268,7 +268,7 @@ namespace TelreRio
             Btn_Cancel.Dock = DockStyle.Right;
             Btn_Cancel.Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
             Btn_Cancel.GlowColor = System.Drawing.Color.AliceBlue;
-            Btn_Cancel.Image = (System.Drawing.Image)resources.GetObject("Btn_Cancel.Image");
+            Btn_Cancel.Image = (System.Drawing.Bitmap)resources.GetObject("Btn_Cancel.Image");
             Btn_Cancel.Image2TextSpacing = 2;
             Btn_Cancel.ImageBlink = false;
             Btn_Cancel.ImageBlinkInterval = (short)700;
@@ -289,7 +289,7 @@ namespace TelreRio
             Btn_Cancel.TabStop = false;
             Btn_Cancel.Tag = "BottomForm";
             Btn_Cancel.Text = "Annuler";
-            Btn_Cancel.Text2SubTextSpacing = 0f;
+            Btn_Cancel.Text2SubTextSpacing = 0;
             Btn_Cancel.TextBlink = false;
             Btn_Cancel.TextBlinkInterval = (short)700;
             Btn_Cancel.TextImageRelation = TextImageRelation.ImageBeforeText;
@@ -319,7 +319,7 @@ namespace TelreRio
             Btn_Print.Dock = DockStyle.Left;
             Btn_Print.Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
             Btn_Print.GlowColor = System.Drawing.Color.AliceBlue;
-            Btn_Print.Image = (System.Drawing.Image)resources.GetObject("Btn_Print.Image");
+            Btn_Print.Image = (System.Drawing.Bitmap)resources.GetObject("Btn_Print.Image");
             Btn_Print.Image2TextSpacing = 4;
             Btn_Print.ImageBlink = false;
             Btn_Print.ImageBlinkInterval = (short)700;
@@ -339,7 +339,7 @@ namespace TelreRio
             Btn_Print.TabIndex = 39;
             Btn_Print.TabStop = false;
             Btn_Print.Tag = "BottomForm";
-            Btn_Print.Text2SubTextSpacing = 0f;
+            Btn_Print.Text2SubTextSpacing = 0;
             Btn_Print.TextBlink = false;
             Btn_Print.TextBlinkInterval = (short)700;
             Btn_Print.TextImageRelation = TextImageRelation.ImageBeforeText;
@@ -382,7 +382,7 @@ namespace TelreRio
             Pan_Sep_Print.SubTextFont = new System.Drawing.Font("Arial", 10f);
             Pan_Sep_Print.TabIndex = 40;
             Pan_Sep_Print.Tag = "BottomForm";
-            Pan_Sep_Print.Text2SubTextSpacing = 0f;
+            Pan_Sep_Print.Text2SubTextSpacing = 0;
             Pan_Sep_Print.TextBlink = false;
             Pan_Sep_Print.TextBlinkInterval = (short)700;
             Pan_Sep_Print.TextImageRelation = TextImageRelation.ImageBeforeText;
@@ -410,7 +410,7 @@ namespace TelreRio
             Btn_Delete.Dock = DockStyle.Left;
             Btn_Delete.Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
             Btn_Delete.GlowColor = System.Drawing.Color.AliceBlue;
-            Btn_Delete.Image = (System.Drawing.Image)resources.GetObject("Btn_Delete.Image");
+            Btn_Delete.Image = (System.Drawing.Bitmap)resources.GetObject("Btn_Delete.Image");
             Btn_Delete.Image2TextSpacing = 2;
             Btn_Delete.ImageBlink = false;
             Btn_Delete.ImageBlinkInterval = (short)700;
@@ -430,7 +430,7 @@ namespace TelreRio
             Btn_Delete.TabIndex = 38;
             Btn_Delete.TabStop = false;
             Btn_Delete.Tag = "BottomForm";
-            Btn_Delete.Text2SubTextSpacing = 0f;
+            Btn_Delete.Text2SubTextSpacing = 0;
             Btn_Delete.TextBlink = false;
             Btn_Delete.TextBlinkInterval = (short)700;
             Btn_Delete.TextImageRelation = TextImageRelation.ImageBeforeText;
@@ -459,7 +459,7 @@ namespace TelreRio
             Btn_Edit.Dock = DockStyle.Left;
             Btn_Edit.Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
             Btn_Edit.GlowColor = System.Drawing.Color.AliceBlue;
-            Btn_Edit.Image = (System.Drawing.Image)resources.GetObject("Btn_Edit.Image");
+            Btn_Edit.Image = (System.Drawing.Bitmap)resources.GetObject("Btn_Edit.Image");
             Btn_Edit.Image2TextSpacing = 2;
             Btn_Edit.ImageBlink = false;
             Btn_Edit.ImageBlinkInterval = (short)700;
@@ -479,7 +479,7 @@ namespace TelreRio
             Btn_Edit.TabIndex = 37;
             Btn_Edit.TabStop = false;
             Btn_Edit.Tag = "BottomForm";
-            Btn_Edit.Text2SubTextSpacing = 0f;
+            Btn_Edit.Text2SubTextSpacing = 0;
             Btn_Edit.TextBlink = false;
             Btn_Edit.TextBlinkInterval = (short)700;
             Btn_Edit.TextImageRelation = TextImageRelation.ImageBeforeText;
@@ -508,7 +508,7 @@ namespace TelreRio
             Btn_Add.Dock = DockStyle.Left;
             Btn_Add.Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
             Btn_Add.GlowColor = System.Drawing.Color.AliceBlue;
-            Btn_Add.Image = (System.Drawing.Image)resources.GetObject("Btn_Add.Image");
+            Btn_Add.Image = (System.Drawing.Bitmap)resources.GetObject("Btn_Add.Image");
             Btn_Add.Image2TextSpacing = 2;
             Btn_Add.ImageBlink = false;
             Btn_Add.ImageBlinkInterval = (short)700;
@@ -528,7 +528,7 @@ namespace TelreRio
             Btn_Add.TabIndex = 36;
             Btn_Add.TabStop = false;
             Btn_Add.Tag = "BottomForm";
-            Btn_Add.Text2SubTextSpacing = 0f;
+            Btn_Add.Text2SubTextSpacing = 0;
             Btn_Add.TextBlink = false;
             Btn_Add.TextBlinkInterval = (short)700;
             Btn_Add.TextImageRelation = TextImageRelation.ImageBeforeText;
@@ -557,7 +557,7 @@ namespace TelreRio
             Btn_Close.Dock = DockStyle.Right;
             Btn_Close.Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
             Btn_Close.GlowColor = System.Drawing.Color.AliceBlue;
-            Btn_Close.Image = (System.Drawing.Image)resources.GetObject("Btn_Close.Image");
+            Btn_Close.Image = (System.Drawing.Bitmap)resources.GetObject("Btn_Close.Image");
             Btn_Close.Image2TextSpacing = 2;
             Btn_Close.ImageBlink = false;
             Btn_Close.ImageBlinkInterval = (short)700;
@@ -578,7 +578,7 @@ namespace TelreRio
             Btn_Close.TabStop = false;
             Btn_Close.Tag = "BottomForm";
             Btn_Close.Text = "Fermer";
-            Btn_Close.Text2SubTextSpacing = 0f;
+            Btn_Close.Text2SubTextSpacing = 0;
             Btn_Close.TextBlink = false;
             Btn_Close.TextBlinkInterval = (short)700;
             Btn_Close.TextImageRelation = TextImageRelation.ImageBeforeText;

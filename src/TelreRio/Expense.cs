@@ -429,7 +429,7 @@ namespace TelreRio
             /// </summary>
             public static void Delete(int AId)
             {
-                if (DB.Command.GetId(TABLE.PAYMENT.ToString(), FIELD.PAYMENT.PaymentType + "=" + ((int)Payment.PaymentType.ExpensesAdjustement).ToString() + " AND Id_Ref=" + AId.ToString()) == -1)
+                if (DB.Command.GetId(TABLE.PAYMENT.ToString(), FIELD.PAYMENT.PaymentType + "=" + ((int)Operation.Type.Item.ExpensesAdjustement).ToString() + " AND Id_Ref=" + AId.ToString()) == -1)
                 {
                     // After the row is removed, its expenses and its payments are set back to -1
                     // so the next adjustment can pick them up again. The Get*DateToAdjust queries
@@ -685,9 +685,9 @@ namespace TelreRio
                                                                                     "[" + TABLE.PAYMENT.ToString() + "].[Id_File]=" + AppData.Id_File.ToString()
                                                                                     + " AND [" + TABLE.PAYMENT.ToString() + "].[Id_Adjustement]=-1"
                                                                                     + " AND ([" + TABLE.PAYMENT.ToString() + "].[" + FIELD.PAYMENT.PaymentType + "]="
-                                                                                                + ((int)Payment.PaymentType.Rent).ToString()
+                                                                                                + ((int)Operation.Type.Item.Rent).ToString()
                                                                                                 + " OR [" + TABLE.PAYMENT.ToString() + "].[" + FIELD.PAYMENT.PaymentType + "]="
-                                                                                                + ((int)Payment.PaymentType.Reinvoicing).ToString()
+                                                                                                + ((int)Operation.Type.Item.Expenses).ToString()
                                                                                                 + ")");
                 if (lo != DBNull.Value && lo != null)
                     result = Convert.ToDateTime(lo);
@@ -703,9 +703,9 @@ namespace TelreRio
                                                                                     "[" + TABLE.PAYMENT.ToString() + "].[Id_File]=" + AppData.Id_File.ToString()
                                                                                     + " AND [" + TABLE.PAYMENT.ToString() + "].[Id_Adjustement]=-1"
                                                                                     + " AND ([" + TABLE.PAYMENT.ToString() + "].[" + FIELD.PAYMENT.PaymentType + "]="
-                                                                                                + ((int)Payment.PaymentType.Rent).ToString()
+                                                                                                + ((int)Operation.Type.Item.Rent).ToString()
                                                                                                 + " OR [" + TABLE.PAYMENT.ToString() + "].[" + FIELD.PAYMENT.PaymentType + "]="
-                                                                                                + ((int)Payment.PaymentType.Reinvoicing).ToString()
+                                                                                                + ((int)Operation.Type.Item.Expenses).ToString()
                                                                                                 + ")");
                 if (lo != DBNull.Value && lo != null)
                     result = Convert.ToDateTime(lo);

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.ComponentModel;
-using Types = CommonType.Constant.Type;
 using System.Drawing.Drawing2D;
 
 namespace TelreRio
@@ -831,7 +830,7 @@ namespace TelreRio
             this.ExpensesList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ExpensesList.DoubleClickEdit = false;
             this.ExpensesList.EmptyIfNoSelectedLease = true;
-            this.ExpensesList.ExpenseState = CommonType.Constant.Type.ExpenseState.None;
+            this.ExpensesList.ExpenseState = TelreRio.Types.ExpenseState.None;
             this.ExpensesList.ExpenseTypeId = -1;
             this.ExpensesList.ForeColor = System.Drawing.Color.Black;
             this.ExpensesList.Id = -1;

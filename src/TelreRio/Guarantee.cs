@@ -4,7 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using AppLib;
 using DataBaseLib;
-using DataBaseLib.Sql;
+using static DataBaseLib.Sql;
 
 namespace TelreRio
 {

@@ -2,9 +2,9 @@ using System;
 using System.Net;
 using System.Windows.Forms;
 using CommonLib;
-using CommonLib.Messages;
+using static CommonLib.Messages;
 using NetLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using CompressLib;
 
 namespace TelreRio

@@ -8,7 +8,7 @@ using DataBaseLib;
 using GlassCtrl;
 using CustomGrid;
 using ChartCtrl;
-using ChartCtrl.Data;
+using static ChartCtrl.Data;
 namespace TelreRio {
 	public class IndexList : System.Windows.Forms.Form {
 		private System.Windows.Forms.Panel Pan_BottomDlg;

@@ -5,7 +5,7 @@ using System.IO;
 using CommonLib;
 using DataBaseLib;
 using System.Windows.Forms;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 
 namespace TelreRio
 {

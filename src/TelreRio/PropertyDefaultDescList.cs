@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
-using TelreRio.TelrerioDataSetTableAdapters;
 using TelreRio.Components;
-using TelreRio.Forms;
 
 namespace TelreRio {
     public partial class PropertyDefaultDescList : Form {

@@ -389,7 +389,7 @@ namespace TelreRio
             this.Pan_Space.Image = null;
             this.Pan_Space.Image2TextSpacing = 0;
             this.Pan_Space.ImageBlink = false;
-            this.Pan_Space.ImageBlinkInterval = ((uint)(700u));
+            this.Pan_Space.ImageBlinkInterval = 700;
             this.Pan_Space.Location = new System.Drawing.Point(210, 0);
             this.Pan_Space.Margin = new System.Windows.Forms.Padding(0);
             this.Pan_Space.Name = "Pan_Space";
@@ -404,7 +404,7 @@ namespace TelreRio
             this.Pan_Space.Tag = "BottomForm";
             this.Pan_Space.Text2SubTextSpacing = 0;
             this.Pan_Space.TextBlink = false;
-            this.Pan_Space.TextBlinkInterval = ((uint)(700u));
+            this.Pan_Space.TextBlinkInterval = 700;
             this.Pan_Space.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.Pan_Space.TextRendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
             this.Pan_Space.TextShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
@@ -437,7 +437,7 @@ namespace TelreRio
             this.Btn_Print.Image = ((System.Drawing.Bitmap)(resources.GetObject("Btn_Print.Image")));
             this.Btn_Print.Image2TextSpacing = 4;
             this.Btn_Print.ImageBlink = false;
-            this.Btn_Print.ImageBlinkInterval = ((uint)(700u));
+            this.Btn_Print.ImageBlinkInterval = 700;
             this.Btn_Print.Location = new System.Drawing.Point(180, 0);
             this.Btn_Print.Margin = new System.Windows.Forms.Padding(0);
             this.Btn_Print.Name = "Btn_Print";
@@ -456,7 +456,7 @@ namespace TelreRio
             this.Btn_Print.Tag = "BottomForm";
             this.Btn_Print.Text2SubTextSpacing = 0;
             this.Btn_Print.TextBlink = false;
-            this.Btn_Print.TextBlinkInterval = ((uint)(700u));
+            this.Btn_Print.TextBlinkInterval = 700;
             this.Btn_Print.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.Btn_Print.TextRendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
             this.Btn_Print.TextShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
@@ -488,7 +488,7 @@ namespace TelreRio
             this.Pan_Sep_Print.Image = null;
             this.Pan_Sep_Print.Image2TextSpacing = 0;
             this.Pan_Sep_Print.ImageBlink = false;
-            this.Pan_Sep_Print.ImageBlinkInterval = ((uint)(700u));
+            this.Pan_Sep_Print.ImageBlinkInterval = 700;
             this.Pan_Sep_Print.Location = new System.Drawing.Point(170, 0);
             this.Pan_Sep_Print.Margin = new System.Windows.Forms.Padding(0);
             this.Pan_Sep_Print.Name = "Pan_Sep_Print";
@@ -503,7 +503,7 @@ namespace TelreRio
             this.Pan_Sep_Print.Tag = "BottomForm";
             this.Pan_Sep_Print.Text2SubTextSpacing = 0;
             this.Pan_Sep_Print.TextBlink = false;
-            this.Pan_Sep_Print.TextBlinkInterval = ((uint)(700u));
+            this.Pan_Sep_Print.TextBlinkInterval = 700;
             this.Pan_Sep_Print.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.Pan_Sep_Print.TextRendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
             this.Pan_Sep_Print.TextShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
@@ -536,7 +536,7 @@ namespace TelreRio
             this.Btn_Email.Image = ((System.Drawing.Bitmap)(resources.GetObject("Btn_Email.Image")));
             this.Btn_Email.Image2TextSpacing = 2;
             this.Btn_Email.ImageBlink = false;
-            this.Btn_Email.ImageBlinkInterval = ((uint)(700u));
+            this.Btn_Email.ImageBlinkInterval = 700;
             this.Btn_Email.Location = new System.Drawing.Point(140, 0);
             this.Btn_Email.Margin = new System.Windows.Forms.Padding(0);
             this.Btn_Email.Name = "Btn_Email";
@@ -555,7 +555,7 @@ namespace TelreRio
             this.Btn_Email.Tag = "BottomForm";
             this.Btn_Email.Text2SubTextSpacing = 0;
             this.Btn_Email.TextBlink = false;
-            this.Btn_Email.TextBlinkInterval = ((uint)(700u));
+            this.Btn_Email.TextBlinkInterval = 700;
             this.Btn_Email.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.Btn_Email.TextRendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
             this.Btn_Email.TextShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
@@ -587,7 +587,7 @@ namespace TelreRio
             this.glassPanel2.Image = null;
             this.glassPanel2.Image2TextSpacing = 0;
             this.glassPanel2.ImageBlink = false;
-            this.glassPanel2.ImageBlinkInterval = ((uint)(700u));
+            this.glassPanel2.ImageBlinkInterval = 700;
             this.glassPanel2.Location = new System.Drawing.Point(130, 0);
             this.glassPanel2.Margin = new System.Windows.Forms.Padding(0);
             this.glassPanel2.Name = "glassPanel2";
@@ -602,7 +602,7 @@ namespace TelreRio
             this.glassPanel2.Tag = "BottomForm";
             this.glassPanel2.Text2SubTextSpacing = 0;
             this.glassPanel2.TextBlink = false;
-            this.glassPanel2.TextBlinkInterval = ((uint)(700u));
+            this.glassPanel2.TextBlinkInterval = 700;
             this.glassPanel2.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.glassPanel2.TextRendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
             this.glassPanel2.TextShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
@@ -635,7 +635,7 @@ namespace TelreRio
             this.Btn_Payment.Image = ((System.Drawing.Bitmap)(resources.GetObject("Btn_Payment.Image")));
             this.Btn_Payment.Image2TextSpacing = 2;
             this.Btn_Payment.ImageBlink = false;
-            this.Btn_Payment.ImageBlinkInterval = ((uint)(700u));
+            this.Btn_Payment.ImageBlinkInterval = 700;
             this.Btn_Payment.Location = new System.Drawing.Point(100, 0);
             this.Btn_Payment.Margin = new System.Windows.Forms.Padding(0);
             this.Btn_Payment.Name = "Btn_Payment";
@@ -654,7 +654,7 @@ namespace TelreRio
             this.Btn_Payment.Tag = "BottomForm";
             this.Btn_Payment.Text2SubTextSpacing = 0;
             this.Btn_Payment.TextBlink = false;
-            this.Btn_Payment.TextBlinkInterval = ((uint)(700u));
+            this.Btn_Payment.TextBlinkInterval = 700;
             this.Btn_Payment.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.Btn_Payment.TextRendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
             this.Btn_Payment.TextShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
@@ -686,7 +686,7 @@ namespace TelreRio
             this.glassPanel1.Image = null;
             this.glassPanel1.Image2TextSpacing = 0;
             this.glassPanel1.ImageBlink = false;
-            this.glassPanel1.ImageBlinkInterval = ((uint)(700u));
+            this.glassPanel1.ImageBlinkInterval = 700;
             this.glassPanel1.Location = new System.Drawing.Point(90, 0);
             this.glassPanel1.Margin = new System.Windows.Forms.Padding(0);
             this.glassPanel1.Name = "glassPanel1";
@@ -701,7 +701,7 @@ namespace TelreRio
             this.glassPanel1.Tag = "BottomForm";
             this.glassPanel1.Text2SubTextSpacing = 0;
             this.glassPanel1.TextBlink = false;
-            this.glassPanel1.TextBlinkInterval = ((uint)(700u));
+            this.glassPanel1.TextBlinkInterval = 700;
             this.glassPanel1.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.glassPanel1.TextRendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
             this.glassPanel1.TextShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
@@ -734,7 +734,7 @@ namespace TelreRio
             this.Btn_Delete.Image = ((System.Drawing.Bitmap)(resources.GetObject("Btn_Delete.Image")));
             this.Btn_Delete.Image2TextSpacing = 2;
             this.Btn_Delete.ImageBlink = false;
-            this.Btn_Delete.ImageBlinkInterval = ((uint)(700u));
+            this.Btn_Delete.ImageBlinkInterval = 700;
             this.Btn_Delete.Location = new System.Drawing.Point(60, 0);
             this.Btn_Delete.Margin = new System.Windows.Forms.Padding(0);
             this.Btn_Delete.Name = "Btn_Delete";
@@ -753,7 +753,7 @@ namespace TelreRio
             this.Btn_Delete.Tag = "BottomForm";
             this.Btn_Delete.Text2SubTextSpacing = 0;
             this.Btn_Delete.TextBlink = false;
-            this.Btn_Delete.TextBlinkInterval = ((uint)(700u));
+            this.Btn_Delete.TextBlinkInterval = 700;
             this.Btn_Delete.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.Btn_Delete.TextRendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
             this.Btn_Delete.TextShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
@@ -787,7 +787,7 @@ namespace TelreRio
             this.Btn_Edit.Image = ((System.Drawing.Bitmap)(resources.GetObject("Btn_Edit.Image")));
             this.Btn_Edit.Image2TextSpacing = 2;
             this.Btn_Edit.ImageBlink = false;
-            this.Btn_Edit.ImageBlinkInterval = ((uint)(700u));
+            this.Btn_Edit.ImageBlinkInterval = 700;
             this.Btn_Edit.Location = new System.Drawing.Point(30, 0);
             this.Btn_Edit.Margin = new System.Windows.Forms.Padding(0);
             this.Btn_Edit.Name = "Btn_Edit";
@@ -806,7 +806,7 @@ namespace TelreRio
             this.Btn_Edit.Tag = "BottomForm";
             this.Btn_Edit.Text2SubTextSpacing = 0;
             this.Btn_Edit.TextBlink = false;
-            this.Btn_Edit.TextBlinkInterval = ((uint)(700u));
+            this.Btn_Edit.TextBlinkInterval = 700;
             this.Btn_Edit.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.Btn_Edit.TextRendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
             this.Btn_Edit.TextShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
@@ -840,7 +840,7 @@ namespace TelreRio
             this.Btn_Add.Image = ((System.Drawing.Bitmap)(resources.GetObject("Btn_Add.Image")));
             this.Btn_Add.Image2TextSpacing = 2;
             this.Btn_Add.ImageBlink = false;
-            this.Btn_Add.ImageBlinkInterval = ((uint)(700u));
+            this.Btn_Add.ImageBlinkInterval = 700;
             this.Btn_Add.Location = new System.Drawing.Point(0, 0);
             this.Btn_Add.Margin = new System.Windows.Forms.Padding(0);
             this.Btn_Add.Name = "Btn_Add";
@@ -859,7 +859,7 @@ namespace TelreRio
             this.Btn_Add.Tag = "BottomForm";
             this.Btn_Add.Text2SubTextSpacing = 0;
             this.Btn_Add.TextBlink = false;
-            this.Btn_Add.TextBlinkInterval = ((uint)(700u));
+            this.Btn_Add.TextBlinkInterval = 700;
             this.Btn_Add.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.Btn_Add.TextRendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
             this.Btn_Add.TextShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
@@ -893,7 +893,7 @@ namespace TelreRio
             this.Btn_Close.Image = ((System.Drawing.Bitmap)(resources.GetObject("Btn_Close.Image")));
             this.Btn_Close.Image2TextSpacing = 2;
             this.Btn_Close.ImageBlink = false;
-            this.Btn_Close.ImageBlinkInterval = ((uint)(700u));
+            this.Btn_Close.ImageBlinkInterval = 700;
             this.Btn_Close.Location = new System.Drawing.Point(878, 0);
             this.Btn_Close.Margin = new System.Windows.Forms.Padding(0);
             this.Btn_Close.Name = "Btn_Close";
@@ -913,7 +913,7 @@ namespace TelreRio
             this.Btn_Close.Text = "Fermer";
             this.Btn_Close.Text2SubTextSpacing = 0;
             this.Btn_Close.TextBlink = false;
-            this.Btn_Close.TextBlinkInterval = ((uint)(700u));
+            this.Btn_Close.TextBlinkInterval = 700;
             this.Btn_Close.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.Btn_Close.TextRendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
             this.Btn_Close.TextShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
@@ -1315,28 +1315,28 @@ namespace TelreRio
             Tab_N.TabText = ".";
             Tab_N.TabTextColor = System.Drawing.Color.Black;
             Tab_N.TabTextFont = new System.Drawing.Font("Arial", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            Tab_N.Tag = ((object)(0));
+            Tab_N.Tag = 0;
             Tab_N.Visible = true;
             Tab_2009.Name = "";
             Tab_2009.TabColor = System.Drawing.Color.LightSteelBlue;
             Tab_2009.TabText = "2009";
             Tab_2009.TabTextColor = System.Drawing.Color.Black;
             Tab_2009.TabTextFont = new System.Drawing.Font("Arial", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            Tab_2009.Tag = ((object)(0));
+            Tab_2009.Tag = 0;
             Tab_2009.Visible = true;
             Tab_2010.Name = "";
             Tab_2010.TabColor = System.Drawing.Color.LightSteelBlue;
             Tab_2010.TabText = "2010";
             Tab_2010.TabTextColor = System.Drawing.Color.Black;
             Tab_2010.TabTextFont = new System.Drawing.Font("Arial", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            Tab_2010.Tag = ((object)(0));
+            Tab_2010.Tag = 0;
             Tab_2010.Visible = true;
             Tab_2011.Name = "";
             Tab_2011.TabColor = System.Drawing.Color.LightSteelBlue;
             Tab_2011.TabText = "2011";
             Tab_2011.TabTextColor = System.Drawing.Color.Black;
             Tab_2011.TabTextFont = new System.Drawing.Font("Arial", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            Tab_2011.Tag = ((object)(0));
+            Tab_2011.Tag = 0;
             Tab_2011.Visible = true;
 
             this.TabsCtrl_Year.Tabs.Add(Tab_N);

@@ -8,7 +8,6 @@ using System.Data.SQLite;
 using TelreRio.Components;
 
 using CommonLib;
-using CommonLib.Lang;
 using GlassCtrl;
 
 using ICSharpCode.SharpZipLib.Zip;

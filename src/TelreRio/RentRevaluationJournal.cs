@@ -3,16 +3,10 @@ using System.Windows.Forms;
 using System.Drawing;
 using FastReport;
 using CommonLib;
-using LanguageLib;
+using Font = System.Drawing.Font;
 using GfxLib;
-using VectLib;
-using SocketLib;
-using SocketLib.Constants;
-using SocketLib.WebFileServer;
-using DatabaseLib;
 using SmartTabsControls;
 using NJFLib.Controls;
-using TelreRio.Classes;
 
 namespace TelreRio
 {
@@ -101,7 +95,7 @@ namespace TelreRio
     {
       if (e.Id != -1)
       {
-        int aYear = Classes.Payment.GetDate(e.Id).Year;
+        int aYear = Payment.GetDate(e.Id).Year;
         if (aYear.ToString() != TabsCtrl_Year.Tabs[TabsCtrl_Year.TabsIndex].TabText)
         {
           if (TabsCtrl_Year.FindTabText(aYear.ToString()) == -1)
@@ -130,12 +124,12 @@ namespace TelreRio
       TabsCtrl_Year.Tabs[TabsCtrl_Year.Tabs.Count - 1].TabText = "*";
       TabsCtrl_Year.Tabs[TabsCtrl_Year.Tabs.Count - 1].TabColor = Color.FromArgb(192, 192, 255);
       TabsCtrl_Year.Tabs[TabsCtrl_Year.Tabs.Count - 1].TabTextFont = new Font("Arial", 11, FontStyle.Bold);
-      int yearSmall = Classes.Rent.Revaluation.GetFirstDate().Year;
+      int yearSmall = Rent.Revaluation.GetFirstDate().Year;
       // A first date in year DateTime.MinValue means there are no revaluations, so only the "*"
       // tab remains.
       if (yearSmall != DateTime.MinValue.Year)
       {
-        int yearLarge = Classes.Rent.Revaluation.GetLastDate().Year;
+        int yearLarge = Rent.Revaluation.GetLastDate().Year;
         // Extends the range to the current year so it always has a tab.
         if (yearLarge < DateTime.Now.Year)
           yearLarge = DateTime.Now.Year;

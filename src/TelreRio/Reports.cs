@@ -58,7 +58,7 @@ namespace TelreRio
                 lXmlDEx.AddInReport(lReportXmlName, "Parameter", "CurrencySymbol", Culture.CurrencySymbolString);
                 lXmlDEx.AddInReport(lReportXmlName, "Parameter", "ProductInfos", ReportLib.Strings.ProductInfos);
                 //Ajout du fond
-                lXmlDEx.AddInReport(lReportXmlName, "ImageFileName", "Img_Fich", Location.ImageFileName(TelreRio.Tenant.ToString(), AId, true));
+                lXmlDEx.AddInReport(lReportXmlName, "ImageFileName", "Img_Fich", Location.ImageFileName(TelreRio.Owner.ToString(), AId, true));
 
                 //Conversion en chaine du XML
                 string lXml = lXmlDEx.XmlToString();
@@ -240,7 +240,7 @@ namespace TelreRio
                 lXmlDEx.AddInReport(lReportXmlName, "Parameter", "CurrencySymbol", Culture.CurrencySymbolString);
                 lXmlDEx.AddInReport(lReportXmlName, "Parameter", "ProductInfos", ReportLib.Strings.ProductInfos);
                 //Ajout du fond
-                lXmlDEx.AddInReport(lReportXmlName, "ImageFileName", "Img_Fich", Location.ImageFileName(TelreRio.Tenant.ToString(), AId, true));
+                lXmlDEx.AddInReport(lReportXmlName, "ImageFileName", "Img_Fich", Location.ImageFileName(TelreRio.Property.ToString(), AId, true));
 
                 //Conversion en chaine du XML
                 string lXml = lXmlDEx.XmlToString();
@@ -370,7 +370,7 @@ namespace TelreRio
                 lXmlDEx.AddInReport(lReportXmlName, "Parameter", "CurrencySymbol", Culture.CurrencySymbolString);
                 lXmlDEx.AddInReport(lReportXmlName, "Parameter", "ProductInfos", ReportLib.Strings.ProductInfos);
                 //Ajout du fond
-                lXmlDEx.AddInReport(lReportXmlName, "ImageFileName", "Img_Fich", Location.ImageFileName(TelreRio.Tenant.ToString(), AId, true));
+                lXmlDEx.AddInReport(lReportXmlName, "ImageFileName", "Img_Fich", Location.ImageFileName(TelreRio.Guarantee.ToString(), AId, true));
 
                 //Conversion en chaine du XML
                 string lXml = lXmlDEx.XmlToString();
@@ -563,14 +563,14 @@ namespace TelreRio
             /// Imprime l'avis d'échéance d'un appel de loyer
             /// <para>param Entier : identifiant de l'appel</para>
             /// </summary>
-            public static string NoticeToPay(int AId, string AExportFileName, Export.Format AExportFormat, bool AExportSaveDialog, bool AShowPreview)
+            public static string NoticeToPay(int AId, string AExportFileName, ReportLib.Export.Format AExportFormat, bool AExportSaveDialog, bool AShowPreview)
             {
                 return NoticeToPay(AId, AExportFileName, AExportFormat, AExportSaveDialog, AShowPreview, null);
             }
             /// <summary>
             /// A null APrinterSettings is passed straight to Print when no preview is shown.
             /// </summary>
-            public static string NoticeToPay(int AId, string AExportFileName, Export.Format AExportFormat, bool AExportSaveDialog, bool AShowPreview, PrinterSettings APrinterSettings)
+            public static string NoticeToPay(int AId, string AExportFileName, ReportLib.Export.Format AExportFormat, bool AExportSaveDialog, bool AShowPreview, PrinterSettings APrinterSettings)
             {
                 //Affichage de la boîte de dialogue
                 AppLib.Execute.OpenDlg();
@@ -608,7 +608,7 @@ namespace TelreRio
                     lXmlDEx.Dispose();
 
                     //Affichage du rapport
-                    if (AExportFormat == Export.Format.None)
+                    if (AExportFormat == ReportLib.Export.Format.None)
                     {
                         // Print is used instead of preview only when no export format is requested
                         // and AShowPreview is false.
@@ -632,13 +632,13 @@ namespace TelreRio
                             // the name without one.
                             switch (AExportFormat)
                             {
-                                case Export.Format.Pdf:
+                                case ReportLib.Export.Format.Pdf:
                                     lFileName += ".pdf";
                                     break;
-                                case Export.Format.Image:
+                                case ReportLib.Export.Format.Image:
                                     lFileName += ".jpg";
                                     break;
-                                case Export.Format.Excel:
+                                case ReportLib.Export.Format.Excel:
                                     lFileName += ".xls";
                                     break;
                             }
@@ -655,11 +655,11 @@ namespace TelreRio
             /// Imprime la quittance d'un appel de loyer
             /// <para>param Entier : identifiant de l'appel</para>
             /// </summary>
-            public static string Receipt(int AId, string AExportFileName, Export.Format AExportFormat, bool AExportSaveDialog, bool AShowPreview)
+            public static string Receipt(int AId, string AExportFileName, ReportLib.Export.Format AExportFormat, bool AExportSaveDialog, bool AShowPreview)
             {
                 return Receipt(AId, AExportFileName, AExportFormat, AExportSaveDialog, AShowPreview, null);
             }
-            public static string Receipt(int AId, string AExportFileName, Export.Format AExportFormat, bool AExportSaveDialog, bool AShowPreview, PrinterSettings APrinterSettings)
+            public static string Receipt(int AId, string AExportFileName, ReportLib.Export.Format AExportFormat, bool AExportSaveDialog, bool AShowPreview, PrinterSettings APrinterSettings)
             {
                             //Affichage de la boîte de dialogue
             AppLib.Execute.OpenDlg();
@@ -693,7 +693,7 @@ namespace TelreRio
                 lXmlDEx.Dispose();
 
                 //Affichage du rapport
-                if (AExportFormat == Export.Format.None)
+                if (AExportFormat == ReportLib.Export.Format.None)
                 {
                     if (AShowPreview)
                         FastReportCtrl.ShowPreview(lReportXmlName, lXml);
@@ -711,13 +711,13 @@ namespace TelreRio
                         lFileName = Directories.AddAntiSlashAtEndPath(lFileName) + lReportTitle;
                         switch (AExportFormat)
                         {
-                            case Export.Format.Pdf:
+                            case ReportLib.Export.Format.Pdf:
                                 lFileName += ".pdf";
                                 break;
-                            case Export.Format.Image:
+                            case ReportLib.Export.Format.Image:
                                 lFileName += ".jpg";
                                 break;
-                            case Export.Format.Excel:
+                            case ReportLib.Export.Format.Excel:
                                 lFileName += ".xls";
                                 break;
                         }
@@ -851,7 +851,7 @@ namespace TelreRio
             /// Imprime l'attestation d'un paiement
             /// <para>param Entier : identifiant du paiement</para>
             /// </summary>
-            public static string Receipt(int AId, string AExportFileName, Export.Format AExportFormat, bool AExportSaveDialog)
+            public static string Receipt(int AId, string AExportFileName, ReportLib.Export.Format AExportFormat, bool AExportSaveDialog)
             {
                 //Définition des variables
                 string lReportTitle = CommonLib.Strings.SpecCharReplaceByUnderScore("Attestation de paiement - " + TelreRio.Payment.GetTitle(AId).Replace(System.Globalization.DateTimeFormatInfo.CurrentInfo.DateSeparator, "_").Replace("\r\n", " "));
@@ -876,7 +876,7 @@ namespace TelreRio
                 lXmlDEx.Dispose();
 
                 //Affichage du rapport
-                if (AExportFormat == Export.Format.None)
+                if (AExportFormat == ReportLib.Export.Format.None)
                 {
                     // This Receipt always previews when no export format is given, because it has
                     // no print path.
@@ -893,13 +893,13 @@ namespace TelreRio
                         lFileName = Directories.AddAntiSlashAtEndPath(lFileName) + lReportTitle;
                         switch (AExportFormat)
                         {
-                            case Export.Format.Pdf:
+                            case ReportLib.Export.Format.Pdf:
                                 lFileName += ".pdf";
                                 break;
-                            case Export.Format.Image:
+                            case ReportLib.Export.Format.Image:
                                 lFileName += ".jpg";
                                 break;
-                            case Export.Format.Excel:
+                            case ReportLib.Export.Format.Excel:
                                 lFileName += ".xls";
                                 break;
                         }
@@ -1144,11 +1144,11 @@ namespace TelreRio
                 /// Imprime la fiche d'une régularisation de charge
                 /// <para>param Entier : identifiant de la régularisation</para>
                 /// </summary>
-                public static string Fich(int AId, string AExportFileName, Export.Format AExportFormat, bool AExportSaveDialog, bool AShowPreview)
+                public static string Fich(int AId, string AExportFileName, ReportLib.Export.Format AExportFormat, bool AExportSaveDialog, bool AShowPreview)
                 {
                     return Fich(AId, AExportFileName, AExportFormat, AExportSaveDialog, AShowPreview, null);
                 }
-                public static string Fich(int AId, string AExportFileName, Export.Format AExportFormat, bool AExportSaveDialog, bool AShowPreview, PrinterSettings APrinterSettings)
+                public static string Fich(int AId, string AExportFileName, ReportLib.Export.Format AExportFormat, bool AExportSaveDialog, bool AShowPreview, PrinterSettings APrinterSettings)
                 {
                     //Définition des variables
                     string lReportTitle = CommonLib.Strings.SpecCharReplaceByUnderScore("Régularisation de charges");
@@ -1175,7 +1175,7 @@ namespace TelreRio
                     lXmlDEx.Dispose();
 
                     //Affichage du rapport
-                    if (AExportFormat == Export.Format.None)
+                    if (AExportFormat == ReportLib.Export.Format.None)
                     {
                         if (AShowPreview)
                             FastReportCtrl.ShowPreview(lReportXmlName, lXml);
@@ -1193,13 +1193,13 @@ namespace TelreRio
                             lFileName = Directories.AddAntiSlashAtEndPath(lFileName) + lReportTitle;
                             switch (AExportFormat)
                             {
-                                case Export.Format.Pdf:
+                                case ReportLib.Export.Format.Pdf:
                                     lFileName += ".pdf";
                                     break;
-                                case Export.Format.Image:
+                                case ReportLib.Export.Format.Image:
                                     lFileName += ".jpg";
                                     break;
-                                case Export.Format.Excel:
+                                case ReportLib.Export.Format.Excel:
                                     lFileName += ".xls";
                                     break;
                             }
@@ -1303,7 +1303,7 @@ namespace TelreRio
             /// Imprime la fiche d'un état des lieux
             /// <para>param Entier : identifiant de l'état des lieux</para>
             /// </summary>
-            public static string Fich(int AId, string AExportFileName, Export.Format AExportFormat, bool AExportSaveDialog, bool AEmpty)
+            public static string Fich(int AId, string AExportFileName, ReportLib.Export.Format AExportFormat, bool AExportSaveDialog, bool AEmpty)
             {
                 // A null report selects the preview or export path in the full overload.
                 return Fich(null, AId, AExportFileName, AExportFormat, AExportSaveDialog, AEmpty);
@@ -1312,13 +1312,13 @@ namespace TelreRio
             {
                 // Empty export name, Format.None and no save dialog leave preparation into AReport
                 // as the only action.
-                return Fich(AReport, AId, "", Export.Format.None, false, false);
+                return Fich(AReport, AId, "", ReportLib.Export.Format.None, false, false);
             }
             /// <summary>
             /// Imprime la fiche d'un état des lieux
             /// <para>param Entier : identifiant de l'état des lieux</para>
             /// </summary>
-            public static string Fich(FastReport.Report AReport, int AId, string AExportFileName, Export.Format AExportFormat, bool AExportSaveDialog, bool AEmpty)
+            public static string Fich(FastReport.Report AReport, int AId, string AExportFileName, ReportLib.Export.Format AExportFormat, bool AExportSaveDialog, bool AEmpty)
             {
                 //Affichage de la boîte de dialogue
                 AppLib.Execute.OpenDlg();
@@ -1378,7 +1378,7 @@ namespace TelreRio
                     // EmptyForm is passed as the text "True" or "False".
                     lXmlDEx.AddInReport(lReportXmlName, "Parameter", "EmptyForm", AEmpty.ToString());
                     //Ajout du dernier état des lieux du même bien
-                    int lInventoryId = TelreRio.Inventory.GetLastInventoryId(TelreRio.Inventory.GetRefId(AId), TelreRio.Property.GetPropertyIdInTable((App.Type == App.Types.Manager) ? "LEASE" : "CONTRACT", TelreRio.Inventory.GetRefId(AId)), (TelreRio.Inventory.GetType(AId) == TelreRio.Inventory.Type.Item.Entry) ? TelreRio.Inventory.Type.Item.Exist : TelreRio.Inventory.Type.Item.Exit);
+                    int lInventoryId = TelreRio.Inventory.GetLastInventoryId(TelreRio.Inventory.GetRefId(AId), TelreRio.Property.GetPropertyIdInTable((App.Type == App.Types.Manager) ? "LEASE" : "CONTRACT", TelreRio.Inventory.GetRefId(AId)), (TelreRio.Inventory.GetType(AId) == TelreRio.Inventory.Type.Item.Entry) ? TelreRio.Inventory.Type.Item.Exit : TelreRio.Inventory.Type.Item.Entry);
                     // A return of -1 means no earlier inventory was found, and the LastInventory
                     // and LastTenant parameters are then left out of the report.
                     if (lInventoryId != -1)
@@ -1401,7 +1401,7 @@ namespace TelreRio
                     //Affichage du rapport
                     if (AReport == null)
                     {
-                        if (AExportFormat == Export.Format.None)
+                        if (AExportFormat == ReportLib.Export.Format.None)
                         {
                             FastReportCtrl.ShowPreview(lReportXmlName, lXml);
                         }
@@ -1416,13 +1416,13 @@ namespace TelreRio
                                 lFileName = Directories.AddAntiSlashAtEndPath(lFileName) + lReportTitle;
                                 switch (AExportFormat)
                                 {
-                                    case Export.Format.Pdf:
+                                    case ReportLib.Export.Format.Pdf:
                                         lFileName += ".pdf";
                                         break;
-                                    case Export.Format.Image:
+                                    case ReportLib.Export.Format.Image:
                                         lFileName += ".jpg";
                                         break;
-                                    case Export.Format.Excel:
+                                    case ReportLib.Export.Format.Excel:
                                         lFileName += ".xls";
                                         break;
                                 }

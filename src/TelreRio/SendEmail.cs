@@ -83,7 +83,7 @@ namespace TelreRio
                         // The report call returns a file name without extension, and the ".jpg"
                         // suffix is added here. The image is always rendered, even when image
                         // attachment is off, because the dialog receives it as its preview.
-                        string fImg = ReportLib.Reports.Rent.NoticeToPay(AId, path, ReportLib.Export.Format.Image, false, true) + ".jpg";
+                        string fImg = TelreRio.Reports.Rent.NoticeToPay(AId, path, ReportLib.Export.Format.Image, false, true) + ".jpg";
                         wait.Hide();
                         wait.Dispose();
 
@@ -121,14 +121,14 @@ namespace TelreRio
                             {
                                 // PDF and Excel are rendered only after confirmation and only when
                                 // requested, so a cancelled dialog never produces them.
-                                pdfFile = ReportLib.Reports.Rent.NoticeToPay(AId, path, ReportLib.Export.Format.Pdf, false, true) + ".pdf";
+                                pdfFile = TelreRio.Reports.Rent.NoticeToPay(AId, path, ReportLib.Export.Format.Pdf, false, true) + ".pdf";
                                 listFiles.Add(path + pdfFile);
                             }
 
                             string excelFile = string.Empty;
                             if (attachExcel)
                             {
-                                excelFile = ReportLib.Reports.Rent.NoticeToPay(AId, path, ReportLib.Export.Format.Excel, false, true) + ".xlsx";
+                                excelFile = TelreRio.Reports.Rent.NoticeToPay(AId, path, ReportLib.Export.Format.Excel, false, true) + ".xlsx";
                                 listFiles.Add(path + excelFile);
                             }
 
@@ -227,7 +227,7 @@ namespace TelreRio
                         string path = Directories.AddAntiSlashAtEndPath(System.IO.Path.GetTempPath());
                         // Always rendered, because the dialog needs it as a preview even if image
                         // attachment is off.
-                        string fImg = ReportLib.Reports.Rent.Receipt(AId, path, ReportLib.Export.Format.Image, false, true) + ".jpg";
+                        string fImg = TelreRio.Reports.Rent.Receipt(AId, path, ReportLib.Export.Format.Image, false, true) + ".jpg";
                         wait.Hide();
                         wait.Dispose();
 
@@ -254,14 +254,14 @@ namespace TelreRio
                             string pdfFile = string.Empty;
                             if (attachPdf)
                             {
-                                pdfFile = ReportLib.Reports.Rent.Receipt(AId, path, ReportLib.Export.Format.Pdf, false, true) + ".pdf";
+                                pdfFile = TelreRio.Reports.Rent.Receipt(AId, path, ReportLib.Export.Format.Pdf, false, true) + ".pdf";
                                 listFiles.Add(path + pdfFile);
                             }
 
                             string excelFile = string.Empty;
                             if (attachExcel)
                             {
-                                excelFile = ReportLib.Reports.Rent.Receipt(AId, path, ReportLib.Export.Format.Excel, false, true) + ".xlsx";
+                                excelFile = TelreRio.Reports.Rent.Receipt(AId, path, ReportLib.Export.Format.Excel, false, true) + ".xlsx";
                                 listFiles.Add(path + excelFile);
                             }
 
@@ -360,7 +360,7 @@ namespace TelreRio
                     CommonLib.Messages.Wait wait = new CommonLib.Messages.Wait("Préparation du message ...", AParentForm);
                     string path = Directories.AddAntiSlashAtEndPath(System.IO.Path.GetTempPath());
                     // The image is always rendered because it doubles as the dialog preview.
-                    string fImg = ReportLib.Reports.Payment.Receipt(AId, path, ReportLib.Export.Format.Image, false) + ".jpg";
+                    string fImg = TelreRio.Reports.Payment.Receipt(AId, path, ReportLib.Export.Format.Image, false) + ".jpg";
                     wait.Hide();
                     wait.Dispose();
 
@@ -387,14 +387,14 @@ namespace TelreRio
                         string pdfFile = string.Empty;
                         if (attachPdf)
                         {
-                            pdfFile = ReportLib.Reports.Payment.Receipt(AId, path, ReportLib.Export.Format.Pdf, false) + ".pdf";
+                            pdfFile = TelreRio.Reports.Payment.Receipt(AId, path, ReportLib.Export.Format.Pdf, false) + ".pdf";
                             listFiles.Add(path + pdfFile);
                         }
 
                         string excelFile = string.Empty;
                         if (attachExcel)
                         {
-                            excelFile = ReportLib.Reports.Payment.Receipt(AId, path, ReportLib.Export.Format.Excel, false) + ".xlsx";
+                            excelFile = TelreRio.Reports.Payment.Receipt(AId, path, ReportLib.Export.Format.Excel, false) + ".xlsx";
                             listFiles.Add(path + excelFile);
                         }
 
@@ -509,7 +509,7 @@ namespace TelreRio
                         string path = Directories.AddAntiSlashAtEndPath(System.IO.Path.GetTempPath());
                         // The preview image is always rendered. Unlike the rent and adjustment
                         // reports, the last report flag is false here.
-                        string fImg = ReportLib.Reports.Inventory.Fich(AId, path, ReportLib.Export.Format.Image, false, false) + ".jpg";
+                        string fImg = TelreRio.Reports.Inventory.Fich(AId, path, ReportLib.Export.Format.Image, false, false) + ".jpg";
                         wait.Hide();
                         wait.Dispose();
 
@@ -536,14 +536,14 @@ namespace TelreRio
                             string pdfFile = string.Empty;
                             if (attachPdf)
                             {
-                                pdfFile = ReportLib.Reports.Inventory.Fich(AId, path, ReportLib.Export.Format.Pdf, false, false) + ".pdf";
+                                pdfFile = TelreRio.Reports.Inventory.Fich(AId, path, ReportLib.Export.Format.Pdf, false, false) + ".pdf";
                                 listFiles.Add(path + pdfFile);
                             }
 
                             string excelFile = string.Empty;
                             if (attachExcel)
                             {
-                                excelFile = ReportLib.Reports.Inventory.Fich(AId, path, ReportLib.Export.Format.Excel, false, false) + ".xlsx";
+                                excelFile = TelreRio.Reports.Inventory.Fich(AId, path, ReportLib.Export.Format.Excel, false, false) + ".xlsx";
                                 listFiles.Add(path + excelFile);
                             }
 
@@ -638,7 +638,7 @@ namespace TelreRio
                     CommonLib.Messages.Wait wait = new CommonLib.Messages.Wait("Préparation du message ...", AParentForm);
                     string path = Directories.AddAntiSlashAtEndPath(System.IO.Path.GetTempPath());
                     // Always rendered, because the dialog shows it as the preview.
-                    string fImg = ReportLib.Reports.Expense.Adjustement.Fich(AId, path, ReportLib.Export.Format.Image, false, true) + ".jpg";
+                    string fImg = TelreRio.Reports.Expense.Adjustement.Fich(AId, path, ReportLib.Export.Format.Image, false, true) + ".jpg";
                     wait.Hide();
                     wait.Dispose();
 
@@ -667,14 +667,14 @@ namespace TelreRio
                         string pdfFile = string.Empty;
                         if (attachPdf)
                         {
-                            pdfFile = ReportLib.Reports.Expense.Adjustement.Fich(AId, path, ReportLib.Export.Format.Pdf, false, true) + ".pdf";
+                            pdfFile = TelreRio.Reports.Expense.Adjustement.Fich(AId, path, ReportLib.Export.Format.Pdf, false, true) + ".pdf";
                             listFiles.Add(path + pdfFile);
                         }
 
                         string excelFile = string.Empty;
                         if (attachExcel)
                         {
-                            excelFile = ReportLib.Reports.Expense.Adjustement.Fich(AId, path, ReportLib.Export.Format.Excel, false, true) + ".xlsx";
+                            excelFile = TelreRio.Reports.Expense.Adjustement.Fich(AId, path, ReportLib.Export.Format.Excel, false, true) + ".xlsx";
                             listFiles.Add(path + excelFile);
                         }
 

@@ -18,6 +18,23 @@ namespace TelreRio
 			public WhereString()
 			{
 			}
+
+			/// <summary>
+			/// Comma-separated Ids returned by ASql, run with one parameter, for an "IN (...)"
+			/// filter: the text value stays out of the filter, which holds only Ids. -1 leads the
+			/// list so that no match still gives a valid, empty filter.
+			/// </summary>
+			public static string IdList(string ASql, string AParamName, object AValue)
+			{
+				string result = "-1";
+				System.Data.SQLite.SQLiteCommand cmd = new System.Data.SQLite.SQLiteCommand(ASql, DataBaseLib.DB.Connection.DBConnection);
+				cmd.Parameters.AddWithValue(AParamName, AValue);
+				System.Data.SQLite.SQLiteDataReader reader = cmd.ExecuteReader();
+				while (reader.Read()) result += "," + reader.GetValue(0).ToString();
+				reader.Close();
+				cmd.Dispose();
+				return result;
+			}
 		}
 
 		public class CoalesceString

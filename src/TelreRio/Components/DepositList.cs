@@ -4,10 +4,10 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using CommonType;
-using CommonLib.WinForm;
+using static CommonLib.WinForm;
 using DataBaseLib;
-using DataBaseLib.DB;
-using DataBaseLib.Sql.SQLite;
+using static DataBaseLib.DB;
+using static DataBaseLib.Sql.SQLite;
 
 using DataGrid = DataBaseLib.DataGrid;
 #endregion

@@ -4,9 +4,10 @@ using System.Windows.Forms;
 using System.Data;
 using System.Data.SQLite;
 using CommonLib;
+using Font = System.Drawing.Font;
 using ReportLib;
-using CommonLib.WinForm;
-using DataBaseLib.DB;
+using static CommonLib.WinForm;
+using static DataBaseLib.DB;
 
 namespace TelreRio.Components
 {
@@ -779,7 +780,7 @@ namespace TelreRio.Components
 
         private void Menu_Report_Fich_Click(object sender, EventArgs e)
         {
-            Reports.Expense.Adjustement.Fich(DataBaseLib.DataGrid.GetSelectedRowId(Grid_List), "", Export.Format.None, false, true);
+            Reports.Expense.Adjustement.Fich(DataBaseLib.DataGrid.GetSelectedRowId(Grid_List), "", ReportLib.Export.Format.None, false, true);
         }
 
         private void Menu_Report_AllFich_Click(object sender, EventArgs e)

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
 
-using TelreRio.AppLib;
+using AppLib;
 using TelreRio.Components;
 
 namespace TelreRio.Components
@@ -399,7 +399,7 @@ namespace TelreRio.Components
             {
                 // The Id is taken from the row that is selected once the dialog closes. The list
                 // is then reloaded with -1 as the row to select.
-                Property.Description.Meter.Delete(DataBaseLib.DataGrid.GetSelectedRowId(Grid_List));
+                Property.Description.Meter.Type.Delete(DataBaseLib.DataGrid.GetSelectedRowId(Grid_List));
                 RefreshList(-1);
             }
         }

@@ -125,7 +125,7 @@ namespace TelreRio.Components
                 // text.
                 if (DataBaseLib.DB.Connection.DBIsOpen())
                 {
-                    Lab_Property.Text = Components.Property.GetDesignation(Id) + "\r\n" + Components.Property.GetAddress(Id, true, true, false).Replace("#10", "\r\n");
+                    Lab_Property.Text = Property.GetDesignation(Id) + "\r\n" + Property.GetAddress(Id, true, true, false).Replace("#10", "\r\n");
 
                     int owner = Property.GetOwnerId(Id);
 
@@ -147,7 +147,7 @@ namespace TelreRio.Components
         {
             // Id takes whatever the dialog returns, and the event fires even if the value is
             // unchanged.
-            Id = Components.Property.ListDlg(Id);
+            Id = Property.ListDlg(Id);
 
             OnAfterSelection(e);
             // Refreshes a second time, after the event handlers have run.
@@ -159,7 +159,7 @@ namespace TelreRio.Components
             // This local hides the field. It starts at -1 so the dialog creates a new property,
             // and Id changes only when the dialog returns true.
             int _Id = -1;
-            if (Components.Property.EditDlg(ref _Id))
+            if (Property.EditDlg(ref _Id))
             {
                 Id = _Id;
 
@@ -177,7 +177,7 @@ namespace TelreRio.Components
             {
                 // The field is passed by reference, so the dialog writes to it without going
                 // through the Id setter. The refresh below is what updates the display.
-                if (Components.Property.EditDlg(ref _Id))
+                if (Property.EditDlg(ref _Id))
                 {
                     OnAfterEdit(e);
                     RefreshControls();

@@ -1,4 +1,3 @@
-using TelreRio.Properties;
 using System;
 using System.Windows.Forms;
 
