@@ -79,7 +79,7 @@ namespace BradaTra
             {
 				_Ctrl.FirstHour = BDObject.GetIntValue(AppData.Id_File, Tags.Agenda.ToString(), "FirstHour", 6);
 				_Ctrl.LastHour = BDObject.GetIntValue(AppData.Id_File, Tags.Agenda.ToString(), "LastHour", 22);
-				_Ctrl.WorkAreaVisible = BDObject.GetBoolValue(AppData.Id_File, Tags.Agenda.ToString(), "WorkHour", true);
+				_Ctrl.WorkAreaVisible = BDObject.GetBoolValue(AppData.Id_File, Tags.Agenda.ToString(), "WorkHourVisible", true);
 				_Ctrl.WorkAreaFirstHour = BDObject.GetIntValue(AppData.Id_File, Tags.Agenda.ToString(), "FirstWorkHour", 8);
 				_Ctrl.WorkAreaLastHour = BDObject.GetIntValue(AppData.Id_File, Tags.Agenda.ToString(), "LastWorkHour", 18);
 
@@ -102,7 +102,7 @@ namespace BradaTra
 			{
 				_Ctrl.FirstHour = BDObject.GetIntValue(AppData.Id_File, Tags.Agenda.ToString(), "FirstHour", 6);
 				_Ctrl.LastHour = BDObject.GetIntValue(AppData.Id_File, Tags.Agenda.ToString(), "LastHour", 22);
-				_Ctrl.WorkAreaVisible = BDObject.GetBoolValue(AppData.Id_File, Tags.Agenda.ToString(), "WorkHour", true);
+				_Ctrl.WorkAreaVisible = BDObject.GetBoolValue(AppData.Id_File, Tags.Agenda.ToString(), "WorkHourVisible", true);
 				_Ctrl.WorkAreaFirstHour = BDObject.GetIntValue(AppData.Id_File, Tags.Agenda.ToString(), "FirstWorkHour", 8);
 				_Ctrl.WorkAreaLastHour = BDObject.GetIntValue(AppData.Id_File, Tags.Agenda.ToString(), "LastWorkHour", 18);
 
@@ -2225,12 +2225,12 @@ namespace BradaTra
 				// EventTime
 				DateTime						MondayDates = CommonLib.DatesTimes.GetFirstDayOfWeek(aDate);
 				DateTime						SundayDates = CommonLib.DatesTimes.GetLastDayOfWeek(aDate);
-				object							Obj = Command.ExeScalar("SELECT [AGENDA].[StartDate]",
-																		"FROM [AGENDA]",
-																		"WHERE [AGENDA].[Id_File]=" + AppData.Id_File.ToString()
+				object							Obj = Command.ExeScalar("[AGENDA].[StartDate]",
+																		"[AGENDA]",
+																		"[AGENDA].[Id_File]=" + AppData.Id_File.ToString()
 																		+ " AND " + Date.CompareExpression("[AGENDA].[StartDate]", ">=", MondayDates)
 																		+ " AND " + Date.CompareExpression("[AGENDA].[StartDate]", "<=", SundayDates),
-																		"ORDER BY strftime('%H%M', [AGENDA].[StartDate])");
+																		"strftime('%H%M', [AGENDA].[StartDate])");
 				if (Obj != System.DBNull.Value && Obj != null)
 					Result.Set(Convert.ToDateTime(Obj).Hour, Convert.ToDateTime(Obj).Minute, 0);
 

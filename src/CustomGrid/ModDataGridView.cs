@@ -65,6 +65,17 @@ namespace CustomGrid
 
 		#endregion
 
+		// Mono generates no column for a byte[] field, where .NET shows an image column: add it.
+		protected override void OnDataSourceChanged(EventArgs e)
+		{
+			System.Data.DataTable Table = DataSource as System.Data.DataTable;
+			if (Table != null && AutoGenerateColumns)
+				foreach (System.Data.DataColumn Column in Table.Columns)
+					if (Column.DataType == typeof(byte[]) && !Columns.Contains(Column.ColumnName))
+						Columns.Insert(Math.Min(Column.Ordinal, Columns.Count), new DataGridViewImageColumn() { Name = Column.ColumnName, DataPropertyName = Column.ColumnName });
+			base.OnDataSourceChanged(e);
+		}
+
 		#region "Constructeur"
 		public ModDataGridView()
 		{
