@@ -25,7 +25,6 @@ namespace TelreRio
 		private System.Windows.Forms.TextBox Ed_PostCode;
 		private System.Windows.Forms.TextBox Ed_City;
 		private System.Windows.Forms.TextBox Ed_Country;
-		private System.Windows.Forms.TextBox Ed_Comment;
 		private System.Windows.Forms.Panel Pan_Description;
 		private GlassCtrl.GlassBtn Btn_Desc_AddLocation;
 		private GlassCtrl.GlassBtn Btn_Desc_AddItem;
@@ -145,7 +144,6 @@ namespace TelreRio
 			this.Ed_PostCode = new System.Windows.Forms.TextBox();
 			this.Ed_City = new System.Windows.Forms.TextBox();
 			this.Ed_Country = new System.Windows.Forms.TextBox();
-			this.Ed_Comment = new System.Windows.Forms.TextBox();
 			this.Pan_Description = new System.Windows.Forms.Panel();
 			this.Btn_Desc_AddLocation = new GlassCtrl.GlassBtn();
 			this.Btn_Desc_AddItem = new GlassCtrl.GlassBtn();
@@ -249,10 +247,6 @@ namespace TelreRio
 			AddField(this.Général, this.Ed_PostCode, "Ed_PostCode", "Code postal", 10, 175, 100);
 			AddField(this.Général, this.Ed_City, "Ed_City", "Ville", 120, 175, 250);
 			AddField(this.Général, this.Ed_Country, "Ed_Country", "Pays", 380, 175, 180);
-			AddField(this.Général, this.Ed_Comment, "Ed_Comment", "Commentaire", 10, 215, 850);
-			this.Ed_Comment.Multiline = true;
-			this.Ed_Comment.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-			this.Ed_Comment.Size = new System.Drawing.Size(850, 200);
 			// 
 			// Description
 			// 
@@ -277,6 +271,8 @@ namespace TelreRio
 			AddField(this.Pan_Description, this.Ed_BedroomCount, "Ed_BedroomCount", "Chambres", 480, 2, 70);
 			AddField(this.Pan_Description, this.Ed_BathroomCount, "Ed_BathroomCount", "Salles de bain", 555, 2, 80);
 			AddField(this.Pan_Description, this.Ed_WCCount, "Ed_WCCount", "Toilettes", 640, 2, 70);
+			this.Ed_BathroomCount.Value = 1;
+			this.Ed_WCCount.Value = 1;
 			InitButton(this.Btn_Wizard, "Btn_Wizard", "Assistant", 720, 17, 80);
 			this.Btn_Wizard.Click += new System.EventHandler(this.Btn_Wizard_Click);
 			this.Pan_Description.Controls.Add(this.Btn_Wizard);

@@ -38,7 +38,7 @@ namespace TelreRio
 				Id_Property = Tools.AddNewEmptyRecord("PROPERTY");
 			}
 
-			Query_Property.Sql.Lines.Add("SELECT [PROPERTY].[Id], [PROPERTY].[Id_File], [PROPERTY].[Id_Owner], [PROPERTY].[Add_Date], [PROPERTY].[Mod_Date], [PROPERTY].[Code], [PROPERTY].[Title], [PROPERTY].[PropertyType], [PROPERTY].[RoomCount], [PROPERTY].[Surface], [PROPERTY].[BedroomCount], [PROPERTY].[BathroomCount], [PROPERTY].[WCCount], [PROPERTY].[Address1], [PROPERTY].[Address2], [PROPERTY].[PostCode], [PROPERTY].[City], [PROPERTY].[Country], [PROPERTY].[Comment], [PROPERTY].[Misc01], [PROPERTY].[Misc02], [PROPERTY].[Misc03], [PROPERTY].[Misc04], [PROPERTY].[Misc05], [PROPERTY].[Misc06], [PROPERTY].[Misc07], [PROPERTY].[Misc08], [PROPERTY].[Misc09], [PROPERTY].[Misc10], [PROPERTY].[Misc11], [PROPERTY].[Misc12]");
+			Query_Property.Sql.Lines.Add("SELECT [PROPERTY].[Id], [PROPERTY].[Id_File], [PROPERTY].[Id_Owner], [PROPERTY].[Add_Date], [PROPERTY].[Mod_Date], [PROPERTY].[Code], [PROPERTY].[Title], [PROPERTY].[PropertyType], [PROPERTY].[RoomCount], [PROPERTY].[Surface], [PROPERTY].[Address1], [PROPERTY].[Address2], [PROPERTY].[PostCode], [PROPERTY].[City], [PROPERTY].[Country], [PROPERTY].[Misc01], [PROPERTY].[Misc02], [PROPERTY].[Misc03], [PROPERTY].[Misc04], [PROPERTY].[Misc05], [PROPERTY].[Misc06], [PROPERTY].[Misc07], [PROPERTY].[Misc08], [PROPERTY].[Misc09], [PROPERTY].[Misc10], [PROPERTY].[Misc11], [PROPERTY].[Misc12]");
 			Query_Property.Sql.Lines.Add("FROM [PROPERTY]");
 			Query_Property.Sql.Lines.Add("WHERE [PROPERTY].[Id]=" + Id_Property.ToString());
 			Query_Property.Open();
@@ -52,9 +52,6 @@ namespace TelreRio
 				Query_Property.SetField("PropertyType", Convert.ToInt32(Property.Type.Item.Flat));
 				Query_Property.SetField("RoomCount", 1);
 				Query_Property.SetField("Surface", 0);
-				Query_Property.SetField("BedroomCount", 0);
-				Query_Property.SetField("BathroomCount", 1);
-				Query_Property.SetField("WCCount", 1);
 				// The code is only read here; the counter moves on in Btn_Ok_Click.
 				Query_Property.SetField("Code", CodeCounter.CurrentString(Property.ToString()));
 				Query_Property.Post();
@@ -146,16 +143,12 @@ namespace TelreRio
 			PropertyTypeCtrl.Value = (Property.Type.Item)ToInt(Query_Property.GetField("PropertyType"), 0);
 			Ed_RoomCount.Value = ToInt(Query_Property.GetField("RoomCount"), 0);
 			Ed_Surface.Value = (Query_Property.GetField("Surface") != DBNull.Value) ? Convert.ToDecimal(Query_Property.GetField("Surface")) : 0;
-			Ed_BedroomCount.Value = ToInt(Query_Property.GetField("BedroomCount"), 0);
-			Ed_BathroomCount.Value = ToInt(Query_Property.GetField("BathroomCount"), 0);
-			Ed_WCCount.Value = ToInt(Query_Property.GetField("WCCount"), 0);
 
 			Ed_Address1.Text = Query_Property.GetField("Address1").ToString();
 			Ed_Address2.Text = Query_Property.GetField("Address2").ToString();
 			Ed_PostCode.Text = Query_Property.GetField("PostCode").ToString();
 			Ed_City.Text = Query_Property.GetField("City").ToString();
 			Ed_Country.Text = Query_Property.GetField("Country").ToString();
-			Ed_Comment.Text = Query_Property.GetField("Comment").ToString();
 
 			CustomFieldsPanel.FieldMisc01 = Query_Property.GetField("Misc01").ToString();
 			CustomFieldsPanel.FieldMisc02 = Query_Property.GetField("Misc02").ToString();
@@ -179,16 +172,12 @@ namespace TelreRio
 			Query_Property.SetField("PropertyType", Convert.ToInt32(PropertyTypeCtrl.Value));
 			Query_Property.SetField("RoomCount", Convert.ToInt32(Ed_RoomCount.Value));
 			Query_Property.SetField("Surface", Ed_Surface.Value);
-			Query_Property.SetField("BedroomCount", Convert.ToInt32(Ed_BedroomCount.Value));
-			Query_Property.SetField("BathroomCount", Convert.ToInt32(Ed_BathroomCount.Value));
-			Query_Property.SetField("WCCount", Convert.ToInt32(Ed_WCCount.Value));
 
 			Query_Property.SetField("Address1", Ed_Address1.Text);
 			Query_Property.SetField("Address2", Ed_Address2.Text);
 			Query_Property.SetField("PostCode", Ed_PostCode.Text);
 			Query_Property.SetField("City", Ed_City.Text);
 			Query_Property.SetField("Country", Ed_Country.Text);
-			Query_Property.SetField("Comment", Ed_Comment.Text);
 
 			Query_Property.SetField("Misc01", CustomFieldsPanel.FieldMisc01);
 			Query_Property.SetField("Misc02", CustomFieldsPanel.FieldMisc02);
@@ -218,7 +207,7 @@ namespace TelreRio
 
 		private void Btn_Wizard_Click(object sender, EventArgs e)
 		{
-			// The room counts of the form seed the wizard.
+			// The room counts typed beside the button seed the wizard; they are not stored.
 			if (Property.Description.DescWizardDlg(Id_Property, Convert.ToInt32(Ed_WCCount.Value), Convert.ToInt32(Ed_BathroomCount.Value), Convert.ToInt32(Ed_BedroomCount.Value)))
 				PropertyDescription.RefreshList(-1, -1);
 		}
@@ -254,6 +243,8 @@ namespace TelreRio
 			{
 				AGrid.DataSource = ATable;
 				AGrid.Columns["Id"].Visible = false;
+				// Mono builds the columns again when the grid's handle is created.
+				AGrid.DataBindingComplete += (s, e) => AGrid.Columns["Id"].Visible = false;
 			}
 			for (int i = 0; i < ATable.Rows.Count; i++)
 				if (ATable.Rows[i]["Id"].ToString() == AId.ToString())

@@ -475,7 +475,7 @@ namespace TelreRio
                 if (FieldValue != System.DBNull.Value)
                 {
                     object TempFieldValue = DataBaseLib.DB.Command.ExeScalar("[PROPERTYDESCLOCATION].[Id]", "[PROPERTYDESCLOCATION]", "[PROPERTYDESCLOCATION].[Id_Property]=" + AId_Property.ToString() + " AND [PROPERTYDESCLOCATION].[Pos]=" + (Convert.ToInt32(FieldValue) - 1).ToString(), "");
-                    if (TempFieldValue != System.DBNull.Value)
+                    if ((TempFieldValue != System.DBNull.Value) && (TempFieldValue != null))
                         Result = Convert.ToInt32(TempFieldValue);
                 }
 
@@ -494,7 +494,7 @@ namespace TelreRio
                 if (FieldValue != System.DBNull.Value)
                 {
                     object TempFieldValue = DataBaseLib.DB.Command.ExeScalar("[PROPERTYDESCLOCATION].[Id]", "[PROPERTYDESCLOCATION]", "[PROPERTYDESCLOCATION].[Id_Property]=" + AId_Property.ToString() + " AND [PROPERTYDESCLOCATION].[Pos]=" + (Convert.ToInt32(FieldValue) + 1).ToString(), "");
-                    if (TempFieldValue != System.DBNull.Value)
+                    if ((TempFieldValue != System.DBNull.Value) && (TempFieldValue != null))
                         Result = Convert.ToInt32(TempFieldValue);
                 }
 

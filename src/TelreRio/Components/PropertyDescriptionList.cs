@@ -286,21 +286,13 @@ namespace TelreRio.Components
                 Q.Close();
                 Q.Dispose();
 
-                if (Grid_List.DataSource == null) CreateColumns();
-
-                for (int i = 0; i < Grid_List.Rows.Count; i++)
+                if (Grid_List.DataSource == null)
                 {
-                    bool IsLocation = (Convert.ToInt32(Table_List.Rows[i]["RowType"]) == Convert.ToInt32(Property.Description.Type.Item.Location));
-                    Grid_List.Rows[i].Height = IsLocation ? LocationRowHeight : ItemRowHeight;
-                    if (IsLocation)
-                    {
-                        Grid_List.Rows[i].DefaultCellStyle.BackColor = Color.Gainsboro;
-                        Grid_List.Rows[i].DefaultCellStyle.Font = new System.Drawing.Font("Arial", 9, FontStyle.Bold);
-                    }
-                    else
-                        Grid_List.Rows[i].Cells["Title"].Style.Padding = new Padding(20, 0, 0, 0);
+                    Grid_List.DataSource = Table_List;
+                    // Mono builds the columns and rows again when the grid's handle is created.
+                    Grid_List.DataBindingComplete += (s, e) => ApplyLayout();
                 }
-                ApplyReadOnlyCells();
+                ApplyLayout();
 
                 // The item wins over its location when both are given.
                 bool Found = false;
@@ -334,9 +326,8 @@ namespace TelreRio.Components
             return Row;
         }
 
-        private void CreateColumns()
+        private void ApplyLayout()
         {
-            Grid_List.DataSource = Table_List;
             foreach (DataGridViewColumn c in Grid_List.Columns)
             {
                 c.Visible = false;
@@ -364,6 +355,20 @@ namespace TelreRio.Components
                 Grid_List.Columns["DetailComment"].HeaderText = "Commentaire";
                 Grid_List.Columns["DetailComment"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
             }
+
+            for (int i = 0; i < Grid_List.Rows.Count; i++)
+            {
+                bool IsLocation = (Convert.ToInt32(Table_List.Rows[i]["RowType"]) == Convert.ToInt32(Property.Description.Type.Item.Location));
+                Grid_List.Rows[i].Height = IsLocation ? LocationRowHeight : ItemRowHeight;
+                if (IsLocation)
+                {
+                    Grid_List.Rows[i].DefaultCellStyle.BackColor = Color.Gainsboro;
+                    Grid_List.Rows[i].DefaultCellStyle.Font = new System.Drawing.Font("Arial", 9, FontStyle.Bold);
+                }
+                else
+                    Grid_List.Rows[i].Cells["Title"].Style.Padding = new Padding(20, 0, 0, 0);
+            }
+            ApplyReadOnlyCells();
         }
 
         /// <summary>

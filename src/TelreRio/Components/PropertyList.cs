@@ -244,7 +244,7 @@ namespace TelreRio.Components
             {
                 Grid_List.Visible = false;
 
-                Query_List.Sql.Lines.Add("SELECT [PROPERTY].[Id], [PROPERTY].[Id_File], [PROPERTY].[Id_Owner], [PROPERTY].[Code], [PROPERTY].[Title], [PROPERTY].[PropertyType], [PROPERTY].[RoomCount], [PROPERTY].[Surface], [PROPERTY].[Address1], [PROPERTY].[Address2], [PROPERTY].[PostCode], [PROPERTY].[City], [PROPERTY].[Country], [PROPERTY].[Comment], [OWNER].[CompanyName] as OwnerCompanyName, [OWNER].[Civility] as OwnerCivility, [OWNER].[Name] as OwnerName, [OWNER].[ForeName] as OwnerForeName");
+                Query_List.Sql.Lines.Add("SELECT [PROPERTY].[Id], [PROPERTY].[Id_File], [PROPERTY].[Id_Owner], [PROPERTY].[Code], [PROPERTY].[Title], [PROPERTY].[PropertyType], [PROPERTY].[RoomCount], [PROPERTY].[Surface], [PROPERTY].[Address1], [PROPERTY].[Address2], [PROPERTY].[PostCode], [PROPERTY].[City], [PROPERTY].[Country], [OWNER].[CompanyName] as OwnerCompanyName, [OWNER].[Civility] as OwnerCivility, [OWNER].[Name] as OwnerName, [OWNER].[ForeName] as OwnerForeName");
                 Query_List.Sql.Lines.Add("FROM [PROPERTY] LEFT JOIN OWNER ON [PROPERTY].[Id_Owner] = [OWNER].[Id]");
                 // The -1 filter only builds the columns; RefreshList replaces this WHERE line.
                 Query_List.Sql.Lines.Add("WHERE [PROPERTY].[Id]=-1");

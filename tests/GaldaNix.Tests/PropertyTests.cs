@@ -1,0 +1,261 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using DataBaseLib;
+using TelreRio;
+using Xunit;
+
+namespace GaldaNix.Tests
+{
+  // Job 4 (Paramètres > Biens) and job 7 (Etats des lieux > Définitions type, Types de compteurs).
+  [Collection("App")]
+  public class PropertyTests
+  {
+    private readonly App App;
+    public PropertyTests(App AApp) { App = AApp; }
+
+    [Fact]
+    public void PropertyMenu_AddsAPropertyThroughTheListAndShowsItBack()
+    {
+      App.Run(() =>
+      {
+        int owner = NewOwner("Martin");
+        int id = -1;
+        string columns = "";
+        Ui.WhenOpened<EnterPropertyList>(list =>
+        {
+          Ui.WhenOpened<EnterProperty>(f =>
+          {
+            Ui.Field<TextBox>(f, "Ed_Title").Text = "Maison des tests";
+            Ui.Field<TextBox>(f, "Ed_City").Text = "Nantes";
+            Ui.Field<NumericUpDown>(f, "Ed_RoomCount").Value = 4;
+            SelectId(Ui.Field<ComboBox>(f, "Cb_Owner"), owner);
+            // The description tab shows only the designation and comment of each room and item.
+            Ui.Field<SmartTabsControls.TabsPanels>(f, "TabsPanelsCtrl").PageIndex = 1;
+            foreach (DataGridViewColumn c in Ui.Field<DataGridView>(Ui.Field<Control>(f, "PropertyDescription"), "Grid_List").Columns)
+              if (c.Visible) columns += c.HeaderText + ";";
+            Later(f, () => Click(Ui.Field<Control>(f, "Btn_Ok")));
+          });
+          Later(list, () =>
+          {
+            Click(Ui.Field<Control>(list, "Btn_Add"));
+            id = Ui.Field<TelreRio.Components.PropertyList>(list, "List_Property").GetId();
+            Click(Ui.Field<Control>(list, "Btn_Close"));
+          });
+        });
+        Ui.Call(App.Main, "Menu_Parameters_Property_Click", null, EventArgs.Empty);
+
+        Assert.Equal("Désignation;Commentaire;", columns);
+        Assert.NotEqual(-1, id);
+        Assert.Equal("Maison des tests", Property.GetDesignation(id));
+        Assert.Equal("Nantes", Property.GetCity(id));
+        Assert.Equal(owner, Property.GetOwnerId(id));
+        Assert.Equal("Appartement T4 - 0.00 m2", Property.GetFormatTypeString(id));
+      });
+    }
+
+    [Fact]
+    public void PropertyDelete_IsRefusedWhileAContractPointsAtIt()
+    {
+      App.Run(() =>
+      {
+        int id = DB.Tools.AddNewEmptyRecord("PROPERTY");
+        int contract = DB.Tools.AddNewEmptyRecord("CONTRACT");
+        DB.Direct.SetField("CONTRACT", "Id_Property", contract, id);
+
+        Answer(DialogResult.OK);
+        Property.Delete(id);
+        Assert.Equal(id, DB.Command.GetId("PROPERTY", "Id=" + id));
+
+        DB.Command.DeleteRecord("CONTRACT", contract);
+        Property.Delete(id);
+        Assert.Equal(-1, DB.Command.GetId("PROPERTY", "Id=" + id));
+      });
+    }
+
+    [Fact]
+    public void Description_AddsAtTheEnd_MovesBySwappingPositions_AndDeletesALocationWithItsItems()
+    {
+      App.Run(() =>
+      {
+        int property = DB.Tools.AddNewEmptyRecord("PROPERTY");
+        int hall = Property.Description.AddLocation(property, "Hall", "");
+        int room = Property.Description.AddLocation(property, "Pièce", "");
+        int door = Property.Description.AddItem(property, hall, "Porte", "");
+        int wall = Property.Description.AddItem(property, hall, "Murs", "");
+        Assert.Equal(new[] { 1, 2 }, new[] { Pos("PROPERTYDESCLOCATION", hall), Pos("PROPERTYDESCLOCATION", room) });
+        Assert.Equal(new[] { 1, 2 }, new[] { Pos("PROPERTYDESCLOCATIONITEM", door), Pos("PROPERTYDESCLOCATIONITEM", wall) });
+        Assert.Equal(room, Property.Description.GetNextLocationId(property, hall));
+        Assert.Equal(-1, Property.Description.GetPreviousLocationId(property, hall));
+
+        using (var form = new Form())
+        {
+          var list = new TelreRio.Components.PropertyDescriptionList() { PropertyId = property, Dock = DockStyle.Fill };
+          form.Controls.Add(list);
+          form.Show();
+          list.RefreshList(-1, door);
+          Ui.Call(list, "Menu_MoveDown_Click", null, EventArgs.Empty);
+          Assert.Equal(new[] { 2, 1 }, new[] { Pos("PROPERTYDESCLOCATIONITEM", door), Pos("PROPERTYDESCLOCATIONITEM", wall) });
+
+          list.RefreshList(hall, -1);
+          Ui.Call(list, "Menu_MoveDown_Click", null, EventArgs.Empty);
+          Assert.Equal(new[] { 2, 1 }, new[] { Pos("PROPERTYDESCLOCATION", hall), Pos("PROPERTYDESCLOCATION", room) });
+
+          Answer(DialogResult.Yes);
+          Ui.Call(list, "Menu_Delete_Click", null, EventArgs.Empty);
+        }
+        Assert.Equal(-1, DB.Command.GetId("PROPERTYDESCLOCATION", "Id=" + hall));
+        Assert.Equal(-1, DB.Command.GetId("PROPERTYDESCLOCATIONITEM", "Id_PropertyLocation=" + hall));
+        Assert.Equal(room, DB.Command.GetId("PROPERTYDESCLOCATION", "Id_Property=" + property));
+      });
+    }
+
+    [Fact]
+    public void Wizard_CopiesTheModelRooms_NumberingRepeatedOnes()
+    {
+      App.Run(() =>
+      {
+        int property = DB.Tools.AddNewEmptyRecord("PROPERTY");
+        Ui.WhenOpened<PropertyDescWizard>(f =>
+        {
+          Answer(DialogResult.Yes);
+          Answer(DialogResult.OK);
+          Later(f, () => Ui.Call(f, "Btn_Execute_Click", Ui.Field<Control>(f, "Btn_Execute"), EventArgs.Empty));
+        });
+        Assert.True(Property.Description.DescWizardDlg(property, 1, 0, 2));
+
+        string titles = "";
+        for (int pos = 1; pos <= 6; pos++)
+          titles += DB.Command.ExeScalar("[Title]", "[PROPERTYDESCLOCATION]", "[Id_Property]=" + property + " AND [Pos]=" + pos, "") + ";";
+        Assert.Equal("Entrée;Séjour / Salon;Cuisine / Kitchenette;Toilettes;Chambre 1;Chambre 2;", titles);
+        Assert.Equal(6, DB.Command.RecordCount("PROPERTYDESCLOCATION", "Id_Property=" + property));
+        int model = DB.Command.GetId("PROPERTYDESCLOCATION", "Id_Property=-1 AND Title='Chambre'");
+        int copy = DB.Command.GetId("PROPERTYDESCLOCATION", "Id_Property=" + property + " AND Title='Chambre 2'");
+        Assert.Equal(DB.Command.RecordCount("PROPERTYDESCLOCATIONITEM", "Id_PropertyLocation=" + model),
+                     DB.Command.RecordCount("PROPERTYDESCLOCATIONITEM", "Id_PropertyLocation=" + copy));
+      });
+    }
+
+    [Fact]
+    public void DefaultModel_IsBuiltOncePerFile_InItsOrder()
+    {
+      App.Run(() =>
+      {
+        int file = AppLib.AppData.Id_File;
+        AppLib.AppData.Id_File = 9999;
+        try
+        {
+          Assert.False(Property.Description.AsDefault());
+          Property.Description.AddDefault();
+          Assert.True(Property.Description.AsDefault());
+          Assert.Equal("Entrée;Séjour / Salon;Cuisine / Kitchenette;Salle de bain;Toilettes;Chambre",
+                       DB.Command.ExeScalar("SELECT group_concat([Title], ';') FROM (SELECT [Title] FROM [PROPERTYDESCLOCATION] WHERE [Id_File]=9999 AND [Id_Property]=-1 ORDER BY [Pos])"));
+        }
+        finally
+        {
+          DB.Command.Delete("PROPERTYDESCLOCATIONITEM", "Id_File=9999");
+          DB.Command.Delete("PROPERTYDESCLOCATION", "Id_File=9999");
+          AppLib.AppData.Id_File = file;
+        }
+      });
+    }
+
+    [Fact]
+    public void ModelMenu_AddsARoomToTheDefaultModel()
+    {
+      App.Run(() =>
+      {
+        int last = Property.Description.GetLocationLastPos(-1);
+        Ui.WhenOpened<PropertyDefaultDescList>(list =>
+        {
+          Ui.WhenOpened<EnterPropertyDesc>(f =>
+          {
+            f.Cb_Title.Text = "Cave";
+            Later(f, () => Ui.Call(f, "Btn_Ok_Click", Ui.Field<Control>(f, "Btn_Ok"), EventArgs.Empty));
+          });
+          Later(list, () =>
+          {
+            Click(Ui.Field<Control>(list, "Btn_Desc_AddLocation"));
+            list.Close();
+          });
+        });
+        Ui.Call(App.Main, "Menu_Inventory_Model_Click", null, EventArgs.Empty);
+
+        int cave = DB.Command.GetId("PROPERTYDESCLOCATION", "Id_Property=-1 AND Title='Cave'");
+        Assert.Equal(last + 1, Pos("PROPERTYDESCLOCATION", cave));
+        Property.Description.Delete(Property.Description.Type.Item.Location, cave);
+      });
+    }
+
+    [Fact]
+    public void MeterTypeMenu_SavesATypeAndDeletesIt()
+    {
+      App.Run(() =>
+      {
+        int id = -1;
+        string saved = "";
+        bool deleted = false;
+        Ui.WhenOpened<EnterMeterType>(f =>
+        {
+          Click(Ui.Field<Control>(f, "Btn_Add"));
+          Ui.Field<TextBox>(f, "Ed_Title").Text = "Gaz";
+          Ui.Field<MiscCtrl.DataComboBox>(f, "Cb_Unit").Text = "m3";
+          Click(Ui.Field<Control>(f, "Btn_Save"));
+          id = DB.Command.GetId("PROPERTYDESCMETERTYPE", "Title='Gaz'");
+          saved = Property.Description.Meter.Type.GetBDFormatString(id);
+
+          Answer(DialogResult.Yes);
+          Later(f, () =>
+          {
+            Click(Ui.Field<Control>(f, "Btn_Delete"));
+            deleted = DB.Command.GetId("PROPERTYDESCMETERTYPE", "Id=" + id) == -1;
+            Click(Ui.Field<Control>(f, "Btn_Close"));
+          });
+        });
+        Ui.Call(App.Main, "Menu_Inventory_MeterType_Click", null, EventArgs.Empty);
+
+        Assert.Equal("Gaz (m3)", saved);
+        Assert.True(deleted);
+      });
+    }
+
+    // Answers the next message box. Mono's message box buttons carry no DialogResult of their own,
+    // so Ui.AnswerMessage finds nothing to click there; the box's own result is set instead.
+    private static void Answer(DialogResult AResult)
+    {
+      Ui.When(f => f.GetType().Name == "MessageBoxForm", f => f.DialogResult = AResult);
+    }
+
+    // Raises the control's Click as a mouse click does (the glass buttons are not Buttons).
+    private static void Click(Control AControl)
+    {
+      typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(AControl, new object[] { EventArgs.Empty });
+    }
+
+    // Runs AAction once the current handler has returned, so that a dialog it opens gets its
+    // own answers (the watcher timer does not tick inside its own tick).
+    private static void Later(Control AControl, Action AAction)
+    {
+      AControl.BeginInvoke(AAction);
+    }
+
+    private static void SelectId(ComboBox ACombo, int AId)
+    {
+      for (int i = 0; i < ACombo.Items.Count; i++)
+        if (((Owner.List.Struc)ACombo.Items[i]).Id == AId) ACombo.SelectedIndex = i;
+    }
+
+    private static int NewOwner(string AName)
+    {
+      int id = DB.Tools.AddNewEmptyRecord("OWNER");
+      DB.Direct.SetField("OWNER", "Id_File", id, AppLib.AppData.Id_File);
+      DB.Direct.SetField("OWNER", "Name", id, AName);
+      return id;
+    }
+
+    private static int Pos(string ATable, int AId)
+    {
+      return Convert.ToInt32(DB.Direct.GetField(ATable, "Pos", AId));
+    }
+  }
+}
