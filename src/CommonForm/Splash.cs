@@ -113,8 +113,6 @@ namespace CommonForm
                         StringAlignment.Far, 1, 50);
 
             this.ResumeLayout();
-
-            Gfx.Dispose();
         }
 
         private void Splash_Click(object sender, EventArgs e)

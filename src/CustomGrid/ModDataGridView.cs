@@ -76,6 +76,13 @@ namespace CustomGrid
 			base.OnDataSourceChanged(e);
 		}
 
+		// Mono lays out the scroll bars only while the grid shows: lay them out again when it is shown.
+		protected override void OnVisibleChanged(EventArgs e)
+		{
+			base.OnVisibleChanged(e);
+			if (Visible) PerformLayout();
+		}
+
 		#region "Constructeur"
 		public ModDataGridView()
 		{

@@ -322,7 +322,9 @@ namespace DataBaseLib
                         if (_Grid.Columns.Contains(colName))
                         {
                             _Grid.Columns[colName].Visible = true;
-                            _Grid.Columns[colName].DisplayIndex = i;
+                            // Mono sorts display indexes with no rule for ties, so there each listed column
+                            // is moved past the last one instead, which keeps the listed order.
+                            _Grid.Columns[colName].DisplayIndex = System.Type.GetType("Mono.Runtime") != null ? _Grid.Columns.Count : i;
                             if(size != -1)
                                 _Grid.Columns[colName].Width = GfxLib.Screen.Scale.Factor.ToInt(size);
                             if (headText != "")

@@ -357,6 +357,7 @@ namespace TelreRio
 			Ed_PostCode.Text		= Query_Owner.GetField("PostCode").ToString();
 			Cb_City.Text			= Query_Owner.GetField("City").ToString();
 			Cb_Country.Text			= Query_Owner.GetField("Country").ToString();
+			Ed_Comment.Text			= Query_Owner.GetField("Comment").ToString();
 
 			Ed_NoSIREN.Text		= Query_Owner.GetField("NoSIREN").ToString();
 			Ed_NoSIRET.Text		= Query_Owner.GetField("NoSIRET").ToString();
@@ -456,6 +457,7 @@ namespace TelreRio
 			Query_Owner.SetField("PostCode", Ed_PostCode.Text);
 			Query_Owner.SetField("City", Cb_City.Text);
 			Query_Owner.SetField("Country", Cb_Country.Text);
+			Query_Owner.SetField("Comment", Ed_Comment.Text);
 
 			Query_Owner.SetField("NoSIREN", Ed_NoSIREN.Text);
 			Query_Owner.SetField("NoSIRET", Ed_NoSIRET.Text);

@@ -1,0 +1,145 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using DataBaseLib;
+using Xunit;
+
+namespace GaldaNix.Tests
+{
+  // Outils > Base de données: data location, erase all data; the erase-demo-data button.
+  [Collection("App")]
+  public class DataTests
+  {
+    private readonly App App;
+    public DataTests(App AApp) { App = AApp; }
+
+    private static int LocationItems()
+    {
+      return DB.Command.RecordCount("PROPERTYDESCLOCATIONITEM");
+    }
+
+    // Confirms the next "type OUI" box and saves the owner the program then asks for.
+    private static void ConfirmAndGiveTheOwner(string AName)
+    {
+      Ui.WhenOpened<CommonForm.DeleteConfirmMsg>(f =>
+      {
+        Ui.Field<TextBox>(f, "Ed_Yes").Text = "oui";
+        Ui.Field<Button>(f, "Btn_Yes").PerformClick();
+      });
+      Ui.WhenOpened<TelreRio.EnterOwner>(f => OwnerTests.FillAndSave(f, AName, "Jean"));
+    }
+
+    private static int Owner(string AName, string AForeName)
+    {
+      int id = DB.Tools.AddNewEmptyRecord("OWNER");
+      DB.Direct.SetField("OWNER", "Id_File", id, AppLib.AppData.Id_File);
+      DB.Direct.SetField("OWNER", "Name", id, AName);
+      DB.Direct.SetField("OWNER", "ForeName", id, AForeName);
+      return id;
+    }
+
+    [Fact]
+    public void DataLocationMenu_MovesTheDatabaseToTheChosenFolder()
+    {
+      App.Run(() =>
+      {
+        int tenant = DB.Tools.AddNewEmptyRecord("TENANT");
+        string folder = Path.Combine(App.DataDir, "moved");
+        Directory.CreateDirectory(folder);
+        Ui.WhenOpened<CommonForm.DataLocation>(f =>
+        {
+          Ui.Field<RadioButton>(f, "Radio_Directory").Checked = true;
+          Ui.Field<TextBox>(f, "Ed_Directory").Text = folder;
+          OwnerTests.InnerMessage(DialogResult.OK);
+          Ui.Field<Button>(f, "Btn_Ok").PerformClick();
+        });
+        Ui.Call(App.Main, "Menu_Tools_Data_Location_Click", null, EventArgs.Empty);
+
+        string db = Location.DataBasePath().Replace('\\', '/');
+        Assert.StartsWith(folder + "/", db);
+        Assert.True(File.Exists(db));
+        Assert.Equal(AppLib.Path.DataLocationDir.Directory, AppLib.AppData.Location.GetDataLoc());
+        Assert.Equal(folder, AppLib.AppData.Location.GetDataDir());
+        // The data came along, and the database opened there is the one in use.
+        Assert.True(DB.Connection.DBIsOpen());
+        Assert.Equal(tenant, DB.Command.GetId("TENANT", "[Id]=" + tenant));
+        int added = DB.Tools.AddNewEmptyRecord("TENANT");
+        Assert.Equal(added.ToString(), RunSql(db, "SELECT Id FROM TENANT WHERE Id=" + added));
+      });
+    }
+
+    private static string RunSql(string ADataBase, string ASql)
+    {
+      using (var c = new System.Data.SQLite.SQLiteConnection("Data Source=" + ADataBase))
+      {
+        c.Open();
+        using (var cmd = new System.Data.SQLite.SQLiteCommand(ASql, c)) return Convert.ToString(cmd.ExecuteScalar());
+      }
+    }
+
+    [Fact]
+    public void EraseAllMenu_EmptiesTheData_KeepsTheDefaultModel_AndAsksForTheOwner()
+    {
+      App.Run(() =>
+      {
+        int defaultItems = DB.Command.RecordCount("PROPERTYDESCLOCATIONITEM", "[Id_PropertyLocation]<=6");
+        Owner("Ancien", "Bailleur");
+        int tenant = DB.Tools.AddNewEmptyRecord("TENANT");
+        int property = DB.Tools.AddNewEmptyRecord("PROPERTY");
+        int room = TelreRio.Property.Description.AddLocation(property, "Garage", "");
+        TelreRio.Property.Description.AddItem(property, room, "Porte", "");
+        CodeCounter.IncInDataBase(TelreRio.Tenant.ToString());
+
+        ConfirmAndGiveTheOwner("Nouveau");
+        Ui.Call(App.Main, "Menu_Tools_Data_EraseAll_Click", null, EventArgs.Empty);
+
+        Assert.Equal(-1, DB.Command.GetId("TENANT", "[Id]=" + tenant));
+        Assert.Equal(-1, DB.Command.GetId("PROPERTY", "[Id]=" + property));
+        Assert.Equal(-1, DB.Command.GetId("PROPERTYDESCLOCATION", "[Id]=" + room));
+        Assert.Equal(0, DB.Command.RecordCount("PROPERTYDESCLOCATIONITEM", "[Id_PropertyLocation]=" + room));
+        Assert.True(TelreRio.Property.Description.AsDefault());
+        Assert.Equal(defaultItems, DB.Command.RecordCount("PROPERTYDESCLOCATIONITEM", "[Id_PropertyLocation]<=6"));
+        Assert.Equal(1, CodeCounter.CurrentNumber(TelreRio.Tenant.ToString()));
+        Assert.Equal("Nouveau", DB.Direct.GetField("OWNER", "Name", -2).ToString());
+        Assert.Equal(1, TelreRio.Owner.Count());
+      });
+    }
+
+    [Fact]
+    public void IsDemoDataBase_AnswersFromTheFirstOwner()
+    {
+      App.Run(() =>
+      {
+        DB.Command.Delete("OWNER", "[Id]>0");
+        Assert.False(Data.IsDemoDataBase());
+        int id = Owner("PROPRIETAIRE", "BAILLEUR");
+        Assert.True(Data.IsDemoDataBase());
+        DB.Direct.SetField("OWNER", "ForeName", id, "Paul");
+        Assert.False(Data.IsDemoDataBase());
+      });
+    }
+
+    [Fact]
+    public void EraseDemoDataButton_ShowsOnDemoDataOnly_AndErasesIt()
+    {
+      App.Run(() =>
+      {
+        DB.Command.Delete("OWNER", "[Id]>0");
+        Owner("PROPRIETAIRE", "BAILLEUR");
+        int tenant = DB.Tools.AddNewEmptyRecord("TENANT");
+        // The button takes the update button's place, which is hidden when no update is offered.
+        Ui.Field<Control>(App.Main, "UpdateVersionBtnCtrl").Visible = false;
+        Ui.Call(App.Main, "BtnEraseDemoDataState");
+        GlassCtrl.GlassBtn button = Ui.Field<GlassCtrl.GlassBtn>(App.Main, "Btn_Erase_Demo_Data");
+        Assert.True(button.Visible);
+
+        ConfirmAndGiveTheOwner("Vrai");
+        Ui.Call(button, "OnClick", EventArgs.Empty);
+
+        Assert.Equal(-1, DB.Command.GetId("TENANT", "[Id]=" + tenant));
+        Assert.False(Data.IsDemoDataBase());
+        Assert.False(button.Visible);
+      });
+    }
+  }
+}

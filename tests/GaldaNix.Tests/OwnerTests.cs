@@ -1,0 +1,155 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DataBaseLib;
+using Xunit;
+
+namespace GaldaNix.Tests
+{
+  // The landlord: the dialog that opens by itself on an empty OWNER table, and Paramètres > Bailleur.
+  [Collection("App")]
+  public class OwnerTests
+  {
+    private readonly App App;
+    public OwnerTests(App AApp) { App = AApp; }
+
+    // Fills the owner dialog's compulsory fields and presses the button the dialog shows
+    // (Ok, or Fermer while no owner exists yet).
+    internal static void FillAndSave(TelreRio.EnterOwner f, string AName, string AForeName)
+    {
+      Ui.Field<TextBox>(f, "Ed_Name").Text = AName;
+      Ui.Field<TextBox>(f, "Ed_ForeName").Text = AForeName;
+      Ui.Field<TextBox>(f, "Ed_Address1").Text = "1 rue Haute";
+      Ui.Field<TextBox>(f, "Ed_PostCode").Text = "75001";
+      Ui.Field<Control>(f, "Cb_City").Text = "Paris";
+      GlassCtrl.GlassBtn ok = Ui.Field<GlassCtrl.GlassBtn>(f, "Btn_Ok");
+      Ui.Call(ok.Visible ? ok : Ui.Field<GlassCtrl.GlassBtn>(f, "Btn_Close"), "OnClick", EventArgs.Empty);
+    }
+
+    // Runs AAction on the next visible form AMatch accepts, from a timer of its own: under Mono
+    // Ui's watcher does not tick while one of its handlers runs, so it cannot answer a dialog
+    // opened from inside such a handler.
+    internal static void Inner(Func<Form, bool> AMatch, Action<Form> AAction)
+    {
+      var t = new Timer { Interval = 50 };
+      t.Tick += (s, e) =>
+      {
+        Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && AMatch(x));
+        if (f == null) return;
+        t.Dispose();
+        AAction(f);
+      };
+      t.Start();
+    }
+
+    internal static void Inner<T>(Action<T> AAction) where T : Form
+    {
+      Inner(f => f is T, f => AAction((T)f));
+    }
+
+    // Mono's message box buttons carry no DialogResult (Ui.Click finds none): the result is set on the box.
+    internal static void InnerMessage(DialogResult AResult)
+    {
+      Inner(f => f.GetType().Name == "MessageBoxForm", f => f.DialogResult = AResult);
+    }
+
+    // True when a T opened during AAction (it is closed at once).
+    internal static bool Opens<T>(Action AAction) where T : Form
+    {
+      bool opened = false;
+      using (var t = new Timer { Interval = 50 })
+      {
+        t.Tick += (s, e) => { foreach (T f in Application.OpenForms.OfType<T>().ToList()) { opened = true; f.Close(); } };
+        t.Start();
+        AAction();
+      }
+      return opened;
+    }
+
+    [Fact]
+    public void MainWindow_ShowsMenusButtonBarInspectionListAndPreview()
+    {
+      App.Run(() =>
+      {
+        foreach (string name in new[] { "MainMenu", "Pan_ButtonBar", "List_Inventory", "FRPreviewControl" })
+          Assert.True(Ui.Field<Control>(App.Main, name).Visible, name);
+      });
+    }
+
+    [Fact]
+    public void Splash_PaintsItsBackgroundWithoutDisposingTheGraphicsItIsGiven()
+    {
+      App.Run(() =>
+      {
+        // Its transparent label repaints the splash background on the same Graphics, then restores it.
+        using (var splash = new CommonForm.Splash())
+        using (var bmp = new Bitmap(splash.Width, splash.Height))
+        using (Graphics g = Graphics.FromImage(bmp))
+        {
+          Ui.Call(splash, "OnPaintBackground", new PaintEventArgs(g, splash.ClientRectangle));
+          g.Restore(g.Save());
+        }
+      });
+    }
+
+    [Fact]
+    public void OpenEditDlgIfTableEmpty_AsksForTheOwnerOnlyWhileThereIsNone()
+    {
+      App.Run(() =>
+      {
+        DB.Command.Delete("OWNER", "[Id]>0");
+        bool okShown = true, closeShown = false;
+        Ui.WhenOpened<TelreRio.EnterOwner>(f =>
+        {
+          okShown = Ui.Field<GlassCtrl.GlassBtn>(f, "Btn_Ok").Visible;
+          closeShown = Ui.Field<GlassCtrl.GlassBtn>(f, "Btn_Close").Visible;
+          f.Close();
+        });
+        Assert.True(TelreRio.Owner.OpenEditDlgIfTableEmpty());
+        // Without an owner the dialog can only be left by saving one; closing it keeps no row.
+        Assert.False(okShown);
+        Assert.True(closeShown);
+        Assert.True(DB.Tools.IsTableEmpty("OWNER"));
+
+        Ui.WhenOpened<TelreRio.EnterOwner>(f => FillAndSave(f, "Roux", "Marc"));
+        Assert.True(TelreRio.Owner.OpenEditDlgIfTableEmpty());
+        Assert.Equal(1, TelreRio.Owner.Count());
+
+        bool result = true;
+        Assert.False(Opens<TelreRio.EnterOwner>(() => result = TelreRio.Owner.OpenEditDlgIfTableEmpty()));
+        Assert.False(result);
+      });
+    }
+
+    [Fact]
+    public void OwnerMenu_ShowsTheLandlordBack_AndSavesTheChanges()
+    {
+      App.Run(() =>
+      {
+        int id = -1;
+        Ui.WhenOpened<TelreRio.EnterOwner>(f =>
+        {
+          Ui.Field<TextBox>(f, "Ed_Comment").Text = "Premier bailleur";
+          FillAndSave(f, "Lemoine", "Claire");
+        });
+        Assert.True(TelreRio.Owner.EditDlg(ref id));
+
+        string shownName = null, shownComment = null;
+        Ui.WhenOpened<TelreRio.EnterOwner>(f =>
+        {
+          shownName = Ui.Field<TextBox>(f, "Ed_Name").Text;
+          shownComment = Ui.Field<TextBox>(f, "Ed_Comment").Text;
+          Ui.Field<TextBox>(f, "Ed_Comment").Text = "Bailleur unique";
+          FillAndSave(f, "Lemoine", "Claire-Anne");
+        });
+        Ui.Call(App.Main, "Menu_Parameters_Owner_Click", null, EventArgs.Empty);
+
+        Assert.Equal("Lemoine", shownName);
+        Assert.Equal("Premier bailleur", shownComment);
+        Assert.Equal("Claire-Anne", DB.Direct.GetField("OWNER", "ForeName", id).ToString());
+        Assert.Equal("Bailleur unique", DB.Direct.GetField("OWNER", "Comment", id).ToString());
+      });
+    }
+  }
+}
