@@ -300,6 +300,7 @@ namespace DataBaseLib
                 // All columns are hidden first so that only the listed ones end up visible.
                 HideAllColumns(_Grid);
                 int i = 0;
+                System.Collections.Generic.List<DataGridViewColumn> shown = new System.Collections.Generic.List<DataGridViewColumn>();
                 if (_Grid.Columns.Count > 0)
                 {
                     foreach (string str in _ColumnsName)
@@ -323,6 +324,7 @@ namespace DataBaseLib
                         {
                             _Grid.Columns[colName].Visible = true;
                             _Grid.Columns[colName].DisplayIndex = i;
+                            shown.Add(_Grid.Columns[colName]);
                             if(size != -1)
                                 _Grid.Columns[colName].Width = GfxLib.Screen.Scale.Factor.ToInt(size);
                             if (headText != "")
@@ -330,6 +332,10 @@ namespace DataBaseLib
                             i++;
                         }
                     }
+                    // For Mono, whose DisplayIndex setter re-sorts the columns without shifting the
+                    // others (equal indexes fall in any order): the shown columns go to the end, in order.
+                    if (Type.GetType("Mono.Runtime") != null)
+                        foreach (DataGridViewColumn c in shown) c.DisplayIndex = _Grid.Columns.Count;
                 }
             }
             catch (Exception e)

@@ -67,10 +67,9 @@ namespace TelreRio
             {
                 if (!Inventory.IsContractClosed(RefId))
                 {
-                    // Only an entry inspection with no matching exit inspection is removed. An
-                    // exit inspection, or an entry that already has an exit, falls through to the
-                    // "exit exists" warning.
-                    if (Inventory.GetType(AId) == Type.Item.Entry && Inventory.GetInventoryId(RefId, Type.Item.Exit) == -1)
+                    // An entry inspection that already has an exit falls through to the "exit
+                    // exists" warning; any other inspection is removed.
+                    if (Inventory.GetType(AId) != Type.Item.Entry || Inventory.GetInventoryId(RefId, Type.Item.Exit) == -1)
                     {
                         // The header row and its detail, key and meter rows are removed together,
                         // all keyed by the same inventory Id.

@@ -203,9 +203,18 @@ namespace TelreRio.Components
             Q.Close();
             Q.Dispose();
 
-            if (AGrid.DataSource == null)
+            if (AGrid.DataSource == null) AGrid.DataSource = ATable;
+        }
+
+        /// <summary>
+        /// Mono builds the columns again when a grid's tab page is first shown, so they are set up
+        /// each time the binding completes.
+        /// </summary>
+        private void Grid_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        {
+            DataGridView AGrid = (DataGridView)sender;
+            if (AGrid.Columns.Contains("Id"))
             {
-                AGrid.DataSource = ATable;
                 AGrid.Columns["Id"].Visible = false;
                 foreach (DataGridViewColumn c in AGrid.Columns)
                 {
@@ -490,6 +499,7 @@ namespace TelreRio.Components
             this.Page_Meter.Text = "Compteurs";
             InitGrid(this.Grid_Meter, "Grid_Meter");
             this.Grid_Meter.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.Grid_Meter_CellValueChanged);
+            this.Grid_Meter.DataBindingComplete += new System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.Grid_DataBindingComplete);
             // 
             // Page_Key
             // 
@@ -498,6 +508,7 @@ namespace TelreRio.Components
             this.Page_Key.Text = "Clés";
             InitGrid(this.Grid_Key, "Grid_Key");
             this.Grid_Key.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.Grid_Key_CellValueChanged);
+            this.Grid_Key.DataBindingComplete += new System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.Grid_DataBindingComplete);
             // 
             // Page_Comment
             // 

@@ -62,6 +62,8 @@ namespace TelreRio.Components
             this.Grid_List.TabIndex = 0;
             this.Grid_List.SelectionChanged += new System.EventHandler(this.Grid_List_SelectionChanged);
             this.Grid_List.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.Grid_List_CellValueChanged);
+            this.Grid_List.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.Grid_List_CellPainting);
+            this.Grid_List.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.Grid_List_CellContentClick);
             this.Grid_List.CurrentCellDirtyStateChanged += new System.EventHandler(this.Grid_List_CurrentCellDirtyStateChanged);
             // 
             // ContextMenu

@@ -461,6 +461,27 @@ namespace TelreRio.Components
                 Grid_List.CommitEdit(DataGridViewDataErrorContexts.Commit);
         }
 
+        private void Grid_List_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            // Mono raises no CurrentCellDirtyStateChanged for a check box, so the click is
+            // committed here.
+            if (Grid_List.CurrentCell is DataGridViewCheckBoxCell)
+                Grid_List.CommitEdit(DataGridViewDataErrorContexts.Commit);
+        }
+
+        private void Grid_List_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            // The grid draws every value as text: a state is drawn as a check box on an item row
+            // and left blank on a location row.
+            if (e.RowIndex >= 0 && e.RowIndex < Table_List.Rows.Count && e.ColumnIndex >= 0 && Array.IndexOf(StateColumns, Grid_List.Columns[e.ColumnIndex].Name) != -1)
+            {
+                CustomGrid.Draw.DefaultCellBackGround(e, Grid_List, Grid_List.ShowSelectedRow);
+                if (Convert.ToInt32(Table_List.Rows[e.RowIndex]["RowType"]) == Convert.ToInt32(Property.Description.Type.Item.Item))
+                    ControlPaint.DrawCheckBox(e.Graphics, e.CellBounds.Left + (e.CellBounds.Width - 13) / 2, e.CellBounds.Top + (e.CellBounds.Height - 13) / 2, 13, 13, Convert.ToBoolean(e.Value) ? ButtonState.Checked | ButtonState.Flat : ButtonState.Flat);
+                e.Handled = true;
+            }
+        }
+
         private void Grid_List_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
             if (!Loading && InventoryMode && e.RowIndex >= 0 && e.RowIndex < Table_List.Rows.Count)
