@@ -563,6 +563,8 @@ namespace DataBaseLib {
               File.Move(Location.DataBackupPath()+"Temp\\maxicompte.db", Location.DataBackupPath()+"Temp\\pim.db");
               MyFiles=Directory.GetFiles(Location.DataBackupPath()+"Temp\\", "*.*", System.IO.SearchOption.TopDirectoryOnly);
             }
+            // Under Mono GetFiles joins with '/' ("...\\Temp\\/name"): spell the names as the lines below do
+            MyFiles=Array.ConvertAll(MyFiles, f => Location.DataBackupPath()+"Temp\\"+System.IO.Path.GetFileName(f));
             bool Ok=false;
   			    if(StringsArray.Find(MyFiles, Location.DataBackupPath()+"Temp\\"+SoftwareDesc.SoftDataBaseFileName)>-1 || SoftwareDesc.SoftDataBaseFileName=="inventaires.db" && StringsArray.Find(MyFiles, Location.DataBackupPath()+"Temp\\invperso.db")>-1) {
               Ok=true;
