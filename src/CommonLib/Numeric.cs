@@ -361,7 +361,8 @@ namespace CommonLib
 				}
 				else if (p_Dizaine > 1)
 				{
-					result += m_Dizaine[p_Dizaine];
+					// 80 takes the plural when nothing follows it, as 200 does: "quatre-vingts".
+					result += (p_Dizaine == 8 && p_Unite == 0) ? "quatre-vingts " : m_Dizaine[p_Dizaine];
 					if (p_Dizaine == 7 || p_Dizaine == 9) p_Is10or70or90 = true;
 				}
 
