@@ -332,12 +332,11 @@ namespace GaldaNix {
 				       	if (NetLib.Internet.IsConnected()) 
 				       		AppLib.AppData.Location.SetDataDirReIndex(true); 
 				    } else {UpdateVersionBtnCtrl.Tag = "1"; }
-			// Offline, the update menu and button are hidden and the erase-demo button may take
-			// their slot. Online, Timer_CheckVersion (2000 ms) runs the check, and its AfterCheck
-			// handler hides the button when there is no new version.
+			// Offline, the update button is hidden and the erase-demo button may take its slot; the
+			// update menu stays, so the user can ask and be told no check could be made. Online,
+			// Timer_CheckVersion (2000 ms) runs the check, and its AfterCheck handler hides the
+			// button when there is no new version.
 			if (!NetLib.Internet.IsConnected()){
-				Menu_Help_Update.Visible = false;
-				Menu_Help_Update_Separator.Visible = false;
 				UpdateVersionBtnCtrl.Visible = false;
 				BtnEraseDemoDataState();
 			}else Timer_CheckVersion.Enabled = true;
