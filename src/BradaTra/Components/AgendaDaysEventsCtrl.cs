@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
@@ -2647,7 +2647,8 @@ namespace BradaTra.Components
                         System.Windows.Forms.MessageBox.Show("LE LOGICIEL A RENCONTRE UNE ERREUR DANS LA BASE DE DONNEES.\r\n\r\nINSTALLEZ LA DERNIERE MISE A JOUR QUE VOUS POURREZ TELECHARGER SUR LE SITE :\r\n\r\nwww.peldenex.fr");
                     }
                 }
-                QueryDataSet.Open();
+                // Refresh empties what the check above filled, or each event would show twice.
+                QueryDataSet.Refresh();
             }
             else
             {
