@@ -199,9 +199,9 @@ namespace BradaTra.Components
             // shows the badge, so the control is visible while editing the form.
             if (!DesignMode)
             {
-                // Both counts stay 0 unless a database is open and a file is selected. Id_File of
-                // -1 or below means no file, and the control then acts as if nothing were due.
-                if (DataBaseLib.DB.Connection.DBIsOpen() && AppLib.AppData.Id_File > -1)
+                // Both counts stay 0 unless a database is open. This program opens no user file:
+                // its agenda rows all carry Id_File -1, so that value is counted too.
+                if (DataBaseLib.DB.Connection.DBIsOpen())
                 {
                     Nm1 = Alarm.Agenda.Count(Date);
                     Nm2 = Alarm.Tasks.Count(Date);
