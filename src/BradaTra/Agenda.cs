@@ -1358,6 +1358,9 @@ namespace BradaTra
 			{
 				DaysStringList Dlg = new DaysStringList();
 
+				// A list that cannot add (the saints) only edits its one row per day: make them the first time.
+				if (!aAdd) InitialiseData(aTableName);
+
 				Dlg.Add = aAdd;
 				Dlg.Edit = aEdit;
 				Dlg.Delete = aDelete;
