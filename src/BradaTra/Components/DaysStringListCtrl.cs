@@ -296,7 +296,8 @@ namespace BradaTra.Components
         }
 
         /// <summary>
-        /// The Day cell shows the day with its month name, e.g. "14 juillet".
+        /// The Day cell shows the day with its month name, e.g. "14 juillet". The grid draws the
+        /// raw value with the cell's format, so the month goes into the format.
         /// </summary>
         private void Grid_List_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
@@ -304,10 +305,7 @@ namespace BradaTra.Components
             {
                 object MonthValue = Grid_List.Rows[e.RowIndex].Cells["Month"].Value;
                 if (MonthValue != null && MonthValue != DBNull.Value)
-                {
-                    e.Value = e.Value.ToString() + " " + CultureInfo.CurrentCulture.DateTimeFormat.GetMonthName(Convert.ToInt32(MonthValue));
-                    e.FormattingApplied = true;
-                }
+                    e.CellStyle.Format = "0 '" + CultureInfo.CurrentCulture.DateTimeFormat.GetMonthName(Convert.ToInt32(MonthValue)) + "'";
             }
         }
 
