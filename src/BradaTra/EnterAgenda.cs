@@ -297,6 +297,8 @@ namespace BradaTra
                                             case Agenda.Types.RepeatUnit.Item.Week: Ns_AddDays += Convert.ToInt32(Ed_Repeat_Value.Value) * 7; Dt_RepeatDate = Dt_Date.AddDays(Ns_AddDays); break;
                                             case Agenda.Types.RepeatUnit.Item.Month: Ns_AddMonths += Convert.ToInt32(Ed_Repeat_Value.Value); Dt_RepeatDate = Dt_Date.AddMonths(Ns_AddMonths); break;
                                         }
+                                        // A copy past the limit date is not made.
+                                        if (Dt_RepeatDate > Dt_Max) break;
 
                                         // Each copy keeps the saved start hour and minute on its
                                         // own day, with seconds set to zero. For example, a start
