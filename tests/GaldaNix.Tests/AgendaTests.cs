@@ -49,6 +49,60 @@ namespace GaldaNix.Tests
     }
 
     [Fact]
+    public void AnEventRepeatedWeekly_GetsOneCopyAWeek_UpToItsLimitDate()
+    {
+      App.Run(() =>
+      {
+        DateTime day = DateTime.Today;
+        InWeek(week =>
+        {
+          Ui.WhenOpened<EnterAgenda>(d =>
+          {
+            Ui.Field<MiscCtrl.DataComboBox>(d, "Cb_Title").Text = "Tournée des parties communes";
+            SetTime(Ui.Field<MiscCtrl.TimePicker>(d, "Time_Start"), 8, 0);
+            SetTime(Ui.Field<MiscCtrl.TimePicker>(d, "Time_End"), 8, 30);
+            Ui.Field<CheckBox>(d, "Check_Repeat").Checked = true;
+            Ui.Field<ComboBox>(d, "Cb_Repeat_Unit").SelectedIndex = (int)Agenda.Types.RepeatUnit.Item.Week;
+            Ui.Field<MiscCtrl.ModDateTimePicker>(d, "DateTime_Repeat_MaxDate").Value = day.AddDays(17);
+            Ui.Call(d, "Btn_Ok_Click", Ui.Field<Control>(d, "Btn_Ok"), EventArgs.Empty);
+          });
+          Ui.Call(week, "Btn_Add_Click", null, EventArgs.Empty);
+        });
+
+        int id = Convert.ToInt32(DB.Command.ExeScalar("MAX(Id)", "AGENDA", "Title='Tournée des parties communes' AND Id_Event=-1"));
+        Assert.Equal(2, Agenda.Repeat.Count(id));
+        Assert.Equal(day.AddDays(14).AddHours(8), Convert.ToDateTime(DB.Command.ExeScalar("MAX(StartDate)", "AGENDA", "Id_Event=" + id)));
+      });
+    }
+
+    [Fact]
+    public void PrintingTheWeek_ListsItsDaysWithTheirEvents()
+    {
+      App.Run(() =>
+      {
+        DateTime monday = new DateTime(2031, 6, 2);
+        NewEvent("Etat des lieux de sortie", monday.AddDays(2).AddHours(15), 60, false, 15);
+        string printed = "";
+        InWeek(week =>
+        {
+          week.SetAgendaDaysDates(monday);
+          Ui.WhenOpened<CommonForm.FastReportPreview>(f => Later(f, () =>
+          {
+            FastReport.Report report = Ui.Field<FastReport.Report>(f, "FReport");
+            Ui.PumpUntil(() => report.PreparedPages.Count > 0, 10);
+            for (int i = 0; i < report.PreparedPages.Count; i++)
+              foreach (object o in Ui.Field<System.Collections.IEnumerable>(report.PreparedPages.GetPage(i), "Objects"))
+                if (o is FastReport.TextObject) printed += ((FastReport.TextObject)o).Text + "\n";
+          }));
+          UntilDone(active => { }, () => Ui.Call(week, "Btn_Print_Click", null, EventArgs.Empty), () => true);
+        });
+        Assert.Contains(Agenda.Week.ToString(monday, "dddd d MMMM yyyy", true), printed);
+        Assert.Contains("15:00 - 16:00", printed);
+        Assert.Contains("Etat des lieux de sortie", printed);
+      });
+    }
+
+    [Fact]
     public void DraggingAnEvent_MovesItLater_KeepsItsLength_AndMovesItsAlarm()
     {
       App.Run(() =>
