@@ -117,7 +117,8 @@ namespace CommonForm
             else DataImgFileName = DBImage.GetImageFileName(GetId(), "Doc");
             if (File.Exists(DataImgFileName))
             {
-                Img_Full.Load(DataImgFileName);
+                // Mono: GDI+ opens the file natively, where backslashes are no separators.
+                Img_Full.Load(DataImgFileName.Replace('\\', System.IO.Path.DirectorySeparatorChar));
             }
             else
             {

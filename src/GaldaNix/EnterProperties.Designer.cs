@@ -104,8 +104,8 @@ namespace GaldaNix {
         private void Enter_Load(object sender, System.EventArgs e) {
            
             Ed_CurrencySymbol.Text = BDObject.GetStringValue(AppLib.AppData.Id_File, "Properties", "CurrencySymbol", System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol);
-            CheckBox_ShowDataBaseLocationInfoMsg.Checked = !Value.Read(AppLib.AppData.SoftwareRegKey + @"\Config\Properties", "HideDataBaseLocationInfoMsg", false);
-            CheckBox_ShowDataBaseBackupInfoMsg.Checked = !Value.Read(AppLib.AppData.SoftwareRegKey + @"\Config\Properties", "HideDataBaseBackupInfoMsg", false);
+            CheckBox_ShowDataBaseLocationInfoMsg.Checked = !Value.Read(AppLib.AppData.SoftwareRegKey + @"\Config\Properties", "HideDataBaseLocationInfoMsg", true);
+            CheckBox_ShowDataBaseBackupInfoMsg.Checked = !Value.Read(AppLib.AppData.SoftwareRegKey + @"\Config\Properties", "HideDataBaseBackupInfoMsg", true);
             Ed_TenantCodePrefix.Text = BDObject.GetStringValue(AppLib.AppData.Id_File, "Tenant", "Prefix", "LOC");
             Ed_TenantCodeCounter.Value = BDObject.GetIntValue(AppLib.AppData.Id_File, "Tenant", "Counter", 1);
             Ed_TenantCodeCounterSize.Value = BDObject.GetIntValue(AppLib.AppData.Id_File, "Tenant", "CounterSize", 4);
@@ -131,6 +131,8 @@ namespace GaldaNix {
             Ed_SendEmail_Inventory_Subject.Text = BDObject.GetStringValue(AppLib.AppData.Id_File, "SendEmail_InventoryForm", "Subject", TelreRio.SendEmail.Inventory.Form.DefaultSubject);
             Ed_SendEmail_Inventory_Body.Text = BDObject.GetStringValue(AppLib.AppData.Id_File, "SendEmail_InventoryForm", "Body", TelreRio.SendEmail.Inventory.Form.DefaultBody);
           
+            // Mono raises no AfterSelect for the node selected before the tree was shown.
+            tabsPanels1.SelectName(TreeView_Properties.SelectedNode.Name);
             ControlsState();
         }
         
