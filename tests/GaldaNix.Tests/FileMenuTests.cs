@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
+using static GaldaNix.Tests.MonoUi;
 
 namespace GaldaNix.Tests
 {
@@ -16,43 +17,6 @@ namespace GaldaNix.Tests
     public FileMenuTests(App AApp) { App = AApp; }
 
     private const string VirtualScanner = "Scanner virtuel (page blanche)";
-
-    // Runs AAction on the next visible form matching AMatch. Each call polls with its own timer:
-    // Mono does not fire a timer again while its own tick runs, so forms opened from inside
-    // another handler (nested dialogs) need a fresh one.
-    private static void On(Func<Form, bool> AMatch, Action<Form> AAction)
-    {
-      var timer = new Timer { Interval = 50 };
-      timer.Tick += (s, e) =>
-      {
-        Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && AMatch(f));
-        if (form == null) return;
-        timer.Dispose();
-        AAction(form);
-      };
-      timer.Start();
-    }
-
-    private static void On<T>(Action<T> AAction) where T : Form { On(f => f is T, f => AAction((T)f)); }
-
-    // Mono's message boxes give their buttons no DialogResult: answer through the form itself.
-    private static void Answer(DialogResult AResult)
-    {
-      On(f => f.GetType().Name == "MessageBoxForm", f => f.DialogResult = AResult);
-    }
-
-    private static void Click(Control AControl) { Ui.Call(AControl, "OnClick", EventArgs.Empty); }
-
-    // Picks a file in Mono's file dialog, once it shows its initial name in its file name box.
-    private static void AnswerFileDialog(string APath)
-    {
-      Func<Form, ComboBox> name = f => f.Controls.OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
-      On(f => f.GetType().FullName.Contains("DialogForm") && name(f) != null && name(f).Text != "", f =>
-      {
-        name(f).Text = APath;
-        f.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
-      });
-    }
 
     private static long Count(string ASql) { return Convert.ToInt64(DataBaseLib.DB.Tools.RecordCount(ASql)); }
 
@@ -197,7 +161,7 @@ namespace GaldaNix.Tests
     }
 
     [Fact]
-    public void TenantDocuments_ScannedImageAndFile_AddedThenDeleted_LeaveNoRowNorStoredFile()
+    public void TenantDocuments_ScannedImageAndFile_AddedViewedThenDeleted_LeaveNoRowNorStoredFile()
     {
       string file = Path.Combine(Path.GetTempPath(), "galdanix-w7-notes.txt");
       File.WriteAllText(file, "Etat du compteur");
@@ -205,7 +169,7 @@ namespace GaldaNix.Tests
       {
         ScannerLib.Config.AppScannerSettings.TwainSourceName = VirtualScanner;
         int imageId = -1, fileId = -1;
-        bool imageStored = false, fileStored = false, imageRowLeft = true, fileRowLeft = true, imageFileLeft = true, fileFileLeft = true;
+        bool imageStored = false, imageShown = false, fileStored = false, imageRowLeft = true, fileRowLeft = true, imageFileLeft = true, fileFileLeft = true;
         Ui.WhenOpened<TelreRio.EnterTenant>(t =>
         {
           var images = Ui.Field<MiscCtrl.Ged_Images>(t, "Ged_Images");
@@ -221,6 +185,8 @@ namespace GaldaNix.Tests
           Click(Ui.Field<Control>(images, "Btn_Add"));
           imageId = DataBaseLib.DB.Command.GetId("DOCUMENTIMG", "Id_Ref=" + tenant + " AND Title='Compteur d''eau'");
           imageStored = File.Exists(DataBaseLib.DBImage.GetImageFileName(imageId, "Doc"));
+          On<CommonForm.ViewDocumentImg>(v => { imageShown = Ui.Field<PictureBox>(v, "Img_Full").Image != null; v.Close(); });
+          Click(Ui.Field<Control>(images, "Btn_Show"));
           Answer(DialogResult.Yes);
           Click(Ui.Field<Control>(images, "Btn_Delete"));
           imageRowLeft = Count("SELECT Id FROM DOCUMENTIMG WHERE Id=" + imageId) > 0;
@@ -239,7 +205,7 @@ namespace GaldaNix.Tests
         int id = -1;
         TelreRio.Tenant.EditDlg(ref id);
 
-        Assert.True(imageId > 0 && imageStored);
+        Assert.True(imageId > 0 && imageStored && imageShown);
         Assert.False(imageRowLeft);
         Assert.False(imageFileLeft);
         Assert.True(fileId > 0 && fileStored);
@@ -282,6 +248,50 @@ namespace GaldaNix.Tests
         Assert.True(pdfId > 0);
         Assert.True(stored);
         Assert.Equal(1, listed);
+      });
+    }
+  }
+
+  // Drives dialogs the way Ui does, for what Mono needs besides: nested dialogs, message boxes and
+  // the file dialog.
+  public static class MonoUi
+  {
+    // Runs AAction on the next visible form matching AMatch. Each call polls with its own timer:
+    // Mono does not fire a timer again while its own tick runs, so forms opened from inside
+    // another handler (nested dialogs) need a fresh one.
+    // Disposing the returned timer drops a handler whose form never came.
+    public static Timer On(Func<Form, bool> AMatch, Action<Form> AAction)
+    {
+      var timer = new Timer { Interval = 50 };
+      timer.Tick += (s, e) =>
+      {
+        Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && AMatch(f));
+        if (form == null) return;
+        timer.Dispose();
+        AAction(form);
+      };
+      timer.Start();
+      return timer;
+    }
+
+    public static Timer On<T>(Action<T> AAction) where T : Form { return On(f => f is T, f => AAction((T)f)); }
+
+    // Mono's message boxes give their buttons no DialogResult: answer through the form itself.
+    public static void Answer(DialogResult AResult)
+    {
+      On(f => f.GetType().Name == "MessageBoxForm", f => f.DialogResult = AResult);
+    }
+
+    public static void Click(Control AControl) { Ui.Call(AControl, "OnClick", EventArgs.Empty); }
+
+    // Picks a file in Mono's file dialog, once it shows its initial name in its file name box.
+    public static void AnswerFileDialog(string APath)
+    {
+      Func<Form, ComboBox> name = f => f.Controls.OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
+      On(f => f.GetType().FullName.Contains("DialogForm") && name(f) != null && name(f).Text != "", f =>
+      {
+        name(f).Text = APath;
+        f.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
       });
     }
   }
