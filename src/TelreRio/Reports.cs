@@ -1377,6 +1377,8 @@ namespace TelreRio
                     lXmlDEx.AddInReport(lReportXmlName, "Parameter", "ProductInfos", ReportLib.Strings.ProductInfos);
                     // EmptyForm is passed as the text "True" or "False".
                     lXmlDEx.AddInReport(lReportXmlName, "Parameter", "EmptyForm", AEmpty.ToString());
+                    // The empty form is its own layout, with the states and comments left blank.
+                    if (AEmpty) lXmlDEx.AddInReport(lReportXmlName, "FrxFileName", "InventoryFichEmpty.frx");
                     //Ajout du dernier état des lieux du même bien
                     int lInventoryId = TelreRio.Inventory.GetLastInventoryId(TelreRio.Inventory.GetRefId(AId), TelreRio.Property.GetPropertyIdInTable((App.Type == App.Types.Manager) ? "LEASE" : "CONTRACT", TelreRio.Inventory.GetRefId(AId)), (TelreRio.Inventory.GetType(AId) == TelreRio.Inventory.Type.Item.Entry) ? TelreRio.Inventory.Type.Item.Exit : TelreRio.Inventory.Type.Item.Entry);
                     // A return of -1 means no earlier inventory was found, and the LastInventory
@@ -1423,7 +1425,7 @@ namespace TelreRio
                                         lFileName += ".jpg";
                                         break;
                                     case ReportLib.Export.Format.Excel:
-                                        lFileName += ".xls";
+                                        lFileName += ".xlsx";
                                         break;
                                 }
                             }

@@ -1,10 +1,12 @@
 // Stand-in for FastReport: the exports of a prepared report. PDF and image exports write the drawn
-// pages (the PDF with PDFsharp); the Excel, RTF and HTML exports write the pages' text line by line.
+// pages (the PDF with PDFsharp, its texts laid over as invisible text); the Excel, RTF and HTML
+// exports write the pages' text line by line.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Imaging;
+using System.Globalization;
 using System.IO;
 using System.IO.Compression;
 using System.Net;
@@ -94,10 +96,35 @@ namespace FastReport.Export.Pdf
                     stream.Position = 0;
                     using (XGraphics g = XGraphics.FromPdfPage(pdfPage))
                         g.DrawImage(XImage.FromStream(stream), 0, 0, pdfPage.Width.Point, pdfPage.Height.Point);
+                    AddTextLayer(pdf, pdfPage, page);
                 }
                 if (pdf.PageCount == 0) pdf.AddPage();
                 pdf.Save(fileName);
             }
+        }
+
+        /// <summary>The page's texts over the image as invisible text (render mode 3) in Helvetica, so the words of the PDF can be found and copied.</summary>
+        private static void AddTextLayer(PdfDocument pdf, PdfPage pdfPage, ReportPage page)
+        {
+            StringBuilder text = new StringBuilder("BT 3 Tr\n");
+            foreach (ReportObject o in page.Objects)
+            {
+                TextObject t = o as TextObject;
+                if (t == null || t.Text.Trim() == "") continue;
+                float size = t.Font.SizeInPoints;
+                text.AppendFormat(CultureInfo.InvariantCulture, "/F1 {0} Tf 1 0 0 1 {1} {2} Tm (", size, t.Bounds.X * 0.75f, (page.PaperSize.Height - t.Bounds.Y) * 0.75f - size);
+                text.Append(t.Text.Replace("\\", "\\\\").Replace("(", "\\(").Replace(")", "\\)").Replace("\r", "").Replace("\n", " ")).Append(") Tj\n");
+            }
+            text.Append("ET");
+            PdfDictionary font = new PdfDictionary(pdf);
+            font.Elements.SetName("/Type", "/Font");
+            font.Elements.SetName("/Subtype", "/Type1");
+            font.Elements.SetName("/BaseFont", "/Helvetica");
+            font.Elements.SetName("/Encoding", "/WinAnsiEncoding");
+            PdfDictionary fonts = new PdfDictionary(pdf);
+            fonts.Elements["/F1"] = font;
+            pdfPage.Resources.Elements["/Font"] = fonts;
+            pdfPage.Contents.AppendContent().CreateStream(Encoding.GetEncoding(1252).GetBytes(text.ToString()));
         }
     }
 }
