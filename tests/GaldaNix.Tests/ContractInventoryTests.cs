@@ -314,7 +314,7 @@ namespace GaldaNix.Tests
     {
       Ui.WhenOpened<T>(f => f.BeginInvoke(new Action(() =>
       {
-        if (Application.OpenForms.OfType<CommonForm.GaugeForm>().Any()) { On(AAction); return; }
+        if (Application.OpenForms.OfType<CommonForm.GaugeForm>().Any(g => g.Visible)) { On(AAction); return; }
         try { AAction(f); }
         catch (Exception e) { Failure = Failure ?? e; f.Close(); }
       })));

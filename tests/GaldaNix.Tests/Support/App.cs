@@ -44,7 +44,7 @@ namespace GaldaNix.Tests
     {
       Exception error = null;
       var done = new System.Threading.ManualResetEventSlim();
-      Work.Add(() => { try { ABody(); } catch (Exception e) { error = e; } done.Set(); });
+      Work.Add(() => { Ui.Reset(); try { ABody(); } catch (Exception e) { error = e; } Ui.Reset(); done.Set(); });
       done.Wait();
       if (error != null) throw new Exception(error.Message, error);
     }
@@ -84,6 +84,13 @@ namespace GaldaNix.Tests
   {
     private static readonly List<KeyValuePair<Func<Form, bool>, Action<Form>>> Pending = new List<KeyValuePair<Func<Form, bool>, Action<Form>>>();
     private static Timer Watcher;
+
+    // Forgets the handlers of dialogs that never opened, so that none outlives its test.
+    public static void Reset()
+    {
+      Pending.Clear();
+      if (Watcher != null) Watcher.Enabled = false;
+    }
 
     public static T Field<T>(object AOwner, string AName)
     {
