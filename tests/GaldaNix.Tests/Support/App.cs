@@ -44,7 +44,14 @@ namespace GaldaNix.Tests
     {
       Exception error = null;
       var done = new System.Threading.ManualResetEventSlim();
-      Work.Add(() => { Ui.Reset(); try { ABody(); } catch (Exception e) { error = e; } Ui.Reset(); done.Set(); });
+      Work.Add(() =>
+      {
+        Ui.Reset();
+        try { ABody(); } catch (Exception e) { error = e; }
+        error = Ui.Failure ?? error;
+        Ui.Reset();
+        done.Set();
+      });
       done.Wait();
       if (error != null) throw new Exception(error.Message, error);
     }
@@ -89,7 +96,19 @@ namespace GaldaNix.Tests
     public static void Reset()
     {
       Pending.Clear();
-      if (Watcher != null) Watcher.Enabled = false;
+      Unanswered.Clear();
+      Failure = null;
+      Watch();
+    }
+
+    private static void Watch()
+    {
+      if (Watcher == null)
+      {
+        Watcher = new Timer() { Interval = 50 };
+        Watcher.Tick += (s, e) => Check();
+      }
+      Watcher.Enabled = true;
     }
 
     public static T Field<T>(object AOwner, string AName)
@@ -107,50 +126,80 @@ namespace GaldaNix.Tests
       AOwner.GetType().GetMethod(AMethod, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(AOwner, AArgs);
     }
 
+    // The first failure inside a dialog handler, or a message box nobody answered; App.Run fails on it.
+    public static Exception Failure;
+
     // Runs AAction on the next form of type T that opens (modal or not).
     public static void WhenOpened<T>(Action<T> AAction) where T : Form
     {
       When(f => f is T, f => AAction((T)f));
     }
 
-    // Clicks the button holding AResult on the next message box (or any form with such a button).
-    public static void AnswerMessage(DialogResult AResult)
+    // Answers the next message box with AResult. Mono's message box buttons hold no DialogResult,
+    // so the box's own is set. ARead, if given, gets the box's text first.
+    public static void AnswerMessage(DialogResult AResult, Action<string> ARead = null)
     {
-      When(f => f.GetType().Name == "MessageBoxForm", f => Click(f, AResult));
+      When(f => f.GetType().Name == "MessageBoxForm", f =>
+      {
+        if (ARead != null) ARead(Field<string>(f, "msgbox_text"));
+        f.DialogResult = AResult;
+      });
+    }
+
+    // Picks AFileName (or keeps the proposed name when null) in the next file dialog (Mono's own form).
+    public static void AnswerFileDialog(string AFileName)
+    {
+      When(f => f.GetType().Name == "DialogForm", f =>
+      {
+        FileDialog dlg = Field<FileDialog>(f, "owner");
+        if (AFileName != null) Field<ComboBox>(dlg, "fileNameComboBox").Text = AFileName;
+        Field<Button>(dlg, "openSaveButton").PerformClick();
+      });
+    }
+
+    // Clicks AName, a button of any of the program's kinds (glass, image, plain), which must be enabled.
+    public static void Press(object AOwner, string AName)
+    {
+      Control button = Field<Control>(AOwner, AName);
+      if (!button.Enabled) throw new InvalidOperationException(AName + " is disabled");
+      Call(button, "OnClick", EventArgs.Empty);
     }
 
     public static void When(Func<Form, bool> AMatch, Action<Form> AAction)
     {
       Pending.Add(new KeyValuePair<Func<Form, bool>, Action<Form>>(AMatch, AAction));
-      if (Watcher == null)
-      {
-        Watcher = new Timer() { Interval = 50 };
-        Watcher.Tick += (s, e) => Check();
-      }
-      Watcher.Enabled = true;
+      Watch();
     }
 
+    // A handler runs once its form is visible and no progress gauge shows (a form still loading
+    // pumps events), and after the watcher's tick has returned: Mono fires no tick of a timer while
+    // its own runs, so a dialog the handler opens would never be seen otherwise. A message box that
+    // stays open unanswered over three ticks of checks fails the test and is closed.
+    private static readonly Dictionary<Form, int> Unanswered = new Dictionary<Form, int>();
     private static void Check()
     {
-      foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+      List<Form> forms = Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList();
+      if (forms.Any(f => f is CommonForm.GaugeForm)) return;
+      foreach (Form f in forms)
       {
         int i = Pending.FindIndex(p => p.Key(f));
-        if (i < 0 || !f.Visible) continue;
+        if (i < 0)
+        {
+          if (f.GetType().Name == "MessageBoxForm" && (Unanswered[f] = Unanswered.ContainsKey(f) ? Unanswered[f] + 1 : 1) > 60)
+          {
+            Failure = Failure ?? new Exception("Unexpected message: " + Field<string>(f, "msgbox_text"));
+            f.DialogResult = DialogResult.Cancel;
+          }
+          continue;
+        }
         Action<Form> a = Pending[i].Value;
         Pending.RemoveAt(i);
-        if (Pending.Count == 0) Watcher.Enabled = false;
-        a(f);
+        f.BeginInvoke(new Action(() =>
+        {
+          try { a(f); }
+          catch (Exception e) { Failure = Failure ?? e; f.Close(); }
+        }));
         return;
-      }
-    }
-
-    public static void Click(Control AParent, DialogResult AResult)
-    {
-      foreach (Control c in AParent.Controls)
-      {
-        Button b = c as Button;
-        if (b != null && b.DialogResult == AResult) { b.PerformClick(); return; }
-        Click(c, AResult);
       }
     }
 
