@@ -86,14 +86,15 @@ namespace GaldaNix.Tests
         InWeek(week =>
         {
           week.SetAgendaDaysDates(monday);
-          Ui.WhenOpened<CommonForm.FastReportPreview>(f => Later(f, () =>
+          Ui.WhenOpened<CommonForm.FastReportPreview>(f =>
           {
             FastReport.Report report = Ui.Field<FastReport.Report>(f, "FReport");
             Ui.PumpUntil(() => report.PreparedPages.Count > 0, 10);
             for (int i = 0; i < report.PreparedPages.Count; i++)
               foreach (object o in Ui.Field<System.Collections.IEnumerable>(report.PreparedPages.GetPage(i), "Objects"))
                 if (o is FastReport.TextObject) printed += ((FastReport.TextObject)o).Text + "\n";
-          }));
+            f.Close();
+          });
           UntilDone(active => { }, () => Ui.Call(week, "Btn_Print_Click", null, EventArgs.Empty), () => true);
         });
         Assert.Contains(Agenda.Week.ToString(monday, "dddd d MMMM yyyy", true), printed);
@@ -154,7 +155,7 @@ namespace GaldaNix.Tests
             () => DB.Direct.GetField("AGENDA", "Title", id).ToString() == "Remise des clés au locataire");
           Assert.Equal("Remise des clés au locataire", DB.Direct.GetField("AGENDA", "Title", id).ToString());
 
-          UntilDone(active => Ui.When(f => active() && Says(f, "suppression de cet évènement"), f => Press(f, 0)),
+          UntilDone(active => Ui.When(f => active() && Says(f, "suppression de cet évènement"), f => Ui.Answer(f, DialogResult.Yes)),
             () => Ui.Call(ctrl, "Menu_Delete_Click", ctrl, EventArgs.Empty),
             () => !Agenda.Exist(id));
           Assert.Equal(0, Shown(ctrl, id));
@@ -180,14 +181,17 @@ namespace GaldaNix.Tests
           Assert.True(due > 0 && alarm.Enabled);
 
           bool listed = false;
-          Ui.WhenOpened<BradaTra.AlarmList>(f => Later(f, () =>
+          Ui.WhenOpened<BradaTra.AlarmList>(f =>
           {
             AlarmListCtrl list = Ui.Field<AlarmListCtrl>(f, "AlarmListCtrl");
             listed = DataBaseLib.DataGrid.MoveToIndex(Ui.Field<DataGridView>(list, "Grid_List"), id);
-            if (!listed) return;
-            Ui.When(m => Says(m, "supprimer cette alarme"), m => Press(m, 0));
-            Ui.Call(list, "Menu_Event_Delete_Click", list, EventArgs.Empty);
-          }));
+            if (listed)
+            {
+              Ui.When(m => Says(m, "supprimer cette alarme"), m => Ui.Answer(m, DialogResult.Yes));
+              Ui.Call(list, "Menu_Event_Delete_Click", list, EventArgs.Empty);
+            }
+            f.Close();
+          });
           Ui.Call(alarm, "Btn_Click", alarm, EventArgs.Empty);
           Assert.True(listed);
         });
@@ -204,7 +208,7 @@ namespace GaldaNix.Tests
         InWeek(week =>
         {
           // The saints' list only edits: it opens with one row per day of the year.
-          Ui.WhenOpened<DaysStringList>(f => Later(f, () =>
+          Ui.WhenOpened<DaysStringList>(f =>
           {
             DaysStringListCtrl list = Ui.Field<DaysStringListCtrl>(f, "DaysStringListCtrl");
             DataGridView grid = Ui.Field<DataGridView>(list, "Grid_List");
@@ -216,7 +220,8 @@ namespace GaldaNix.Tests
               Ui.Call(d, "Btn_Ok_Click", Ui.Field<Control>(d, "Btn_Ok"), EventArgs.Empty);
             });
             Ui.Call(list, "Menu_Edit_Click", list, EventArgs.Empty);
-          }));
+            f.Close();
+          });
           Ui.Call(week, "Btn_SaintsDays_Click", null, EventArgs.Empty);
 
           week.SetAgendaDaysDates(day);
@@ -328,24 +333,12 @@ namespace GaldaNix.Tests
     // Opens the week agenda as Outils > Agenda does, runs ABody on it and closes it.
     private void InWeek(Action<AgendaWeekEventsCtrl> ABody)
     {
-      Failure = null;
-      Ui.WhenOpened<BradaTra.AgendaWeek>(f => Later(f, () => ABody(Ui.Field<AgendaWeekEventsCtrl>(f, "AgendaWeekEventsCtrl"))));
-      UntilDone(active => { }, () => Ui.Call(App.Main, "Menu_Tools_Agenda_Click", null, EventArgs.Empty), () => true);
-      if (Failure != null) throw new Exception(Failure.Message, Failure);
-    }
-
-    private static Exception Failure;
-
-    // Runs AAction on a dialog from its message loop (so that a dialog it opens in turn is seen),
-    // keeps its first failure and closes the dialog.
-    private static void Later(Form AForm, Action AAction)
-    {
-      AForm.BeginInvoke((Action)(() =>
+      Ui.WhenOpened<BradaTra.AgendaWeek>(f =>
       {
-        try { AAction(); }
-        catch (Exception e) { if (Failure == null) Failure = e; }
-        AForm.Close();
-      }));
+        ABody(Ui.Field<AgendaWeekEventsCtrl>(f, "AgendaWeekEventsCtrl"));
+        f.Close();
+      });
+      UntilDone(active => { }, () => Ui.Call(App.Main, "Menu_Tools_Agenda_Click", null, EventArgs.Empty), () => true);
     }
 
     // The agenda's menus refuse now and then with a licence box (while AppData.bart is set): that
@@ -355,7 +348,7 @@ namespace GaldaNix.Tests
       for (int i = 0; i < 10; i++)
       {
         bool active = true;
-        Ui.When(f => active && Says(f, "licence"), f => Press(f, 1));
+        Ui.When(f => active && Says(f, "licence"), f => Ui.Answer(f, DialogResult.No));
         AExpect(() => active);
         AAction();
         active = false;
@@ -367,12 +360,6 @@ namespace GaldaNix.Tests
     private static bool Says(Form AForm, string AText)
     {
       return AForm.GetType().Name == "MessageBoxForm" && Ui.Field<string>(AForm, "msgbox_text").Contains(AText);
-    }
-
-    // Mono's message box buttons carry no DialogResult (Ui.Click misses them): press Yes (0) or No (1).
-    private static void Press(Form ABox, int AButton)
-    {
-      Ui.Field<Button[]>(ABox, "buttons")[AButton].PerformClick();
     }
 
     // A new event as the event dialog saves it.

@@ -26,40 +26,13 @@ namespace GaldaNix.Tests
       return DataBaseLib.DB.Command.RecordCount("TENANT", "Id=" + AId) == 1;
     }
 
-    // Answers the next file dialog (Mono's CommonDialog form) with AFileName.
-    private static void AnswerFileDialog(string AFileName)
-    {
-      Ui.When(f => f.GetType().Name == "DialogForm", f =>
-      {
-        FileDialog dlg = Ui.Field<FileDialog>(f, "owner");
-        if (AFileName != null) Ui.Field<ComboBox>(dlg, "fileNameComboBox").Text = AFileName;
-        Ui.Field<Button>(dlg, "openSaveButton").PerformClick();
-      });
-    }
-
-    private static void ConfirmRestore()
-    {
-      Ui.WhenOpened<CommonForm.DeleteConfirmMsg>(f =>
-      {
-        Ui.Field<TextBox>(f, "Ed_Yes").Text = "OUI";
-        Ui.Field<Button>(f, "Btn_Yes").PerformClick();
-      });
-    }
-
-    // Answers the next message box (under Mono its buttons carry no DialogResult: set the box's own).
-    private static void Answer(DialogResult AResult)
-    {
-      Ui.When(f => f.GetType().Name == "MessageBoxForm", f => f.DialogResult = AResult);
-    }
-
     // Answers OK to the restore's message boxes, noting each, up to its last ("Restauration ...").
     private static void AnswerRestore(System.Collections.Generic.List<string> AMessages)
     {
-      Ui.When(f => f.GetType().Name == "MessageBoxForm", f =>
+      Ui.AnswerMessage(DialogResult.OK, m =>
       {
-        AMessages.Add(Ui.Field<string>(f, "msgbox_text"));
-        f.DialogResult = DialogResult.OK;
-        if (!AMessages.Last().StartsWith("Restauration")) AnswerRestore(AMessages);
+        AMessages.Add(m);
+        if (!m.StartsWith("Restauration")) AnswerRestore(AMessages);
       });
     }
 
@@ -76,14 +49,14 @@ namespace GaldaNix.Tests
       App.Run(() =>
       {
         int saved = AddTenant("Sauvé avant la sauvegarde");
-        AnswerFileDialog(null); // the default name the menu proposes
-        Answer(DialogResult.OK);
+        Ui.AnswerFileDialog(null); // the default name the menu proposes
+        Ui.AnswerMessage(DialogResult.OK);
         Ui.Call(App.Main, "Menu_Tools_Backup_Save_Click", null, EventArgs.Empty);
         string backup = Directory.GetFiles(AppLib.Path.Backup().Replace('\\', '/'), "*.bkp").Single();
 
         int later = AddTenant("Ajouté après la sauvegarde");
-        AnswerFileDialog(backup);
-        ConfirmRestore();
+        Ui.AnswerFileDialog(backup);
+        Ui.AnswerConfirm("OUI");
         var messages = new System.Collections.Generic.List<string>();
         AnswerRestore(messages);
         // As at start, the menu opens the owner dialog when the restored OWNER table is empty.
@@ -119,8 +92,8 @@ namespace GaldaNix.Tests
         CompressLib.Zip.CompressFiles(new[] { file }, 5, other, false);
 
         var messages = new System.Collections.Generic.List<string>();
-        AnswerFileDialog(other);
-        ConfirmRestore();
+        Ui.AnswerFileDialog(other);
+        Ui.AnswerConfirm("OUI");
         AnswerRestore(messages);
         Ui.Call(App.Main, "Menu_Tools_Backup_Restore_Click", null, EventArgs.Empty);
 
@@ -138,8 +111,8 @@ namespace GaldaNix.Tests
       {
         int before = AddTenant("Avant compactage");
         DataBaseLib.DB.Command.DeleteRecord("TENANT", AddTenant("Supprimé"));
-        Answer(DialogResult.Yes);
-        Answer(DialogResult.OK);
+        Ui.AnswerMessage(DialogResult.Yes);
+        Ui.AnswerMessage(DialogResult.OK);
         Ui.Call(App.Main, "Menu_Tools_Backup_Repare_Click", null, EventArgs.Empty);
 
         Assert.True(DataBaseLib.DB.Connection.DBIsOpen());

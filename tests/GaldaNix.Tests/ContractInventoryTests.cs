@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DataBaseLib;
 using TelreRio;
@@ -21,16 +20,16 @@ namespace GaldaNix.Tests
     [Fact]
     public void NewContractButton_CreatesTheContract_AndTheListEditsAndClosesIt()
     {
-      Run(() =>
+      App.Run(() =>
       {
         int[] tp = NewTenantAndProperty("Studio Job5");
         string code = CodeCounter.CurrentString(GaldaNix.Contract.ToString());
-        On<EnterContract>(c =>
+        Ui.WhenOpened<EnterContract>(c =>
         {
           Ui.Field<TelreRio.Components.TenantCtrl>(c, "TenantCtrl").Id = tp[0];
           Ui.Field<TelreRio.Components.PropertyCtrl>(c, "PropertyCtrl").Id = tp[1];
           Ui.Call(c, "Ed_TextChanged", c, EventArgs.Empty);
-          Press(c, "Btn_Ok");
+          Ui.Press(c, "Btn_Ok");
         });
         Ui.Call(App.Main, "Btn_Express_NewContract_Click", null, EventArgs.Empty);
         int id = DB.Command.GetId("CONTRACT", "[Id_Property]=" + tp[1]);
@@ -41,33 +40,29 @@ namespace GaldaNix.Tests
         // Both inspections validated: the current list edits the contract and closes it.
         AddInventory(id, Entry, true);
         AddInventory(id, Exit, true);
-        On<EnterContractList>(l =>
+        Ui.WhenOpened<EnterContractList>(l =>
         {
           Ui.Field<GaldaNix.Components.ContractListCtrl>(l, "List_Contract").RefreshList(id);
-          On<EnterContract>(c =>
+          Ui.WhenOpened<EnterContract>(c =>
           {
             Ui.Field<TextBox>(c, "Ed_Comment").Text = "Bail de trois ans";
-            On<CommonForm.DeleteConfirmMsg>(m =>
-            {
-              Ui.Field<TextBox>(m, "Ed_Yes").Text = "OUI";
-              Ui.Field<Button>(m, "Btn_Yes").PerformClick();
-            });
-            Press(c, "Btn_Close");
-            Press(c, "Btn_Ok");
+            Ui.AnswerConfirm("OUI");
+            Ui.Press(c, "Btn_Close");
+            Ui.Press(c, "Btn_Ok");
           });
-          Press(l, "Btn_Edit");
+          Ui.Press(l, "Btn_Edit");
           Assert.DoesNotContain(id, Ids(Ui.Field<Control>(l, "List_Contract")));
-          Press(l, "Btn_Close");
+          Ui.Press(l, "Btn_Close");
         });
         Ui.Call(App.Main, "Menu_Contract_List_Click", null, EventArgs.Empty);
         Assert.Equal("Bail de trois ans", DB.Direct.GetField("CONTRACT", "Comment", id));
         Assert.True(GaldaNix.Contract.IsClosed(id));
         Assert.True((DateTime.Now - GaldaNix.Contract.GetCloseDate(id)).TotalMinutes < 5);
 
-        On<EnterContractList>(l =>
+        Ui.WhenOpened<EnterContractList>(l =>
         {
           Assert.Contains(id, Ids(Ui.Field<Control>(l, "List_Contract")));
-          Press(l, "Btn_Close");
+          Ui.Press(l, "Btn_Close");
         });
         Ui.Call(App.Main, "Menu_Contract_Close_Click", null, EventArgs.Empty);
       });
@@ -76,7 +71,7 @@ namespace GaldaNix.Tests
     [Fact]
     public void EntryInspection_FilledFromTheContract_ShowsInTheMainList_UntilLockedFromTheInspectionList()
     {
-      Run(() =>
+      App.Run(() =>
       {
         int[] tp = NewTenantAndProperty("Appartement Job6");
         int contract = AddContract(tp);
@@ -89,7 +84,7 @@ namespace GaldaNix.Tests
           Ui.Field<DataGridView>(ctrl, "Grid_Meter").Rows[0].Cells["MeterValue"].Value = "250";
           Ui.Field<DataGridView>(ctrl, "Grid_Key").Rows[0].Cells["Quantity"].Value = "3";
           Ui.Field<TextBox>(ctrl, "Ed_Comment").Text = "Logement propre";
-          Press(f, "Btn_Ok");
+          Ui.Press(f, "Btn_Ok");
         });
         int id = TelreRio.Inventory.GetInventoryId(contract, TelreRio.Inventory.Type.Item.Entry);
         Assert.Equal("Logement propre", DB.Direct.GetField("INVENTORY", "Comment", id));
@@ -105,12 +100,12 @@ namespace GaldaNix.Tests
         Assert.Equal(id, main.GetId());
         Assert.Contains("APPARTEMENT JOB6", Ui.Field<FastReport.Report>(App.Main, "FReport").Parameters.FindByName("Title").Value.ToString());
 
-        On<EnterInventoryList>(l =>
+        Ui.WhenOpened<EnterInventoryList>(l =>
         {
           Ui.Field<TelreRio.Components.InventoryListCtrl>(l, "List_Inventory").RefreshList(id);
-          Answer(DialogResult.Yes);
-          Press(l, "Btn_Lock");
-          Press(l, "Btn_Close");
+          Ui.AnswerMessage(DialogResult.Yes);
+          Ui.Press(l, "Btn_Lock");
+          Ui.Press(l, "Btn_Close");
         });
         Ui.Call(App.Main, "Menu_Inventory_List_Click", null, EventArgs.Empty);
         Assert.True(TelreRio.Inventory.IsLocked(id));
@@ -121,7 +116,7 @@ namespace GaldaNix.Tests
     [Fact]
     public void ContractDelete_IsRefusedWhenClosedOrWithAnEntryInspection()
     {
-      Run(() =>
+      App.Run(() =>
       {
         int closed = AddContract(NewTenantAndProperty("Delete closed"));
         GaldaNix.Contract.Close(closed);
@@ -129,9 +124,9 @@ namespace GaldaNix.Tests
         AddInventory(inspected, Entry, false);
         int free = AddContract(NewTenantAndProperty("Delete free"));
 
-        Answer(DialogResult.OK);
+        Ui.AnswerMessage(DialogResult.OK);
         GaldaNix.Contract.Delete(closed);
-        Answer(DialogResult.OK);
+        Ui.AnswerMessage(DialogResult.OK);
         GaldaNix.Contract.Delete(inspected);
         GaldaNix.Contract.Delete(free);
         Assert.NotEqual(-1, DB.Command.GetId("CONTRACT", "[Id]=" + closed));
@@ -143,24 +138,24 @@ namespace GaldaNix.Tests
     [Fact]
     public void NewContract_RefusesALetProperty_AndCancelLeavesNoRowNorCodeUsed()
     {
-      Run(() =>
+      App.Run(() =>
       {
         int[] tp = NewTenantAndProperty("Already let");
         AddContract(tp);
         string code = CodeCounter.CurrentString(GaldaNix.Contract.ToString());
         object last = DB.Command.ExeScalar("MAX([Id])", "[CONTRACT]", "");
         int created = -1;
-        On<EnterContract>(c =>
+        Ui.WhenOpened<EnterContract>(c =>
         {
           created = Ui.Field<int>(c, "Id_Contract");
           var property = Ui.Field<TelreRio.Components.PropertyCtrl>(c, "PropertyCtrl");
           Ui.Field<TelreRio.Components.TenantCtrl>(c, "TenantCtrl").Id = tp[0];
           property.Id = tp[1];
-          Answer(DialogResult.OK);
+          Ui.AnswerMessage(DialogResult.OK);
           Ui.Call(c, "Ed_TextChanged", c, EventArgs.Empty);
           Assert.Equal(-1, property.Id);
           Assert.False(Ui.Field<Control>(c, "Btn_Ok").Enabled);
-          Press(c, "Btn_Cancel");
+          Ui.Press(c, "Btn_Cancel");
         });
         int none = -1;
         Assert.False(GaldaNix.Contract.EditDlg(ref none));
@@ -173,7 +168,7 @@ namespace GaldaNix.Tests
     [Fact]
     public void InventoryDelete_RefusesLockedClosedOrAnEntryWithAnExit_ElseRemovesItsRows()
     {
-      Run(() =>
+      App.Run(() =>
       {
         int locked = AddInventory(AddContract(NewTenantAndProperty("Inv locked")), Entry, true);
         int closedContract = AddContract(NewTenantAndProperty("Inv closed"));
@@ -182,11 +177,11 @@ namespace GaldaNix.Tests
         int contract = AddContract(NewTenantAndProperty("Inv pair"));
         int entry = AddInventory(contract, Entry, false);
         int exit = AddInventory(contract, Exit, false);
-        AddRow("INVENTORYDETAIL", "Id_Inventory", exit);
+        Records.Add("INVENTORYDETAIL", "Id_Inventory", exit);
 
         foreach (int refused in new[] { locked, onClosed, entry })
         {
-          Answer(DialogResult.OK);
+          Ui.AnswerMessage(DialogResult.OK);
           TelreRio.Inventory.Delete(refused);
           Assert.NotEqual(-1, DB.Command.GetId("INVENTORY", "[Id]=" + refused));
         }
@@ -201,24 +196,24 @@ namespace GaldaNix.Tests
     [Fact]
     public void ChangeLock_TogglesOnYes_ButALockedEntryStaysLockedOnceAnExitExists()
     {
-      Run(() =>
+      App.Run(() =>
       {
         int contract = AddContract(NewTenantAndProperty("Lock rules"));
         int entry = AddInventory(contract, Entry, true);
-        Answer(DialogResult.No);
+        Ui.AnswerMessage(DialogResult.No);
         Assert.False(TelreRio.Inventory.ChangeLock(entry, true));
         Assert.True(TelreRio.Inventory.IsLocked(entry));
-        Answer(DialogResult.Yes);
+        Ui.AnswerMessage(DialogResult.Yes);
         Assert.True(TelreRio.Inventory.ChangeLock(entry, true));
         Assert.False(TelreRio.Inventory.IsLocked(entry));
-        Answer(DialogResult.Yes);
+        Ui.AnswerMessage(DialogResult.Yes);
         Assert.True(TelreRio.Inventory.ChangeLock(entry, true));
 
         int exit = AddInventory(contract, Exit, true);
-        Answer(DialogResult.OK);
+        Ui.AnswerMessage(DialogResult.OK);
         Assert.False(TelreRio.Inventory.ChangeLock(entry, true));
         Assert.True(TelreRio.Inventory.IsLocked(entry));
-        Answer(DialogResult.Yes);
+        Ui.AnswerMessage(DialogResult.Yes);
         Assert.True(TelreRio.Inventory.ChangeLock(exit, true));
         Assert.False(TelreRio.Inventory.IsLocked(exit));
       });
@@ -227,7 +222,7 @@ namespace GaldaNix.Tests
     [Fact]
     public void NewExitInspection_HasARowPerRoomItem_TakesTheEntryStates_AndGoesAwayOnCancel()
     {
-      Run(() =>
+      App.Run(() =>
       {
         int[] tp = NewTenantAndProperty("Exit copy");
         int contract = AddContract(tp);
@@ -237,7 +232,7 @@ namespace GaldaNix.Tests
           porte.Cells["BE"].Value = true;
           porte.Cells["DetailComment"].Value = "Neuve";
           Ui.Field<DataGridView>(Ui.Field<Control>(f, "InventoryCtrl"), "Grid_Meter").Rows[0].Cells["MeterValue"].Value = "400";
-          Press(f, "Btn_Ok");
+          Ui.Press(f, "Btn_Ok");
         });
         int entry = TelreRio.Inventory.GetInventoryId(contract, TelreRio.Inventory.Type.Item.Entry);
         Assert.Equal(3, Convert.ToInt32(DB.Command.ExeScalar("COUNT([Id])", "[INVENTORYDETAIL]", "[Id_Inventory]=" + entry)));
@@ -253,7 +248,7 @@ namespace GaldaNix.Tests
           Assert.Equal(false, ItemRow(f, "Evier").Cells["BE"].Value);
           Assert.Equal(3, Convert.ToInt32(DB.Command.ExeScalar("COUNT([Id])", "[INVENTORYDETAIL]", "[Id_Inventory]=" + exit)));
           Assert.Equal(400m, Convert.ToDecimal(DB.Command.ExeScalar("[MeterValue]", "[INVENTORYMETER]", "[Id_Inventory]=" + exit)));
-          Press(f, "Btn_Cancel");
+          Ui.Press(f, "Btn_Cancel");
         });
         Assert.Equal(-1, DB.Command.GetId("INVENTORY", "[Id]=" + exit));
         Assert.Equal(-1, DB.Command.GetId("INVENTORYDETAIL", "[Id_Inventory]=" + exit));
@@ -264,11 +259,11 @@ namespace GaldaNix.Tests
     // the inspection dialog) and saves the contract.
     private static void InspectFromContract(int AContract, string AButton, Action<EnterInventory> AFill)
     {
-      On<EnterContract>(c =>
+      Ui.WhenOpened<EnterContract>(c =>
       {
-        On(AFill);
-        Press(c, AButton);
-        Press(c, "Btn_Ok");
+        Ui.WhenOpened(AFill);
+        Ui.Press(c, AButton);
+        Ui.Press(c, "Btn_Ok");
       });
       int id = AContract;
       Assert.True(GaldaNix.Contract.EditDlg(ref id));
@@ -280,97 +275,34 @@ namespace GaldaNix.Tests
       return Ui.Field<DataGridView>(description, "Grid_List").Rows.Cast<DataGridViewRow>().First(r => r.Cells["Title"].Value.ToString() == ATitle && Convert.ToInt32(r.Cells["DetailId"].Value) != -1);
     }
 
-    private static Exception Failure;
-
-    // A failure inside a dialog closes that dialog and fails the test; so does a message box
-    // nobody answers (still open three seconds on).
-    private void Run(Action ABody)
-    {
-      App.Run(() =>
-      {
-        Failure = null;
-        var seen = new HashSet<Form>();
-        var watchdog = new Timer { Interval = 3000, Enabled = true };
-        watchdog.Tick += (s, e) =>
-        {
-          foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-            if (!seen.Add(f))
-            {
-              Failure = Failure ?? new Exception("Unexpected message box: " + f.Text);
-              f.Controls.OfType<Button>().First().PerformClick();
-            }
-        };
-        try { ABody(); }
-        catch (Exception) { if (Failure == null) throw; }
-        finally { watchdog.Dispose(); }
-        if (Failure != null) throw new Exception(Failure.Message, Failure);
-      });
-    }
-
-    // Runs AAction on the next T that opens, once the watcher's tick has returned: Mono fires no
-    // timer tick while the same timer's tick runs, so a dialog AAction opens would wait forever.
-    // A form still loading behind its progress gauge (it pumps events) is taken once loaded.
-    private static void On<T>(Action<T> AAction) where T : Form
-    {
-      Ui.WhenOpened<T>(f => f.BeginInvoke(new Action(() =>
-      {
-        if (Application.OpenForms.OfType<CommonForm.GaugeForm>().Any(g => g.Visible)) { On(AAction); return; }
-        try { AAction(f); }
-        catch (Exception e) { Failure = Failure ?? e; f.Close(); }
-      })));
-    }
-
-    // Ui.AnswerMessage looks for the button holding the result, but Mono's message box buttons
-    // hold none: the button is found by its text.
-    private static void Answer(DialogResult AResult)
-    {
-      Ui.When(f => f.GetType().Name == "MessageBoxForm", f => f.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == AResult.ToString()).PerformClick());
-    }
-
-    // Clicks a button of the program's own kind, which must be enabled.
-    private static void Press(Control AOwner, string AButton)
-    {
-      Control button = Ui.Field<Control>(AOwner, AButton);
-      Assert.True(button.Enabled, AButton + " is disabled");
-      typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(button, new object[] { EventArgs.Empty });
-    }
-
     private static List<int> Ids(Control AList)
     {
       return Ui.Field<DataGridView>(AList, "Grid_List").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToInt32(r.Cells["Id"].Value)).ToList();
     }
 
-    private static int AddRow(string ATable, params object[] AFields)
-    {
-      int id = DB.Tools.AddNewEmptyRecord(ATable);
-      DB.Direct.SetField(ATable, "Id_File", id, AppLib.AppData.Id_File);
-      for (int i = 0; i < AFields.Length; i += 2) DB.Direct.SetField(ATable, (string)AFields[i], id, AFields[i + 1]);
-      return id;
-    }
-
     // A tenant and a property with two rooms (three items), a key and a meter; returns both ids.
     private static int[] NewTenantAndProperty(string ATitle)
     {
-      int owner = AddRow("OWNER", "Name", "Bailleur", "ForeName", "Jean");
-      int tenant = AddRow("TENANT", "Name1", "Locataire", "ForeName1", ATitle);
-      int property = AddRow("PROPERTY", "Id_Owner", owner, "Title", ATitle, "PostCode", "69001", "City", "Lyon");
+      int owner = Records.Add("OWNER", "Name", "Bailleur", "ForeName", "Jean");
+      int tenant = Records.Add("TENANT", "Name1", "Locataire", "ForeName1", ATitle);
+      int property = Records.Add("PROPERTY", "Id_Owner", owner, "Title", ATitle, "PostCode", "69001", "City", "Lyon");
       int room = Property.Description.AddLocation(property, "Entrée", "");
       Property.Description.AddItem(property, room, "Porte", "");
       Property.Description.AddItem(property, room, "Plafond", "");
       Property.Description.AddItem(property, Property.Description.AddLocation(property, "Cuisine", ""), "Evier", "");
-      AddRow("PROPERTYDESCMETER", "Id_Property", property, "Id_MeterType", AddRow("PROPERTYDESCMETERTYPE", "Title", "Eau", "Unit", "m3"), "MeterValue", 100m);
-      AddRow("PROPERTYDESCKEY", "Id_Property", property, "Title", "Porte d'entrée", "Quantity", 2);
+      Records.Add("PROPERTYDESCMETER", "Id_Property", property, "Id_MeterType", Records.Add("PROPERTYDESCMETERTYPE", "Title", "Eau", "Unit", "m3"), "MeterValue", 100m);
+      Records.Add("PROPERTYDESCKEY", "Id_Property", property, "Title", "Porte d'entrée", "Quantity", 2);
       return new[] { tenant, property };
     }
 
     private static int AddContract(int[] ATenantProperty)
     {
-      return AddRow("CONTRACT", "Id_Tenant", ATenantProperty[0], "Id_Property", ATenantProperty[1], "Closed", false, "Contract_Date", DateTime.Now, "End_Date", DateTime.Now.AddYears(3), "ContractDurationYear", 3);
+      return Records.Add("CONTRACT", "Id_Tenant", ATenantProperty[0], "Id_Property", ATenantProperty[1], "Closed", false, "Contract_Date", DateTime.Now, "End_Date", DateTime.Now.AddYears(3), "ContractDurationYear", 3);
     }
 
     private static int AddInventory(int AContract, int AType, bool ALocked)
     {
-      return AddRow("INVENTORY", "Id_Ref", AContract, "InventoryType", AType, "InventoryLocked", ALocked, "InventoryDate", DateTime.Now);
+      return Records.Add("INVENTORY", "Id_Ref", AContract, "InventoryType", AType, "InventoryLocked", ALocked, "InventoryDate", DateTime.Now);
     }
   }
 }

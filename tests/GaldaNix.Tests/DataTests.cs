@@ -21,21 +21,8 @@ namespace GaldaNix.Tests
     // Confirms the next "type OUI" box and saves the owner the program then asks for.
     private static void ConfirmAndGiveTheOwner(string AName)
     {
-      Ui.WhenOpened<CommonForm.DeleteConfirmMsg>(f =>
-      {
-        Ui.Field<TextBox>(f, "Ed_Yes").Text = "oui";
-        Ui.Field<Button>(f, "Btn_Yes").PerformClick();
-      });
+      Ui.AnswerConfirm("oui");
       Ui.WhenOpened<TelreRio.EnterOwner>(f => OwnerTests.FillAndSave(f, AName, "Jean"));
-    }
-
-    private static int Owner(string AName, string AForeName)
-    {
-      int id = DB.Tools.AddNewEmptyRecord("OWNER");
-      DB.Direct.SetField("OWNER", "Id_File", id, AppLib.AppData.Id_File);
-      DB.Direct.SetField("OWNER", "Name", id, AName);
-      DB.Direct.SetField("OWNER", "ForeName", id, AForeName);
-      return id;
     }
 
     [Fact]
@@ -50,7 +37,7 @@ namespace GaldaNix.Tests
         {
           Ui.Field<RadioButton>(f, "Radio_Directory").Checked = true;
           Ui.Field<TextBox>(f, "Ed_Directory").Text = folder;
-          OwnerTests.InnerMessage(DialogResult.OK);
+          Ui.AnswerMessage(DialogResult.OK);
           Ui.Field<Button>(f, "Btn_Ok").PerformClick();
         });
         Ui.Call(App.Main, "Menu_Tools_Data_Location_Click", null, EventArgs.Empty);
@@ -83,7 +70,7 @@ namespace GaldaNix.Tests
       App.Run(() =>
       {
         int defaultItems = DB.Command.RecordCount("PROPERTYDESCLOCATIONITEM", "[Id_PropertyLocation]<=6");
-        Owner("Ancien", "Bailleur");
+        Records.Add("OWNER", "Name", "Ancien", "ForeName", "Bailleur");
         int tenant = DB.Tools.AddNewEmptyRecord("TENANT");
         int property = DB.Tools.AddNewEmptyRecord("PROPERTY");
         int room = TelreRio.Property.Description.AddLocation(property, "Garage", "");
@@ -112,7 +99,7 @@ namespace GaldaNix.Tests
       {
         DB.Command.Delete("OWNER", "[Id]>0");
         Assert.False(Data.IsDemoDataBase());
-        int id = Owner("PROPRIETAIRE", "BAILLEUR");
+        int id = Records.Add("OWNER", "Name", "PROPRIETAIRE", "ForeName", "BAILLEUR");
         Assert.True(Data.IsDemoDataBase());
         DB.Direct.SetField("OWNER", "ForeName", id, "Paul");
         Assert.False(Data.IsDemoDataBase());
@@ -125,7 +112,7 @@ namespace GaldaNix.Tests
       App.Run(() =>
       {
         DB.Command.Delete("OWNER", "[Id]>0");
-        Owner("PROPRIETAIRE", "BAILLEUR");
+        Records.Add("OWNER", "Name", "PROPRIETAIRE", "ForeName", "BAILLEUR");
         int tenant = DB.Tools.AddNewEmptyRecord("TENANT");
         // The button takes the update button's place, which is hidden when no update is offered.
         Ui.Field<Control>(App.Main, "UpdateVersionBtnCtrl").Visible = false;
@@ -134,7 +121,7 @@ namespace GaldaNix.Tests
         Assert.True(button.Visible);
 
         ConfirmAndGiveTheOwner("Vrai");
-        Ui.Call(button, "OnClick", EventArgs.Empty);
+        Ui.Press(App.Main, "Btn_Erase_Demo_Data");
 
         Assert.Equal(-1, DB.Command.GetId("TENANT", "[Id]=" + tenant));
         Assert.False(Data.IsDemoDataBase());

@@ -1,10 +1,8 @@
 using System;
 using System.Drawing.Printing;
 using System.IO;
-using System.Linq;
 using System.Windows.Forms;
 using Xunit;
-using static GaldaNix.Tests.MonoUi;
 
 namespace GaldaNix.Tests
 {
@@ -38,7 +36,7 @@ namespace GaldaNix.Tests
             Ui.Field<TextBox>(f, "Ed_CurrencySymbol").Text = "CHF";
             Ui.Field<TextBox>(f, "Ed_TenantCodePrefix").Text = "LT-";
             Ui.Field<NumericUpDown>(f, "Ed_TenantCodeCounterSize").Value = 5;
-            Click(Ui.Field<Control>(f, "Btn_Ok"));
+            Ui.Press(f, "Btn_Ok");
           });
           Ui.Call(App.Main, "Menu_File_Properties_Click", null, EventArgs.Empty);
 
@@ -85,7 +83,7 @@ namespace GaldaNix.Tests
         {
           showLocation = Ui.Field<CheckBox>(f, "CheckBox_ShowDataBaseLocationInfoMsg").Checked;
           showBackup = Ui.Field<CheckBox>(f, "CheckBox_ShowDataBaseBackupInfoMsg").Checked;
-          Click(Ui.Field<Control>(f, "Btn_Ok"));
+          Ui.Press(f, "Btn_Ok");
         });
         Ui.Call(App.Main, "Menu_File_Properties_Click", null, EventArgs.Empty);
 
@@ -129,7 +127,7 @@ namespace GaldaNix.Tests
         ScannerLib.Config.AppScannerSettings.TwainSourceName = "";
         string caption = null;
         bool settingsOpened = false;
-        Ui.When(f => f.GetType().Name == "MessageBoxForm", f => { caption = f.Text; f.DialogResult = DialogResult.OK; });
+        Ui.WhenMessage(f => { caption = f.Text; Ui.Answer(f, DialogResult.OK); });
         Ui.WhenOpened<CommonForm.ScannerConfig>(f => { settingsOpened = true; f.Close(); });
         bool scanned = CommonForm.Dialog.ScanToPdf.Show();
 
@@ -176,28 +174,28 @@ namespace GaldaNix.Tests
           var files = Ui.Field<MiscCtrl.Ged_Files>(t, "Ged_Files");
           int tenant = t.Id_Tenant;
 
-          On<CommonForm.SelectImage>(s =>
+          Ui.WhenOpened<CommonForm.SelectImage>(s =>
           {
-            Click(Ui.Field<Control>(s, "Btn_Scan"));
+            Ui.Press(s, "Btn_Scan");
             s.Ed_Title.Text = "Compteur d'eau";
-            Click(Ui.Field<Control>(s, "Btn_Ok"));
+            Ui.Press(s, "Btn_Ok");
           });
-          Click(Ui.Field<Control>(images, "Btn_Add"));
+          Ui.Press(images, "Btn_Add");
           imageId = DataBaseLib.DB.Command.GetId("DOCUMENTIMG", "Id_Ref=" + tenant + " AND Title='Compteur d''eau'");
           imageStored = File.Exists(DataBaseLib.DBImage.GetImageFileName(imageId, "Doc"));
-          On<CommonForm.ViewDocumentImg>(v => { imageShown = Ui.Field<PictureBox>(v, "Img_Full").Image != null; v.Close(); });
-          Click(Ui.Field<Control>(images, "Btn_Show"));
-          Answer(DialogResult.Yes);
-          Click(Ui.Field<Control>(images, "Btn_Delete"));
+          Ui.WhenOpened<CommonForm.ViewDocumentImg>(v => { imageShown = Ui.Field<PictureBox>(v, "Img_Full").Image != null; v.Close(); });
+          Ui.Press(images, "Btn_Show");
+          Ui.AnswerMessage(DialogResult.Yes);
+          Ui.Press(images, "Btn_Delete");
           imageRowLeft = Count("SELECT Id FROM DOCUMENTIMG WHERE Id=" + imageId) > 0;
           imageFileLeft = File.Exists(DataBaseLib.DBImage.GetImageFileName(imageId, "Doc"));
 
-          AnswerFileDialog(file);
-          Click(Ui.Field<Control>(files, "Btn_Add"));
+          Ui.AnswerFileDialog(file);
+          Ui.Press(files, "Btn_Add");
           fileId = DataBaseLib.DB.Command.GetId("DOCUMENTFILE", "Id_Ref=" + tenant + " AND FileName='galdanix-w7-notes.txt'");
           fileStored = File.Exists(DataBaseLib.Location.DataFilesPath() + "file" + fileId + ".f");
-          Answer(DialogResult.Yes);
-          Click(Ui.Field<Control>(files, "Btn_Delete"));
+          Ui.AnswerMessage(DialogResult.Yes);
+          Ui.Press(files, "Btn_Delete");
           fileRowLeft = Count("SELECT Id FROM DOCUMENTFILE WHERE Id=" + fileId) > 0;
           fileFileLeft = File.Exists(DataBaseLib.Location.DataFilesPath() + "file" + fileId + ".f");
           t.Close();
@@ -228,14 +226,14 @@ namespace GaldaNix.Tests
           var tabs = Ui.Field<SmartTabsControls.TabsPanels>(ged, "TabsCtrl");
           tabs.PageIndex = tabs.FindName("Pdf");
           // The scan window asks whether to scan another page, then returns its pages as one PDF.
-          Answer(DialogResult.No);
-          On<CommonForm.ScanToPdf>(s => Click(Ui.Field<Control>(s, "Btn_Ok")));
-          On(f => f is CommonForm.SelectPdf && File.Exists(Ui.Field<string>(f, "FileName")), f =>
+          Ui.AnswerMessage(DialogResult.No);
+          Ui.WhenOpened<CommonForm.ScanToPdf>(s => Ui.Press(s, "Btn_Ok"));
+          Ui.When(f => f is CommonForm.SelectPdf && File.Exists(Ui.Field<string>(f, "FileName")), f =>
           {
             ((CommonForm.SelectPdf)f).Ed_Title.Text = "Bail signé";
-            Click(Ui.Field<Control>(f, "Btn_Ok"));
+            Ui.Press(f, "Btn_Ok");
           });
-          Click(Ui.Field<Control>(ged, "Btn_Pdf_Scan"));
+          Ui.Press(ged, "Btn_Pdf_Scan");
 
           pdfId = DataBaseLib.DB.Command.GetId("DOCUMENTPDF", "Id_Ref=" + a.Id_Agenda + " AND Title='Bail signé'");
           stored = File.Exists(DataBaseLib.Location.DataPdfFilesPath() + pdfId + ".pdf");
@@ -248,50 +246,6 @@ namespace GaldaNix.Tests
         Assert.True(pdfId > 0);
         Assert.True(stored);
         Assert.Equal(1, listed);
-      });
-    }
-  }
-
-  // Drives dialogs the way Ui does, for what Mono needs besides: nested dialogs, message boxes and
-  // the file dialog.
-  public static class MonoUi
-  {
-    // Runs AAction on the next visible form matching AMatch. Each call polls with its own timer:
-    // Mono does not fire a timer again while its own tick runs, so forms opened from inside
-    // another handler (nested dialogs) need a fresh one.
-    // Disposing the returned timer drops a handler whose form never came.
-    public static Timer On(Func<Form, bool> AMatch, Action<Form> AAction)
-    {
-      var timer = new Timer { Interval = 50 };
-      timer.Tick += (s, e) =>
-      {
-        Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && AMatch(f));
-        if (form == null) return;
-        timer.Dispose();
-        AAction(form);
-      };
-      timer.Start();
-      return timer;
-    }
-
-    public static Timer On<T>(Action<T> AAction) where T : Form { return On(f => f is T, f => AAction((T)f)); }
-
-    // Mono's message boxes give their buttons no DialogResult: answer through the form itself.
-    public static void Answer(DialogResult AResult)
-    {
-      On(f => f.GetType().Name == "MessageBoxForm", f => f.DialogResult = AResult);
-    }
-
-    public static void Click(Control AControl) { Ui.Call(AControl, "OnClick", EventArgs.Empty); }
-
-    // Picks a file in Mono's file dialog, once it shows its initial name in its file name box.
-    public static void AnswerFileDialog(string APath)
-    {
-      Func<Form, ComboBox> name = f => f.Controls.OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
-      On(f => f.GetType().FullName.Contains("DialogForm") && name(f) != null && name(f).Text != "", f =>
-      {
-        name(f).Text = APath;
-        f.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
       });
     }
   }

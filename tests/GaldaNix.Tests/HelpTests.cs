@@ -12,11 +12,6 @@ namespace GaldaNix.Tests
     private readonly App App;
     public HelpTests(App AApp) { App = AApp; }
 
-    private static void ReadMessage(Action<string> ARead)
-    {
-      Ui.When(f => f.GetType().Name == "MessageBoxForm", f => { ARead(Ui.Field<string>(f, "msgbox_text")); f.DialogResult = DialogResult.OK; });
-    }
-
     [Fact]
     public void About_FromTheMenu_ShowsTheProgram_AndItsWebLinkOpensNoErrorWithoutABrowser()
     {
@@ -41,7 +36,7 @@ namespace GaldaNix.Tests
       {
         Ui.Call(App.Main, "Menu_Help_WebSite_Click", null, EventArgs.Empty);
         string message = null;
-        ReadMessage(m => message = m);
+        Ui.AnswerMessage(DialogResult.OK, m => message = m);
         Ui.Call(App.Main, "Menu_Help_Doc_Click", null, EventArgs.Empty);
         Assert.Equal("Le fichier d'aide est introuvable !", message);
       });
@@ -54,7 +49,7 @@ namespace GaldaNix.Tests
       {
         Assert.True(Ui.Field<ToolStripMenuItem>(App.Main, "Menu_Help_Update").Available);
         string message = null;
-        ReadMessage(m => message = m);
+        Ui.AnswerMessage(DialogResult.OK, m => message = m);
         Stopwatch watch = Stopwatch.StartNew();
         Ui.Call(App.Main, "Menu_Help_Update_Click", null, EventArgs.Empty);
         Assert.True(watch.Elapsed.TotalSeconds < 30);

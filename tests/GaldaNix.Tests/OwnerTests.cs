@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
 using DataBaseLib;
 using Xunit;
@@ -22,49 +21,10 @@ namespace GaldaNix.Tests
       Ui.Field<TextBox>(f, "Ed_ForeName").Text = AForeName;
       Ui.Field<TextBox>(f, "Ed_Address1").Text = "1 rue Haute";
       Ui.Field<TextBox>(f, "Ed_PostCode").Text = "75001";
-      Ui.Field<Control>(f, "Cb_City").Text = "Paris";
-      GlassCtrl.GlassBtn ok = Ui.Field<GlassCtrl.GlassBtn>(f, "Btn_Ok");
-      Ui.Call(ok.Visible ? ok : Ui.Field<GlassCtrl.GlassBtn>(f, "Btn_Close"), "OnClick", EventArgs.Empty);
-    }
-
-    // Runs AAction on the next visible form AMatch accepts, from a timer of its own: under Mono
-    // Ui's watcher does not tick while one of its handlers runs, so it cannot answer a dialog
-    // opened from inside such a handler.
-    internal static void Inner(Func<Form, bool> AMatch, Action<Form> AAction)
-    {
-      var t = new Timer { Interval = 50 };
-      t.Tick += (s, e) =>
-      {
-        Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && AMatch(x));
-        if (f == null) return;
-        t.Dispose();
-        AAction(f);
-      };
-      t.Start();
-    }
-
-    internal static void Inner<T>(Action<T> AAction) where T : Form
-    {
-      Inner(f => f is T, f => AAction((T)f));
-    }
-
-    // Mono's message box buttons carry no DialogResult (Ui.Click finds none): the result is set on the box.
-    internal static void InnerMessage(DialogResult AResult)
-    {
-      Inner(f => f.GetType().Name == "MessageBoxForm", f => f.DialogResult = AResult);
-    }
-
-    // True when a T opened during AAction (it is closed at once).
-    internal static bool Opens<T>(Action AAction) where T : Form
-    {
-      bool opened = false;
-      using (var t = new Timer { Interval = 50 })
-      {
-        t.Tick += (s, e) => { foreach (T f in Application.OpenForms.OfType<T>().ToList()) { opened = true; f.Close(); } };
-        t.Start();
-        AAction();
-      }
-      return opened;
+      // Typed into the city list as a user does: setting the DataComboBox's Text raises no Change,
+      // so the dialog would not see the city and keep its buttons disabled.
+      Ui.Field<ComboBox>(Ui.Field<Control>(f, "Cb_City"), "Cb_List").Text = "Paris";
+      Ui.Press(f, Ui.Field<Control>(f, "Btn_Ok").Visible ? "Btn_Ok" : "Btn_Close");
     }
 
     [Fact]
@@ -116,8 +76,10 @@ namespace GaldaNix.Tests
         Assert.True(TelreRio.Owner.OpenEditDlgIfTableEmpty());
         Assert.Equal(1, TelreRio.Owner.Count());
 
-        bool result = true;
-        Assert.False(Opens<TelreRio.EnterOwner>(() => result = TelreRio.Owner.OpenEditDlgIfTableEmpty()));
+        bool opened = false;
+        Ui.WhenOpened<TelreRio.EnterOwner>(f => { opened = true; f.Close(); });
+        bool result = TelreRio.Owner.OpenEditDlgIfTableEmpty();
+        Assert.False(opened);
         Assert.False(result);
       });
     }

@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 using DataBaseLib;
 using TelreRio;
@@ -19,7 +18,7 @@ namespace GaldaNix.Tests
     {
       App.Run(() =>
       {
-        int owner = NewOwner("Martin");
+        int owner = Records.Add("OWNER", "Name", "Martin");
         int id = -1;
         string columns = "";
         Ui.WhenOpened<EnterPropertyList>(list =>
@@ -34,14 +33,11 @@ namespace GaldaNix.Tests
             Ui.Field<SmartTabsControls.TabsPanels>(f, "TabsPanelsCtrl").PageIndex = 1;
             foreach (DataGridViewColumn c in Ui.Field<DataGridView>(Ui.Field<Control>(f, "PropertyDescription"), "Grid_List").Columns)
               if (c.Visible) columns += c.HeaderText + ";";
-            Later(f, () => Click(Ui.Field<Control>(f, "Btn_Ok")));
+            Ui.Press(f, "Btn_Ok");
           });
-          Later(list, () =>
-          {
-            Click(Ui.Field<Control>(list, "Btn_Add"));
-            id = Ui.Field<TelreRio.Components.PropertyList>(list, "List_Property").GetId();
-            Click(Ui.Field<Control>(list, "Btn_Close"));
-          });
+          Ui.Press(list, "Btn_Add");
+          id = Ui.Field<TelreRio.Components.PropertyList>(list, "List_Property").GetId();
+          Ui.Press(list, "Btn_Close");
         });
         Ui.Call(App.Main, "Menu_Parameters_Property_Click", null, EventArgs.Empty);
 
@@ -63,7 +59,7 @@ namespace GaldaNix.Tests
         int contract = DB.Tools.AddNewEmptyRecord("CONTRACT");
         DB.Direct.SetField("CONTRACT", "Id_Property", contract, id);
 
-        Answer(DialogResult.OK);
+        Ui.AnswerMessage(DialogResult.OK);
         Property.Delete(id);
         Assert.Equal(id, DB.Command.GetId("PROPERTY", "Id=" + id));
 
@@ -101,7 +97,7 @@ namespace GaldaNix.Tests
           Ui.Call(list, "Menu_MoveDown_Click", null, EventArgs.Empty);
           Assert.Equal(new[] { 2, 1 }, new[] { Pos("PROPERTYDESCLOCATION", hall), Pos("PROPERTYDESCLOCATION", room) });
 
-          Answer(DialogResult.Yes);
+          Ui.AnswerMessage(DialogResult.Yes);
           Ui.Call(list, "Menu_Delete_Click", null, EventArgs.Empty);
         }
         Assert.Equal(-1, DB.Command.GetId("PROPERTYDESCLOCATION", "Id=" + hall));
@@ -118,9 +114,9 @@ namespace GaldaNix.Tests
         int property = DB.Tools.AddNewEmptyRecord("PROPERTY");
         Ui.WhenOpened<PropertyDescWizard>(f =>
         {
-          Answer(DialogResult.Yes);
-          Answer(DialogResult.OK);
-          Later(f, () => Ui.Call(f, "Btn_Execute_Click", Ui.Field<Control>(f, "Btn_Execute"), EventArgs.Empty));
+          Ui.AnswerMessage(DialogResult.Yes);
+          Ui.AnswerMessage(DialogResult.OK);
+          Ui.Call(f, "Btn_Execute_Click", Ui.Field<Control>(f, "Btn_Execute"), EventArgs.Empty);
         });
         Assert.True(Property.Description.DescWizardDlg(property, 1, 0, 2));
 
@@ -171,13 +167,10 @@ namespace GaldaNix.Tests
           Ui.WhenOpened<EnterPropertyDesc>(f =>
           {
             f.Cb_Title.Text = "Cave";
-            Later(f, () => Ui.Call(f, "Btn_Ok_Click", Ui.Field<Control>(f, "Btn_Ok"), EventArgs.Empty));
+            Ui.Call(f, "Btn_Ok_Click", Ui.Field<Control>(f, "Btn_Ok"), EventArgs.Empty);
           });
-          Later(list, () =>
-          {
-            Click(Ui.Field<Control>(list, "Btn_Desc_AddLocation"));
-            list.Close();
-          });
+          Ui.Press(list, "Btn_Desc_AddLocation");
+          list.Close();
         });
         Ui.Call(App.Main, "Menu_Inventory_Model_Click", null, EventArgs.Empty);
 
@@ -197,20 +190,17 @@ namespace GaldaNix.Tests
         bool deleted = false;
         Ui.WhenOpened<EnterMeterType>(f =>
         {
-          Click(Ui.Field<Control>(f, "Btn_Add"));
+          Ui.Press(f, "Btn_Add");
           Ui.Field<TextBox>(f, "Ed_Title").Text = "Gaz";
           Ui.Field<MiscCtrl.DataComboBox>(f, "Cb_Unit").Text = "m3";
-          Click(Ui.Field<Control>(f, "Btn_Save"));
+          Ui.Press(f, "Btn_Save");
           id = DB.Command.GetId("PROPERTYDESCMETERTYPE", "Title='Gaz'");
           saved = Property.Description.Meter.Type.GetBDFormatString(id);
 
-          Answer(DialogResult.Yes);
-          Later(f, () =>
-          {
-            Click(Ui.Field<Control>(f, "Btn_Delete"));
-            deleted = DB.Command.GetId("PROPERTYDESCMETERTYPE", "Id=" + id) == -1;
-            Click(Ui.Field<Control>(f, "Btn_Close"));
-          });
+          Ui.AnswerMessage(DialogResult.Yes);
+          Ui.Press(f, "Btn_Delete");
+          deleted = DB.Command.GetId("PROPERTYDESCMETERTYPE", "Id=" + id) == -1;
+          Ui.Press(f, "Btn_Close");
         });
         Ui.Call(App.Main, "Menu_Inventory_MeterType_Click", null, EventArgs.Empty);
 
@@ -219,38 +209,10 @@ namespace GaldaNix.Tests
       });
     }
 
-    // Answers the next message box. Mono's message box buttons carry no DialogResult of their own,
-    // so Ui.AnswerMessage finds nothing to click there; the box's own result is set instead.
-    private static void Answer(DialogResult AResult)
-    {
-      Ui.When(f => f.GetType().Name == "MessageBoxForm", f => f.DialogResult = AResult);
-    }
-
-    // Raises the control's Click as a mouse click does (the glass buttons are not Buttons).
-    private static void Click(Control AControl)
-    {
-      typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(AControl, new object[] { EventArgs.Empty });
-    }
-
-    // Runs AAction once the current handler has returned, so that a dialog it opens gets its
-    // own answers (the watcher timer does not tick inside its own tick).
-    private static void Later(Control AControl, Action AAction)
-    {
-      AControl.BeginInvoke(AAction);
-    }
-
     private static void SelectId(ComboBox ACombo, int AId)
     {
       for (int i = 0; i < ACombo.Items.Count; i++)
         if (((Owner.List.Struc)ACombo.Items[i]).Id == AId) ACombo.SelectedIndex = i;
-    }
-
-    private static int NewOwner(string AName)
-    {
-      int id = DB.Tools.AddNewEmptyRecord("OWNER");
-      DB.Direct.SetField("OWNER", "Id_File", id, AppLib.AppData.Id_File);
-      DB.Direct.SetField("OWNER", "Name", id, AName);
-      return id;
     }
 
     private static int Pos(string ATable, int AId)

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Xml;
 using Xunit;
-using static GaldaNix.Tests.MonoUi;
 
 namespace GaldaNix.Tests
 {
@@ -23,8 +22,8 @@ namespace GaldaNix.Tests
         Ui.WhenOpened<CommonForm.RegistrationEnterSerialKey>(f =>
         {
           Ui.Field<MaskedTextBox>(f, "Ed_SerialKey").Text = "ABCDE-FGHIJ-KLMNO-PQRST";
-          On(m => m.GetType().Name == "MessageBoxForm", m => { answered = true; m.DialogResult = DialogResult.OK; });
-          Click(Ui.Field<Control>(f, "Btn_Test"));
+          Ui.AnswerMessage(DialogResult.OK, m => answered = true);
+          Ui.Press(f, "Btn_Test");
         });
         Ui.Call(App.Main, "Menu_Registration_Key_Click", null, EventArgs.Empty);
         Ui.Field<Timer>(App.Main, "Timer_Shareware").Enabled = false;
@@ -48,8 +47,8 @@ namespace GaldaNix.Tests
           Ui.Field<TextBox>(f, "Ed_LastName").Text = "Durand";
           Ui.Field<TextBox>(f, "Ed_City").Text = "Lyon";
           Ui.Field<RadioButton>(f, "Check_MeansOfPayment2").Checked = true;
-          On<CommonForm.FastReportPreview>(p => { report = p.XmlReportName; xml = p.XmlDataExchangeString; p.Close(); });
-          Click(Ui.Field<Control>(f, "Btn_PrintOrder"));
+          Ui.WhenOpened<CommonForm.FastReportPreview>(p => { report = p.XmlReportName; xml = p.XmlDataExchangeString; p.Close(); });
+          Ui.Press(f, "Btn_PrintOrder");
           f.Close();
         });
         Ui.Call(App.Main, "Menu_Registration_Mail_Click", null, EventArgs.Empty);
@@ -109,17 +108,16 @@ namespace GaldaNix.Tests
             Control day = Ui.Field<Control>(Ui.Field<Control>(w, "AgendaWeekEventsCtrl"), "DaysEventsCtrl1");
             if (DataBaseLib.DB.Tools.TableRecordCount("INVENTORY") == limit - 1)
             {
-              On<BradaTra.EnterAgenda>(a => { allowedOpened = true; a.Close(); });
+              Ui.WhenOpened<BradaTra.EnterAgenda>(a => { allowedOpened = true; a.Close(); });
               Ui.Call(day, "Menu_Add_Click", null, EventArgs.Empty);
             }
             added.Add(DataBaseLib.DB.Tools.AddNewEmptyRecord("INVENTORY"));
-            On(m => m.GetType().Name == "MessageBoxForm", m => { warning = m.Text; m.DialogResult = DialogResult.OK; });
-            On<CommonForm.RegistrationMsg>(r => { reminder = true; r.Close(); });
-            using (On<BradaTra.EnterAgenda>(a => { refusedOpened = true; a.Close(); }))
-            {
-              Ui.Call(day, "Menu_Add_Click", null, EventArgs.Empty);
-              Ui.Pump(300);
-            }
+            Ui.WhenMessage(m => { warning = m.Text; Ui.Answer(m, DialogResult.OK); });
+            Ui.WhenOpened<CommonForm.RegistrationMsg>(r => { reminder = true; r.Close(); });
+            // Left pending if it never comes: nothing else opens the event dialog in this test.
+            Ui.WhenOpened<BradaTra.EnterAgenda>(a => { refusedOpened = true; a.Close(); });
+            Ui.Call(day, "Menu_Add_Click", null, EventArgs.Empty);
+            Ui.Pump(300);
             w.Close();
           });
           Ui.Call(App.Main, "Menu_Tools_Agenda_Click", null, EventArgs.Empty);

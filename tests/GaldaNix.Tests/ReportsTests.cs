@@ -22,23 +22,15 @@ namespace GaldaNix.Tests
     private static int Seed()
     {
       if (Inventory != 0) return Inventory;
-      int owner = Add("OWNER", "Name", "Rapport", "ForeName", "Paul", "Email1", "paul@example.org");
-      int tenant = Add("TENANT", "Code", "LRAP", "Name1", "Rapport", "ForeName1", "Anne", "Email1", "anne@example.org", "City", "Lyon");
-      int property = Add("PROPERTY", "Id_Owner", owner, "Code", "BRAP", "Title", "Maison Rapport", "City", "Nantes");
-      int room = Add("PROPERTYDESCLOCATION", "Id_Property", property, "Pos", 1, "Title", "Salon");
-      int item = Add("PROPERTYDESCLOCATIONITEM", "Id_PropertyLocation", room, "Pos", 1, "Title", "Parquet");
-      int contract = Add("CONTRACT", "Id_Property", property, "Id_Tenant", tenant, "Code", "CRAP", "Contract_Date", new DateTime(2024, 3, 1), "Closed", false);
-      Inventory = Add("INVENTORY", "Id_Ref", contract, "InventoryType", 1, "InventoryDate", new DateTime(2024, 3, 1), "InventoryRef", "EDLRAP", "Comment", "Commentaire general");
-      Add("INVENTORYDETAIL", "Id_Inventory", Inventory, "Id_Item", item, "EM", true, "Comment", "Rayure au sol");
+      int owner = Records.Add("OWNER", "Name", "Rapport", "ForeName", "Paul", "Email1", "paul@example.org");
+      int tenant = Records.Add("TENANT", "Code", "LRAP", "Name1", "Rapport", "ForeName1", "Anne", "Email1", "anne@example.org", "City", "Lyon");
+      int property = Records.Add("PROPERTY", "Id_Owner", owner, "Code", "BRAP", "Title", "Maison Rapport", "City", "Nantes");
+      int room = Records.Add("PROPERTYDESCLOCATION", "Id_Property", property, "Pos", 1, "Title", "Salon");
+      int item = Records.Add("PROPERTYDESCLOCATIONITEM", "Id_PropertyLocation", room, "Pos", 1, "Title", "Parquet");
+      int contract = Records.Add("CONTRACT", "Id_Property", property, "Id_Tenant", tenant, "Code", "CRAP", "Contract_Date", new DateTime(2024, 3, 1), "Closed", false);
+      Inventory = Records.Add("INVENTORY", "Id_Ref", contract, "InventoryType", 1, "InventoryDate", new DateTime(2024, 3, 1), "InventoryRef", "EDLRAP", "Comment", "Commentaire general");
+      Records.Add("INVENTORYDETAIL", "Id_Inventory", Inventory, "Id_Item", item, "EM", true, "Comment", "Rayure au sol");
       return Inventory;
-    }
-
-    private static int Add(string ATable, params object[] AFields)
-    {
-      int id = DataBaseLib.DB.Tools.AddNewEmptyRecord(ATable);
-      DataBaseLib.DB.Direct.SetField(ATable, "[Id_File]", id, AppLib.AppData.Id_File);
-      for (int i = 0; i < AFields.Length; i += 2) DataBaseLib.DB.Direct.SetField(ATable, "[" + AFields[i] + "]", id, AFields[i + 1]);
-      return id;
     }
 
     // The text of a prepared report, line by line, through its HTML export.
@@ -53,47 +45,31 @@ namespace GaldaNix.Tests
     private static string Preview(Action AOpen, Action<CommonForm.FastReportPreview> ADo = null)
     {
       string text = null;
-      Ui.WhenOpened<CommonForm.FastReportPreview>(f => f.BeginInvoke(new Action(() =>
+      Ui.WhenOpened<CommonForm.FastReportPreview>(f =>
       {
         FastReport.Report report = Ui.Field<FastReport.Report>(f, "FReport");
         Ui.PumpUntil(() => report.PreparedPages.Count > 0, 10);
         ADo?.Invoke(f);
         text = Text(report);
         f.Close();
-      })));
+      });
       AOpen();
       return text;
     }
 
-    // Mono's message box buttons hold no DialogResult: the button is found by its text.
-    private static void Answer(string AButton)
-    {
-      Ui.When(f => f.GetType().Name == "MessageBoxForm", f => Controls(f).OfType<Button>().First(b => b.Text == AButton).PerformClick());
-    }
-
-    // Answers with AButton (or the only button) the message boxes opened while ABody runs, and
-    // returns their titles; none is left waiting if ABody shows fewer or more than expected.
+    // Answers with AButton (or the only button, OK) the message boxes opened while ABody runs, and
+    // returns their titles.
     private static string[] Messages(string AButton, Action ABody)
     {
       var titles = new System.Collections.Generic.List<string>();
-      bool running = true;
       for (int i = 0; i < 3; i++)
-        Ui.When(f => running && f.GetType().Name == "MessageBoxForm", f =>
+        Ui.WhenMessage(f =>
         {
           titles.Add(f.Text);
-          Controls(f).OfType<Button>().First(b => b.Text == AButton || b.Text == "OK").PerformClick();
+          Ui.Field<Button[]>(f, "buttons").First(b => b != null && (b.Text == AButton || b.Text == "OK")).PerformClick();
         });
-      try { ABody(); } finally { running = false; }
+      ABody();
       return titles.ToArray();
-    }
-
-    private static System.Collections.Generic.IEnumerable<Control> Controls(Control AParent)
-    {
-      foreach (Control c in AParent.Controls)
-      {
-        yield return c;
-        foreach (Control k in Controls(c)) yield return k;
-      }
     }
 
     // The words of a PDF file: the strings its pages show.
@@ -165,16 +141,16 @@ namespace GaldaNix.Tests
         File.WriteAllText(userCopy, "<Report/>");
         string[] titles = null;
         Ui.When(f => f.GetType().Name == "WarningInfoMsg", f => f.Close());
-        Ui.WhenOpened<CommonForm.ReportsTree>(f => f.BeginInvoke(new Action(() =>
+        Ui.WhenOpened<CommonForm.ReportsTree>(f =>
         {
           TreeView tree = Ui.Field<TreeView>(f, "TreeView");
           titles = tree.Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()).Select(n => n.Text).ToArray();
           tree.SelectedNode = tree.Nodes.Find("TenantList", true)[0];
-          Answer("Yes");
-          Answer("OK");
+          Ui.AnswerMessage(DialogResult.Yes);
+          Ui.AnswerMessage(DialogResult.OK);
           Ui.Call(f, "MenuStrip_Restore_Click", null, EventArgs.Empty);
           f.Close();
-        })));
+        });
         Ui.Call(App.Main, "Menu_Reports_Custom_Click", null, EventArgs.Empty);
 
         Assert.Contains("Etat des lieux", titles);
@@ -190,16 +166,14 @@ namespace GaldaNix.Tests
       {
         Seed();
         string file = Path.Combine(Path.GetTempPath(), "galdanix-tenants-" + Guid.NewGuid().ToString("N") + ".pdf");
+        string proposed = null;
         Preview(() => Ui.Call(App.Main, "Menu_Reports_Tenant_List_Click", null, EventArgs.Empty), f =>
         {
           // The save dialog: its file name box holds the report's name, Save writes the file.
-          Ui.When(d => d.Text == "Enregistrer sous ...", d =>
-          {
-            Controls(d).OfType<ComboBox>().First(c => c.Text.EndsWith(".pdf")).Text = file;
-            Controls(d).OfType<Button>().First(b => b.Text == "Save").PerformClick();
-          });
+          Ui.AnswerFileDialog(file, n => proposed = n);
           Ui.Call(f, "Menu_Save_PDF_Click", null, EventArgs.Empty);
         });
+        Assert.EndsWith(".pdf", proposed);
 
         string text = PdfText(file);
         Assert.Contains("LISTE DES LOCATAIRES", text);
@@ -265,12 +239,12 @@ namespace GaldaNix.Tests
     private void SendSelectedInspection()
     {
       Ui.Field<TelreRio.Components.InventoryListCtrl>(App.Main, "List_Inventory").RefreshList(Seed());
-      Ui.WhenOpened<CommonForm.ReportToEmail>(f => f.BeginInvoke(new Action(() =>
+      Ui.WhenOpened<CommonForm.ReportToEmail>(f =>
       {
         Ui.Field<MiscCtrl.CheckImage>(f, "CheckBox_ExcelAttachment").Checked = true;
         Ui.Call(f, "Btn_SendEmail_Click", null, EventArgs.Empty);
-      })));
-      Ui.Call(Ui.Field<Control>(App.Main, "Btn_InventoryList_Email"), "OnClick", EventArgs.Empty);
+      });
+      Ui.Press(App.Main, "Btn_InventoryList_Email");
     }
 
     [Fact]

@@ -14,11 +14,6 @@ namespace GaldaNix.Tests
     private readonly App App;
     public TenantTests(App AApp) { App = AApp; }
 
-    private static void Click(Form AForm, string AButton)
-    {
-      Ui.Call(Ui.Field<Control>(AForm, AButton), "OnClick", EventArgs.Empty);
-    }
-
     // The list's rows as the user sees them: visible columns in display order, cells joined by "|".
     private static string[] Rows(TelreRio.EnterTenantList AList)
     {
@@ -43,30 +38,30 @@ namespace GaldaNix.Tests
           // Opened on rows, the grid still lays its scroll bar out along its bottom edge.
           DataGridView grid = Ui.Field<DataGridView>(Ui.Field<TelreRio.Components.TenantList>(list, "List_Tenant"), "Grid_List");
           barAtBottom = grid.Controls.OfType<HScrollBar>().Any(b => b.Visible && b.Bottom == grid.ClientSize.Height);
-          OwnerTests.Inner<TelreRio.EnterTenant>(f =>
+          Ui.WhenOpened<TelreRio.EnterTenant>(f =>
           {
             Ui.Field<TextBox>(f, "Ed_Name1").Text = "Zeller";
             Ui.Field<TextBox>(f, "Ed_ForeName1").Text = "Ines";
             Ui.Field<TextBox>(f, "Ed_Comment").Text = "Entrée en mars";
-            Click(f, "Btn_Ok");
+            Ui.Press(f, "Btn_Ok");
           });
-          Click(list, "Btn_Add");
+          Ui.Press(list, "Btn_Add");
           added = Rows(list);
           id = Ui.Field<TelreRio.Components.TenantList>(list, "List_Tenant").GetId();
 
-          OwnerTests.Inner<TelreRio.EnterTenant>(f =>
+          Ui.WhenOpened<TelreRio.EnterTenant>(f =>
           {
             Ui.Field<TextBox>(f, "Ed_Name2").Text = "Zeller";
             Ui.Field<TextBox>(f, "Ed_ForeName2").Text = "Paul";
-            Click(f, "Btn_Ok");
+            Ui.Press(f, "Btn_Ok");
           });
-          Click(list, "Btn_Edit");
+          Ui.Press(list, "Btn_Edit");
           edited = Rows(list);
 
-          OwnerTests.InnerMessage(DialogResult.Yes);
-          Click(list, "Btn_Delete");
+          Ui.AnswerMessage(DialogResult.Yes);
+          Ui.Press(list, "Btn_Delete");
           deleted = Rows(list);
-          Click(list, "Btn_Close");
+          Ui.Press(list, "Btn_Close");
         });
         Ui.Call(App.Main, "Menu_Parameters_Tenant_Click", null, EventArgs.Empty);
 
@@ -91,7 +86,7 @@ namespace GaldaNix.Tests
         DB.Direct.SetField("CONTRACT", "Id_Tenant", contract, tenant);
 
         bool warned = false;
-        Ui.When(f => f.GetType().Name == "MessageBoxForm", f => { warned = true; f.DialogResult = DialogResult.OK; });
+        Ui.AnswerMessage(DialogResult.OK, m => warned = true);
         TelreRio.Tenant.Delete(tenant);
         Assert.True(warned);
         Assert.Equal(tenant, DB.Command.GetId("TENANT", "[Id]=" + tenant));

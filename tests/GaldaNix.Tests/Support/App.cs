@@ -83,6 +83,19 @@ namespace GaldaNix.Tests
     }
   }
 
+  // Rows written straight into the program's tables.
+  public static class Records
+  {
+    // A new row of ATable in the current file, with AFields given as name, value, name, value...
+    public static int Add(string ATable, params object[] AFields)
+    {
+      int id = DataBaseLib.DB.Tools.AddNewEmptyRecord(ATable);
+      DataBaseLib.DB.Direct.SetField(ATable, "[Id_File]", id, AppLib.AppData.Id_File);
+      for (int i = 0; i < AFields.Length; i += 2) DataBaseLib.DB.Direct.SetField(ATable, "[" + AFields[i] + "]", id, AFields[i + 1]);
+      return id;
+    }
+  }
+
   [CollectionDefinition("App")]
   public class AppCollection : ICollectionFixture<App> { }
 
@@ -135,25 +148,52 @@ namespace GaldaNix.Tests
       When(f => f is T, f => AAction((T)f));
     }
 
-    // Answers the next message box with AResult. Mono's message box buttons hold no DialogResult,
-    // so the box's own is set. ARead, if given, gets the box's text first.
+    // Answers the next message box with AResult (see Answer). ARead, if given, gets the box's text first.
     public static void AnswerMessage(DialogResult AResult, Action<string> ARead = null)
     {
-      When(f => f.GetType().Name == "MessageBoxForm", f =>
+      WhenMessage(f =>
       {
         if (ARead != null) ARead(Field<string>(f, "msgbox_text"));
-        f.DialogResult = AResult;
+        Answer(f, AResult);
       });
     }
 
-    // Picks AFileName (or keeps the proposed name when null) in the next file dialog (Mono's own form).
-    public static void AnswerFileDialog(string AFileName)
+    // Runs AAction on the next message box (Mono's MessageBoxForm), which it must answer.
+    public static void WhenMessage(Action<Form> AAction)
+    {
+      When(f => f.GetType().Name == "MessageBoxForm", AAction);
+    }
+
+    // Closes the message box ABox with AResult, as its button of that name does. Mono's message
+    // box buttons hold no DialogResult, so the box's own is set; a box without such a button fails.
+    public static void Answer(Form ABox, DialogResult AResult)
+    {
+      if (!Field<Button[]>(ABox, "buttons").Any(b => b != null && b.Text == AResult.ToString()))
+        throw new InvalidOperationException("No " + AResult + " button in the message: " + Field<string>(ABox, "msgbox_text"));
+      ABox.DialogResult = AResult;
+    }
+
+    // Picks AFileName (or keeps the proposed name when null) in the next file dialog (Mono's own
+    // form). ARead, if given, gets the proposed name first.
+    public static void AnswerFileDialog(string AFileName, Action<string> ARead = null)
     {
       When(f => f.GetType().Name == "DialogForm", f =>
       {
         FileDialog dlg = Field<FileDialog>(f, "owner");
-        if (AFileName != null) Field<ComboBox>(dlg, "fileNameComboBox").Text = AFileName;
+        ComboBox name = Field<ComboBox>(dlg, "fileNameComboBox");
+        if (ARead != null) ARead(name.Text);
+        if (AFileName != null) name.Text = AFileName;
         Field<Button>(dlg, "openSaveButton").PerformClick();
+      });
+    }
+
+    // Types AWord (the word the dialog asks for) in the next "type OUI to confirm" dialog and confirms.
+    public static void AnswerConfirm(string AWord)
+    {
+      WhenOpened<CommonForm.DeleteConfirmMsg>(f =>
+      {
+        Field<TextBox>(f, "Ed_Yes").Text = AWord;
+        Field<Button>(f, "Btn_Yes").PerformClick();
       });
     }
 
@@ -173,15 +213,18 @@ namespace GaldaNix.Tests
 
     // A handler runs once its form is visible and no progress gauge shows (a form still loading
     // pumps events), and after the watcher's tick has returned: Mono fires no tick of a timer while
-    // its own runs, so a dialog the handler opens would never be seen otherwise. A message box that
-    // stays open unanswered over three ticks of checks fails the test and is closed.
+    // its own runs, so a dialog the handler opens would never be seen otherwise. Forms are taken
+    // from the newest: one behind a modal dialog (a message box its loading shows, say) waits until
+    // that dialog is gone. A message box that stays open unanswered over three seconds of checks
+    // fails the test and is closed.
     private static readonly Dictionary<Form, int> Unanswered = new Dictionary<Form, int>();
     private static void Check()
     {
       List<Form> forms = Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList();
       if (forms.Any(f => f is CommonForm.GaugeForm)) return;
-      foreach (Form f in forms)
+      for (int k = forms.Count - 1; k >= 0; k--)
       {
+        Form f = forms[k];
         int i = Pending.FindIndex(p => p.Key(f));
         if (i < 0)
         {
@@ -190,6 +233,7 @@ namespace GaldaNix.Tests
             Failure = Failure ?? new Exception("Unexpected message: " + Field<string>(f, "msgbox_text"));
             f.DialogResult = DialogResult.Cancel;
           }
+          if (f.Modal) return;
           continue;
         }
         Action<Form> a = Pending[i].Value;
