@@ -1,8 +1,5 @@
 using System;
-using System.ComponentModel;
 using System.Data;
-using System.Drawing;
-using System.Windows.Forms;
 
 namespace TelreRio.Components
 {
@@ -12,391 +9,57 @@ namespace TelreRio.Components
     /// avec le solde progressif dans l'ordre des dates. Une charge comprise dans une régularisation
     /// n'est comptée qu'au travers de celle-ci.
     /// </summary>
-    public partial class ExpensesAccountListCtrl : UserControl
+    public class ExpensesAccountListCtrl : AccountListCtrl
     {
         private const string KindExpense = "EXPENSES";
         private const string KindAdjustement = "EXPENSESADJUSTEMENT";
-        private const string KindPayment = "PAYMENT";
 
-        private DataTable Table_List = new DataTable();
-        private static string[] DefaultColumns = new string[] { "OperationDate", "Description", "Debit", "Credit", "Balance" };
-
-        private CommonLib.WinForm.ControlState AddControlState = new CommonLib.WinForm.ControlState(true, true);
-        private CommonLib.WinForm.ControlState EditControlState = new CommonLib.WinForm.ControlState(true, true);
-        private CommonLib.WinForm.ControlState DeleteControlState = new CommonLib.WinForm.ControlState(true, true);
-        private CommonLib.WinForm.ControlState ReportControlState = new CommonLib.WinForm.ControlState(true, true);
-
-        private Control _ControlAdd;
-        private Control _ControlEdit;
-        private Control _ControlDelete;
-        private ToolStripMenuItem _ControlPrintList;
-        private ToolStripMenuItem _ControlPrintFich;
-
-        private bool _ShowContextMenuStrip = true;
-        private bool _DoubleClickEdit = true;
-        private string _AdjustedColumnSize = String.Empty;
-        private string[] _VisibleColumns = DefaultColumns;
-
-        private int _TenantId = -1;
-        private int _LeaseId = -1;
-
-        public ExpensesAccountListCtrl()
+        protected override void AddDebits()
         {
-            InitializeComponent();
-            this.SetStyle(ControlStyles.AllPaintingInWmPaint, true);
-            this.SetStyle(ControlStyles.DoubleBuffer, true);
-            this.SetStyle(ControlStyles.ResizeRedraw, true);
-            this.SetStyle(ControlStyles.Selectable, true);
-            this.SetStyle(ControlStyles.SupportsTransparentBackColor, true);
-            this.SetStyle(ControlStyles.UserPaint, true);
-            this.TabStop = true;
+            // charges non régularisées
+            foreach (DataRow lRow in Select("SELECT [EXPENSES].[Id], [EXPENSES].[ExpenseDate], [EXPENSES].[Title], [EXPENSES].[Amount]",
+                                            "FROM [EXPENSES] LEFT JOIN LEASE ON [EXPENSES].[Id_Lease] = [LEASE].[Id]",
+                                            "WHERE " + GetAccountWhere("EXPENSES") + " AND [EXPENSES].[Id_ExpenseAdjustement]=-1").Rows)
+                AddDebit(lRow["Id"], KindExpense, lRow["ExpenseDate"], "Charge : " + lRow["Title"].ToString().Replace("\r\n", " "), lRow["Amount"]);
+
+            // régularisations de charges
+            foreach (DataRow lRow in Select("SELECT [EXPENSESADJUSTEMENT].[Id], [EXPENSESADJUSTEMENT].[CallDate], [EXPENSESADJUSTEMENT].[Title], [EXPENSESADJUSTEMENT].[Amount]",
+                                            "FROM [EXPENSESADJUSTEMENT] LEFT JOIN LEASE ON [EXPENSESADJUSTEMENT].[Id_Lease] = [LEASE].[Id]",
+                                            "WHERE " + GetAccountWhere("EXPENSESADJUSTEMENT")).Rows)
+                AddDebit(lRow["Id"], KindAdjustement, lRow["CallDate"], "Régularisation de charges : " + lRow["Title"].ToString().Replace("\r\n", " "), lRow["Amount"]);
         }
 
-        #region Propriétés
-
-        public bool ShowContextMenuStrip
-        {
-            get { return _ShowContextMenuStrip; }
-            set
-            {
-                _ShowContextMenuStrip = value;
-                if (_ShowContextMenuStrip) Grid_List.ContextMenuStrip = ContextMenu;
-                else Grid_List.ContextMenuStrip = null;
-            }
-        }
-
-        public bool DoubleClickEdit
-        {
-            get { return _DoubleClickEdit; }
-            set
-            {
-                _DoubleClickEdit = value;
-                if (value) Grid_List.DoubleClick += Menu_Edit_Click;
-                else Grid_List.DoubleClick -= Menu_Edit_Click;
-            }
-        }
-
-        public Control ControlAdd
-        {
-            get { return _ControlAdd; }
-            set
-            {
-                _ControlAdd = value;
-                if (value != null) ControlAdd.Click += Menu_Add_Click;
-            }
-        }
-
-        public Control ControlEdit
-        {
-            get { return _ControlEdit; }
-            set
-            {
-                _ControlEdit = value;
-                if (value != null) ControlEdit.Click += Menu_Edit_Click;
-            }
-        }
-
-        public Control ControlDelete
-        {
-            get { return _ControlDelete; }
-            set
-            {
-                _ControlDelete = value;
-                if (value != null) ControlDelete.Click += Menu_Delete_Click;
-            }
-        }
-
-        public ToolStripMenuItem ControlPrintList
-        {
-            get { return _ControlPrintList; }
-            set
-            {
-                _ControlPrintList = value;
-                if (value != null) ControlPrintList.Click += Menu_Report_List_Click;
-            }
-        }
-
-        public ToolStripMenuItem ControlPrintFich
-        {
-            get { return _ControlPrintFich; }
-            set
-            {
-                _ControlPrintFich = value;
-                if (value != null) ControlPrintFich.Click += Menu_Report_Fich_Click;
-            }
-        }
-
-        public string AdjustedColumnSize
-        {
-            get { return _AdjustedColumnSize; }
-            set { _AdjustedColumnSize = value; }
-        }
-
-        public string[] VisibleColumns
-        {
-            get { return _VisibleColumns; }
-            set { _VisibleColumns = value; }
-        }
-
-        public int TenantId
-        {
-            get { return _TenantId; }
-            set { _TenantId = value; }
-        }
-
-        public int LeaseId
-        {
-            get { return _LeaseId; }
-            set { _LeaseId = value; }
-        }
-
-        #endregion
-
-        protected override void OnResize(EventArgs e)
-        {
-            base.OnResize(e);
-            ControlsSize();
-        }
-
-        private void ControlsState()
-        {
-            AddControlState.Enabled = true;
-            EditControlState.Enabled = Grid_List.Rows.Count > 0 && GetId() != -1;
-            DeleteControlState.Enabled = EditControlState.Enabled;
-            ReportControlState.Enabled = EditControlState.Enabled;
-
-            if (ControlAdd != null) ControlAdd.Enabled = AddControlState.Enabled;
-            if (ControlEdit != null) ControlEdit.Enabled = EditControlState.Enabled;
-            if (ControlDelete != null) ControlDelete.Enabled = DeleteControlState.Enabled;
-            if (ControlPrintList != null) ControlPrintList.Enabled = ReportControlState.Enabled;
-            if (ControlPrintFich != null) ControlPrintFich.Enabled = ReportControlState.Enabled;
-        }
-
-        private void ControlsSize()
-        {
-            if (!DesignMode && DataBaseLib.DB.Connection.DBIsOpen())
-            {
-                if (Table_List.Columns.IndexOf(AdjustedColumnSize) != -1)
-                    DataBaseLib.DataGrid.NoScrollResizeColumn(Grid_List, AdjustedColumnSize);
-            }
-        }
-
-        #region Alimentation de la liste
-
-        public void CreateDataSet()
-        {
-            if (Table_List.Columns.Count == 0)
-            {
-                Grid_List.Visible = false;
-
-                Table_List.Columns.Add("Id", System.Type.GetType("System.Int32"));
-                Table_List.Columns.Add("Kind", System.Type.GetType("System.String"));
-                Table_List.Columns.Add("OperationDate", System.Type.GetType("System.DateTime"));
-                Table_List.Columns.Add("Description", System.Type.GetType("System.String"));
-                Table_List.Columns.Add("Debit", System.Type.GetType("System.Decimal"));
-                Table_List.Columns.Add("Credit", System.Type.GetType("System.Decimal"));
-                Table_List.Columns.Add("Balance", System.Type.GetType("System.Decimal"));
-
-                Grid_List.DataSource = Table_List;
-
-                DataBaseLib.DataGrid.ColumnsFont(Grid_List, new System.Drawing.Font("Arial", 8, FontStyle.Regular), true);
-
-                Grid_List.Columns["OperationDate"].HeaderText = "Date";
-                Grid_List.Columns["OperationDate"].DefaultCellStyle.Format = "d";
-                Grid_List.Columns["OperationDate"].Width = 80;
-                Grid_List.Columns["Description"].HeaderText = "Opération";
-                Grid_List.Columns["Description"].DefaultCellStyle.WrapMode = DataGridViewTriState.True;
-                Grid_List.Columns["Description"].Width = 300;
-                Grid_List.Columns["Debit"].HeaderText = "Débit";
-                Grid_List.Columns["Debit"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-                Grid_List.Columns["Debit"].Width = 90;
-                Grid_List.Columns["Credit"].HeaderText = "Crédit";
-                Grid_List.Columns["Credit"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-                Grid_List.Columns["Credit"].Width = 90;
-                Grid_List.Columns["Balance"].HeaderText = "Solde";
-                Grid_List.Columns["Balance"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-                Grid_List.Columns["Balance"].DefaultCellStyle.Font = new System.Drawing.Font("Arial", 8, FontStyle.Bold);
-                Grid_List.Columns["Balance"].Width = 90;
-
-                Grid_List.RowTemplate.Height = 35;
-                // The running balance only reads right in date order, so the columns are not
-                // sortable.
-                DataBaseLib.DataGrid.DisableColumnSort(Grid_List);
-
-                Grid_List.Visible = true;
-            }
-        }
-
-        /// <summary>
-        /// Account filter on the lease join: the tenant, the lease, or both; always the current
-        /// file.
-        /// </summary>
-        private string GetAccountWhere(string ATable)
-        {
-            string Wh = "[" + ATable + "].[Id_File]=" + AppLib.AppData.Id_File.ToString();
-            if (TenantId != -1) Wh += " AND [LEASE].[Id_Tenant]=" + TenantId.ToString();
-            if (LeaseId != -1) Wh += " AND [" + ATable + "].[Id_Lease]=" + LeaseId.ToString();
-            return Wh;
-        }
-
-        private string PaymentTypeWhere()
+        protected override string PaymentTypeWhere()
         {
             return "([PAYMENT].[PaymentType]=" + Convert.ToInt32(Operation.Type.Item.Expenses).ToString() + " OR [PAYMENT].[PaymentType]=" + Convert.ToInt32(Operation.Type.Item.ExpensesAdjustement).ToString() + ")";
         }
 
-        public void RefreshList(int AId)
-        {
-            if (!DesignMode && DataBaseLib.DB.Connection.DBIsOpen())
-            {
-                if (Table_List.Columns.Count == 0) CreateDataSet();
-
-                Grid_List.Visible = false;
-
-                Grid_List.Columns["Debit"].DefaultCellStyle.Format = CommonLib.Culture.Format.CurrencyString();
-                Grid_List.Columns["Credit"].DefaultCellStyle.Format = CommonLib.Culture.Format.CurrencyString();
-                Grid_List.Columns["Balance"].DefaultCellStyle.Format = CommonLib.Culture.Format.CurrencyString();
-
-                Table_List.Rows.Clear();
-
-                // charges non régularisées (débit)
-                DataBaseLib.DB.QueryDataSet lQuery = new DataBaseLib.DB.QueryDataSet();
-                lQuery.Sql.Lines.Add("SELECT [EXPENSES].[Id], [EXPENSES].[ExpenseDate], [EXPENSES].[Title], [EXPENSES].[Amount]");
-                lQuery.Sql.Lines.Add("FROM [EXPENSES] LEFT JOIN LEASE ON [EXPENSES].[Id_Lease] = [LEASE].[Id]");
-                lQuery.Sql.Lines.Add("WHERE " + GetAccountWhere("EXPENSES") + " AND [EXPENSES].[Id_ExpenseAdjustement]=-1");
-                lQuery.Open();
-                foreach (DataRow lRow in lQuery.DataSet.Tables[0].Rows)
-                    Table_List.Rows.Add(lRow["Id"], KindExpense, lRow["ExpenseDate"], "Charge : " + lRow["Title"].ToString().Replace("\r\n", " "), lRow["Amount"], 0m, 0m);
-                lQuery.Close();
-                lQuery.Dispose();
-
-                // régularisations de charges (débit)
-                lQuery = new DataBaseLib.DB.QueryDataSet();
-                lQuery.Sql.Lines.Add("SELECT [EXPENSESADJUSTEMENT].[Id], [EXPENSESADJUSTEMENT].[CallDate], [EXPENSESADJUSTEMENT].[Title], [EXPENSESADJUSTEMENT].[Amount]");
-                lQuery.Sql.Lines.Add("FROM [EXPENSESADJUSTEMENT] LEFT JOIN LEASE ON [EXPENSESADJUSTEMENT].[Id_Lease] = [LEASE].[Id]");
-                lQuery.Sql.Lines.Add("WHERE " + GetAccountWhere("EXPENSESADJUSTEMENT"));
-                lQuery.Open();
-                foreach (DataRow lRow in lQuery.DataSet.Tables[0].Rows)
-                    Table_List.Rows.Add(lRow["Id"], KindAdjustement, lRow["CallDate"], "Régularisation de charges : " + lRow["Title"].ToString().Replace("\r\n", " "), lRow["Amount"], 0m, 0m);
-                lQuery.Close();
-                lQuery.Dispose();
-
-                // paiements des charges et des régularisations (crédit)
-                lQuery = new DataBaseLib.DB.QueryDataSet();
-                lQuery.Sql.Lines.Add("SELECT [PAYMENT].[Id], [PAYMENT].[PaymentDate], [PAYMENT].[Title], [PAYMENT].[MethodOfPayment], [PAYMENT].[PaymentRef], [PAYMENT].[Amount]");
-                lQuery.Sql.Lines.Add("FROM [PAYMENT] LEFT JOIN LEASE ON [PAYMENT].[Id_Lease] = [LEASE].[Id]");
-                lQuery.Sql.Lines.Add("WHERE " + GetAccountWhere("PAYMENT") + " AND " + PaymentTypeWhere());
-                lQuery.Open();
-                foreach (DataRow lRow in lQuery.DataSet.Tables[0].Rows)
-                    Table_List.Rows.Add(lRow["Id"], KindPayment, lRow["PaymentDate"],
-                        lRow["Title"].ToString().Replace("\r\n", " ") + "\r\n" + (lRow["MethodOfPayment"].ToString() + " " + lRow["PaymentRef"].ToString()).Trim(),
-                        0m, lRow["Amount"], 0m);
-                lQuery.Close();
-                lQuery.Dispose();
-
-                // Solde progressif : crédit moins débit, cumulé dans l'ordre des dates.
-                DataView lView = new DataView(Table_List, "", "OperationDate", DataViewRowState.CurrentRows);
-                decimal lBalance = 0;
-                foreach (DataRowView lRow in lView)
-                {
-                    lBalance += Convert.ToDecimal(lRow["Credit"]) - Convert.ToDecimal(lRow["Debit"]);
-                    lRow["Balance"] = lBalance;
-                }
-                Table_List.DefaultView.Sort = "OperationDate";
-
-                DataBaseLib.DataGrid.MoveToIndex(Grid_List, AId);
-
-                Grid_List.Visible = true;
-                DataBaseLib.DataGrid.VisibleColumns(Grid_List, VisibleColumns.Length > 0 ? VisibleColumns : DefaultColumns);
-            }
-
-            ControlsState();
-            ControlsSize();
-        }
-
-        public int GetId()
-        {
-            return DataBaseLib.DataGrid.GetSelectedRowId(Grid_List);
-        }
-
-        private string GetKind()
-        {
-            object lKind = DataBaseLib.DataGrid.GetSelectedRowValue(Grid_List, "Kind");
-            return lKind != null ? lKind.ToString() : "";
-        }
-
-        #endregion
-
-        #region Evènements
-
-        private void Grid_List_VisibleChanged(object sender, EventArgs e)
-        {
-            ControlsSize();
-        }
-
-        private void Grid_List_SelectionChanged(object sender, EventArgs e)
-        {
-            ControlsState();
-        }
-
-        private void ContextMenu_Opening(object sender, CancelEventArgs e)
-        {
-            Menu_Add.Enabled = AddControlState.Enabled;
-            Menu_Edit.Enabled = EditControlState.Enabled;
-            Menu_Delete.Enabled = DeleteControlState.Enabled;
-            Menu_Report_Fich.Enabled = ReportControlState.Enabled;
-            Menu_Report_List.Enabled = ReportControlState.Enabled;
-        }
+        protected override string ListTitle { get { return "Compte de charges"; } }
 
         /// <summary>
         /// Adds a new expense (charge).
         /// </summary>
-        private void Menu_Add_Click(object sender, EventArgs e)
+        protected override bool AddOperation(ref int AId)
         {
-            int lId = -1;
-            if (Expense.EditDlg(ref lId)) RefreshList(lId);
+            return Expense.EditDlg(ref AId);
         }
 
-        private void Menu_Edit_Click(object sender, EventArgs e)
+        protected override bool EditDebit(string AKind, ref int AId)
         {
-            // A double-click still arrives on an empty list, so the state is checked here too.
-            if (EditControlState.Enabled)
-            {
-                int lId = GetId();
-                bool lOk;
-                if (GetKind() == KindExpense) lOk = Expense.EditDlg(ref lId);
-                else if (GetKind() == KindAdjustement) lOk = Expense.Adjustement.EditDlg(lId);
-                else lOk = Payment.EditDlg(ref lId, -1, -1, Operation.Type.Item.None);
-                if (lOk) RefreshList(lId);
-            }
+            if (AKind == KindExpense) return Expense.EditDlg(ref AId);
+            return Expense.Adjustement.EditDlg(AId);
         }
 
-        private void Menu_Delete_Click(object sender, EventArgs e)
+        protected override void DeleteDebit(string AKind, int AId)
         {
-            if (MessageBox.Show("Souhaitez-vous supprimer cette opération ?", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-            {
-                if (GetKind() == KindExpense) Expense.Delete(GetId());
-                else if (GetKind() == KindAdjustement) Expense.Adjustement.Delete(GetId());
-                else Payment.Delete(GetId());
-                RefreshList(-1);
-            }
+            if (AKind == KindExpense) Expense.Delete(AId);
+            else Expense.Adjustement.Delete(AId);
         }
 
-        private void Menu_Report_Fich_Click(object sender, EventArgs e)
+        protected override void PrintDebit(string AKind, int AId)
         {
-            if (GetKind() == KindExpense) Reports.Expense.Fich(GetId());
-            else if (GetKind() == KindAdjustement) Reports.Expense.Adjustement.Fich(GetId(), "", ReportLib.Export.Format.None, false, true);
-            else Reports.Payment.Receipt(GetId(), "", ReportLib.Export.Format.None, false);
+            if (AKind == KindExpense) Reports.Expense.Fich(AId);
+            else Reports.Expense.Adjustement.Fich(AId, "", ReportLib.Export.Format.None, false, true);
         }
-
-        /// <summary>
-        /// Prints the payments of the account, the same filter as the credit lines.
-        /// </summary>
-        private void Menu_Report_List_Click(object sender, EventArgs e)
-        {
-            string lWhere = "[PAYMENT].[Id] IN (SELECT [PAYMENT].[Id] FROM [PAYMENT] LEFT JOIN LEASE ON [PAYMENT].[Id_Lease] = [LEASE].[Id] WHERE " + GetAccountWhere("PAYMENT") + ") AND " + PaymentTypeWhere();
-            Reports.Payment.List("Compte de charges", lWhere, "[PAYMENT].[PaymentDate]");
-        }
-
-        #endregion
     }
 }

@@ -1,6 +1,6 @@
 namespace TelreRio.Components
 {
-    partial class ExpensesAccountListCtrl
+    partial class AccountListCtrl
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -115,12 +115,12 @@ namespace TelreRio.Components
             this.Menu_Report_List.Text = "Imprimer la &liste";
             this.Menu_Report_List.Click += new System.EventHandler(this.Menu_Report_List_Click);
             // 
-            // ExpensesAccountListCtrl
+            // AccountListCtrl
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.Controls.Add(this.Grid_List);
-            this.Name = "ExpensesAccountListCtrl";
+            this.Name = "AccountListCtrl";
             this.Size = new System.Drawing.Size(863, 308);
             ((System.ComponentModel.ISupportInitialize)(this.Grid_List)).EndInit();
             this.ContextMenu.ResumeLayout(false);
