@@ -1,4 +1,6 @@
 using System;
+using System.Diagnostics;
+using System.IO;
 using Xunit;
 using Words = CommonLib.Numeric.NumberToWords;
 
@@ -58,6 +60,26 @@ namespace GaldaNix.Tests
       Assert.Equal("dix euros et dix centimes", Words.CurrencyNumberToFrenchWords(10.10m));
       Assert.Equal("zero euro et quatre-vingts centimes", Words.CurrencyNumberToFrenchWords(0.80m));
       Assert.Equal("zero ", Words.CurrencyNumberToFrenchWords(0m));
+    }
+
+    [Fact]
+    public void Calculator_FromTheMenu_StartsCalc_AndTheProgramKeepsRunning()
+    {
+      App.Run(() =>
+      {
+        string me = Process.GetCurrentProcess().Id.ToString();
+        try
+        {
+          Ui.Call(App.Main, "Menu_Tools_Calc_Click", null, EventArgs.Empty);
+          Assert.True(App.Main.Visible);
+        }
+        finally
+        {
+          // The calculator started by the program must not outlive the test.
+          foreach (Process p in Process.GetProcessesByName("calc"))
+            try { if (File.ReadAllText("/proc/" + p.Id + "/stat").Split(' ')[3] == me) p.Kill(); } catch (Exception) { }
+        }
+      });
     }
   }
 }
