@@ -178,6 +178,7 @@ namespace GaldaNix {
 			AppLib.DataBase.Prepare();
 			DataBaseLib.DB.Initialization();
 			DataBaseLib.UpDate.Execute();
+			if (!SLib.DownTable.Exist()) SLib.DownTable.CreateTable();
 			if (!TelreRio.Property.Description.AsDefault()) TelreRio.Property.Description.AddDefault();
 			TelreRio.AppProperties.Set();
 			ScannerLib.Config.Load(AppLib.SoftwareDesc.SoftName);

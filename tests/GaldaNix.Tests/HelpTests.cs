@@ -30,6 +30,27 @@ namespace GaldaNix.Tests
     }
 
     [Fact]
+    public void SystemInformation_Unavailable_IsReported_AndTheAboutBoxStays()
+    {
+      App.Run(() =>
+      {
+        string message = null;
+        bool stays = false;
+        Ui.WhenOpened<CommonForm.About>(f =>
+        {
+          Ui.AnswerMessage(DialogResult.OK, m => message = m);
+          Ui.Press(f, "Btn_SysInfo");
+          stays = f.Visible;
+          f.Close();
+        });
+        Ui.Call(App.Main, "Menu_Help_About_Click", null, EventArgs.Empty);
+        Assert.StartsWith("System Information is unavailable at this time.", message);
+        Assert.True(stays);
+        Assert.True(App.Main.Visible);
+      });
+    }
+
+    [Fact]
     public void WebSiteAndDocumentation_WithoutBrowserOrHelpFile_DoNotFail()
     {
       App.Run(() =>
