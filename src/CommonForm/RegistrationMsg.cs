@@ -69,15 +69,15 @@ namespace CommonForm
             // Btn_Order
             // 
             this.Btn_Order.Location = new System.Drawing.Point(157, 130);
-            this.Btn_Order.Size = new System.Drawing.Size(140, 23);
+            this.Btn_Order.Size = new System.Drawing.Size(160, 23);
             this.Btn_Order.TabIndex = 1;
             this.Btn_Order.Text = "Commande par courrier";
             this.Btn_Order.Click += new System.EventHandler(this.Btn_Order_Click);
             // 
             // Btn_SerialKey
             // 
-            this.Btn_SerialKey.Location = new System.Drawing.Point(302, 130);
-            this.Btn_SerialKey.Size = new System.Drawing.Size(140, 23);
+            this.Btn_SerialKey.Location = new System.Drawing.Point(322, 130);
+            this.Btn_SerialKey.Size = new System.Drawing.Size(120, 23);
             this.Btn_SerialKey.TabIndex = 2;
             this.Btn_SerialKey.Text = "Saisir une clé";
             this.Btn_SerialKey.Click += new System.EventHandler(this.Btn_SerialKey_Click);

@@ -73,9 +73,12 @@ namespace GaldaNix.Tests
         // The designer's interval marks the first tick after start-up.
         timer.Interval = 1000;
         string info = null;
+        bool orderFits = false;
         Ui.WhenOpened<CommonForm.RegistrationMsg>(r =>
         {
           info = Ui.Field<Label>(r, "Lab_Info").Text;
+          Button order = Ui.Field<Button>(r, "Btn_Order");
+          orderFits = TextRenderer.MeasureText(order.Text, order.Font).Width <= order.Width;
           Ui.Field<Button>(r, "Btn_OnLine").PerformClick();
           r.Close();
         });
@@ -84,6 +87,7 @@ namespace GaldaNix.Tests
         timer.Enabled = false;
 
         Assert.Contains("10 états des lieux", info);
+        Assert.True(orderFits);
         Assert.True(armed);
         Assert.Equal(1001, timer.Interval);
       });
