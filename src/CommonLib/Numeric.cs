@@ -284,15 +284,16 @@ namespace CommonLib
 						else if (centaine > 1)
 						{
 							result += m_Unite[centaine];
-							// "cents" takes the plural only when nothing follows in the group: 200
-							// is "deux cents", 201 is "deux cent un".
-							if (dizaine == 0 && unite == 0)
+							// "cents" takes the plural only when nothing follows in the group and the
+							// group is not followed by "mille": 200 is "deux cents", 201 is "deux cent
+							// un", 200000 is "deux cent mille".
+							if (dizaine == 0 && unite == 0 && power != 1000)
 								result += m_CentMille[1];
 							else
 								result += m_CentMille[0];
 						}
 
-						result += GetUniteAndDizaineWords(dizaine, unite, ref is10Or70Or90);
+						result += GetUniteAndDizaineWords(dizaine, unite, ref is10Or70Or90, power == 1000);
 						switch (power)
 						{
 							case 1000000000:
@@ -350,7 +351,7 @@ namespace CommonLib
 				else return string.Format("{0}{1} et {2}{3}", result, currency, cents, m_Centime[1]);
 			}
 
-			private static string GetUniteAndDizaineWords(long p_Dizaine, long p_Unite, ref bool p_Is10or70or90)
+			private static string GetUniteAndDizaineWords(long p_Dizaine, long p_Unite, ref bool p_Is10or70or90, bool p_BeforeMille = false)
 			{
 				string result = string.Empty;
 
@@ -361,8 +362,9 @@ namespace CommonLib
 				}
 				else if (p_Dizaine > 1)
 				{
-					// 80 takes the plural when nothing follows it, as 200 does: "quatre-vingts".
-					result += (p_Dizaine == 8 && p_Unite == 0) ? "quatre-vingts " : m_Dizaine[p_Dizaine];
+					// 80 takes the plural when nothing follows it, as 200 does: "quatre-vingts";
+					// before "mille" it stays singular: "quatre-vingt mille".
+					result += (p_Dizaine == 8 && p_Unite == 0 && !p_BeforeMille) ? "quatre-vingts " : m_Dizaine[p_Dizaine];
 					if (p_Dizaine == 7 || p_Dizaine == 9) p_Is10or70or90 = true;
 				}
 

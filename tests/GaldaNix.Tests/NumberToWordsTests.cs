@@ -16,15 +16,20 @@ namespace GaldaNix.Tests
     {
       App.Run(() =>
       {
-        string words = null;
+        var words = new System.Collections.Generic.List<string>();
         Ui.WhenOpened<CommonForm.NumberToWords>(f =>
         {
-          Ui.Field<MiscCtrl.NumericTextBox>(f, "Ed_Number").Value = 1280.71m;
-          words = Ui.Field<System.Windows.Forms.TextBox>(f, "Ed_Word").Text;
+          foreach (decimal amount in new[] { 1280.71m, 200000m, 80000m, 200m, 80m, 200000000m })
+          {
+            Ui.Field<MiscCtrl.NumericTextBox>(f, "Ed_Number").Value = amount;
+            words.Add(Ui.Field<System.Windows.Forms.TextBox>(f, "Ed_Word").Text);
+          }
           Ui.Call(f, "Btn_Close_Click", null, EventArgs.Empty);
         });
         Ui.Call(App.Main, "Menu_Tools_NumberToWords_Click", null, EventArgs.Empty);
-        Assert.Equal("mille deux cent quatre-vingts euros et soixante et onze centimes", words);
+        Assert.Equal(new[] { "mille deux cent quatre-vingts euros et soixante et onze centimes",
+          "deux cent mille euros", "quatre-vingt mille euros", "deux cents euros", "quatre-vingts euros",
+          "deux cents millions euros" }, words);
       });
     }
 
@@ -43,6 +48,7 @@ namespace GaldaNix.Tests
       Assert.Equal("deux cent un ", Words.IntegerToFrenchWords(201));
       Assert.Equal("mille ", Words.IntegerToFrenchWords(1000));
       Assert.Equal("deux mille ", Words.IntegerToFrenchWords(2000));
+      Assert.Equal("quatre-vingts millions quatre-vingt mille deux cents ", Words.IntegerToFrenchWords(80080200));
       Assert.Equal("un million mille ", Words.IntegerToFrenchWords(1001000));
       Assert.Equal("deux millions trois cent un mille quatre ", Words.IntegerToFrenchWords(2301004));
       Assert.Equal("un milliard ", Words.IntegerToFrenchWords(1000000000));
