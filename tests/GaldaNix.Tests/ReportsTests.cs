@@ -83,6 +83,22 @@ namespace GaldaNix.Tests
       return text.ToString();
     }
 
+    // True when the first page image of a PDF holds grey pixels between 55 and 65% of its height,
+    // below the short report's text: only the evaluation watermark, across the page's middle, is drawn there.
+    private static bool Watermarked(string AFile)
+    {
+      using (var pdf = PdfSharp.Pdf.IO.PdfReader.Open(AFile, PdfSharp.Pdf.IO.PdfDocumentOpenMode.Import))
+      {
+        var images = pdf.Pages[0].Resources.Elements.GetDictionary("/XObject");
+        var image = (PdfSharp.Pdf.PdfDictionary)((PdfSharp.Pdf.Advanced.PdfReference)images.Elements.Values.First()).Value;
+        using (var page = new System.Drawing.Bitmap(new MemoryStream(image.Stream.Value)))
+          for (int y = page.Height * 55 / 100; y < page.Height * 65 / 100; y += 3)
+            for (int x = 0; x < page.Width; x += 3)
+              if (page.GetPixel(x, y).R < 240) return true;
+      }
+      return false;
+    }
+
     [Fact]
     public void ReportsMenu_PrintsTheTenantPropertyContractAndInspectionLists()
     {
@@ -104,7 +120,14 @@ namespace GaldaNix.Tests
         int id = Seed();
         Ui.Field<TelreRio.Components.InventoryListCtrl>(App.Main, "List_Inventory").RefreshList(id);
         string full = Preview(() => Ui.Field<ToolStripMenuItem>(App.Main, "Menu_InventoryList_Report_Fich_Full").PerformClick());
-        string empty = Preview(() => Ui.Field<ToolStripMenuItem>(App.Main, "Menu_InventoryList_Report_Fich_Empty").PerformClick());
+        string file = Path.Combine(Path.GetTempPath(), "galdanix-empty-" + Guid.NewGuid().ToString("N") + ".pdf");
+        FastReport.Watermark watermark = null;
+        string empty = Preview(() => Ui.Field<ToolStripMenuItem>(App.Main, "Menu_InventoryList_Report_Fich_Empty").PerformClick(), f =>
+        {
+          watermark = Ui.Field<FastReport.Report>(f, "FReport").PreparedPages.GetPage(0).Watermark;
+          Ui.AnswerFileDialog(file);
+          Ui.Call(f, "Menu_Save_PDF_Click", null, EventArgs.Empty);
+        });
 
         Assert.Contains("Parquet", full);
         Assert.Contains("Rayure au sol", full);
@@ -115,6 +138,12 @@ namespace GaldaNix.Tests
         Assert.DoesNotContain("Rayure au sol", empty);
         Assert.DoesNotContain("Commentaire general", empty);
         Assert.DoesNotContain(" X ", empty);
+        // The evaluation copy's watermark, in the preview and drawn in the PDF's page image.
+        Assert.True(watermark.Enabled);
+        Assert.Equal("DEMONSTRATION", watermark.Text);
+        Assert.True(Watermarked(file));
+        Assert.Contains("Parquet", PdfText(file));
+        Assert.DoesNotContain("Rayure au sol", PdfText(file));
       });
     }
 
@@ -154,6 +183,7 @@ namespace GaldaNix.Tests
         Ui.Call(App.Main, "Menu_Reports_Custom_Click", null, EventArgs.Empty);
 
         Assert.Contains("Etat des lieux", titles);
+        Assert.Contains("Formulaire d'état des lieux (vide)", titles);
         Assert.Contains("Liste des locataires", titles);
         Assert.Equal(File.ReadAllText((AppLib.Path.ReportsResources() + "TenantList.frx").Replace('\\', '/')), File.ReadAllText(userCopy));
       });
@@ -301,10 +331,10 @@ namespace GaldaNix.Tests
       {
         var report = new ReportLib.FastReportCtrl.Report();
         Assert.True(ReportLib.FastReportCtrl.ReportsTree.ReportExistInTree("inventoryfich"));
-        Assert.False(ReportLib.FastReportCtrl.ReportsTree.ReportExistInTree("InventoryFichEmpty"));
-        Assert.Equal(AppLib.Path.Reports(), report.GetFrxFilepath("InventoryFich.frx"));
-        Assert.Equal(AppLib.Path.ReportsResources(), report.GetFrxFilepath("InventoryFichEmpty.frx"));
-        Assert.True(File.Exists((AppLib.Path.ReportsResources() + "InventoryFichEmpty.frx").Replace('\\', '/')));
+        Assert.False(ReportLib.FastReportCtrl.ReportsTree.ReportExistInTree("SoftwareOrderForm"));
+        Assert.Equal(AppLib.Path.Reports(), report.GetFrxFilepath("InventoryFichEmpty.frx"));
+        Assert.Equal(AppLib.Path.ReportsResources(), report.GetFrxFilepath("SoftwareOrderForm.frx"));
+        Assert.True(File.Exists((AppLib.Path.Reports() + "InventoryFichEmpty.frx").Replace('\\', '/')));
       });
     }
   }
