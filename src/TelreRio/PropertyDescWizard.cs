@@ -129,8 +129,8 @@ namespace TelreRio
                 location.SetField("Add_Date", DateTime.Now);
                 location.SetField("Mod_Date", DateTime.Now);
                 // LocationPos is shared across every call in one run, so positions continue in the
-                // order of the room-type checks. For example, entrance 1, living room 2, kitchen
-                // 3, then two bathrooms 4 and 5.
+                // order of the room-type checks after the property's last room. For example, with
+                // no room yet: entrance 1, living room 2, kitchen 3, then two bathrooms 4 and 5.
                 location.SetField("Pos", LocationPos);
 
                 // Several rooms of one type are numbered, so a count of 3 gives "Chambre 1",
@@ -200,6 +200,7 @@ namespace TelreRio
                 // dialog return OK.
                 this.Execute = true;
                 this.Btn_Execute.Enabled = false;
+                LocationPos = Property.Description.GetLocationLastPos(this.Id_Property) + 1;
 
                 // Allow Window system to update the window display. 
                 Application.DoEvents();
