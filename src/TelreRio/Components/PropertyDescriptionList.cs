@@ -254,7 +254,7 @@ namespace TelreRio.Components
                 Q.Sql.Lines.Add("FROM [PROPERTYDESCLOCATION] LEFT JOIN PROPERTYDESCLOCATIONITEM ON [PROPERTYDESCLOCATIONITEM].[Id_PropertyLocation] = [PROPERTYDESCLOCATION].[Id]" +
                     (InventoryMode ? " LEFT JOIN INVENTORYDETAIL ON [INVENTORYDETAIL].[Id_Item] = [PROPERTYDESCLOCATIONITEM].[Id] AND [INVENTORYDETAIL].[Id_Inventory]=" + InventoryId.ToString() : ""));
                 Q.Sql.Lines.Add("WHERE [PROPERTYDESCLOCATION].[Id_File]=" + AppLib.AppData.Id_File.ToString() + " AND [PROPERTYDESCLOCATION].[Id_Property]=" + PropertyId.ToString());
-                Q.Sql.Lines.Add("ORDER BY [PROPERTYDESCLOCATION].[Pos], [PROPERTYDESCLOCATIONITEM].[Pos]");
+                Q.Sql.Lines.Add("ORDER BY [PROPERTYDESCLOCATION].[Pos], [PROPERTYDESCLOCATION].[Id], [PROPERTYDESCLOCATIONITEM].[Pos]");
                 Q.Open();
 
                 if (!Q.IsEmpty())
