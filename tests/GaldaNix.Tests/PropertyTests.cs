@@ -107,11 +107,14 @@ namespace GaldaNix.Tests
     }
 
     [Fact]
-    public void Wizard_CopiesTheModelRooms_NumberingRepeatedOnes()
+    public void Wizard_CopiesTheModelRooms_AfterTheExistingOnes_NumberingRepeatedOnes()
     {
       App.Run(() =>
       {
         int property = DB.Tools.AddNewEmptyRecord("PROPERTY");
+        int cave = Property.Description.AddLocation(property, "Cave", "");
+        Property.Description.AddItem(property, cave, "Porte de cave", "");
+        Property.Description.AddItem(property, cave, "Soupirail", "");
         Ui.WhenOpened<PropertyDescWizard>(f =>
         {
           Ui.AnswerMessage(DialogResult.Yes);
@@ -121,14 +124,28 @@ namespace GaldaNix.Tests
         Assert.True(Property.Description.DescWizardDlg(property, 1, 0, 2));
 
         string titles = "";
-        for (int pos = 1; pos <= 6; pos++)
+        for (int pos = 1; pos <= 7; pos++)
           titles += DB.Command.ExeScalar("[Title]", "[PROPERTYDESCLOCATION]", "[Id_Property]=" + property + " AND [Pos]=" + pos, "") + ";";
-        Assert.Equal("Entrée;Séjour / Salon;Cuisine / Kitchenette;Toilettes;Chambre 1;Chambre 2;", titles);
-        Assert.Equal(6, DB.Command.RecordCount("PROPERTYDESCLOCATION", "Id_Property=" + property));
+        Assert.Equal("Cave;Entrée;Séjour / Salon;Cuisine / Kitchenette;Toilettes;Chambre 1;Chambre 2;", titles);
+        Assert.Equal(7, DB.Command.RecordCount("PROPERTYDESCLOCATION", "Id_Property=" + property));
         int model = DB.Command.GetId("PROPERTYDESCLOCATION", "Id_Property=-1 AND Title='Chambre'");
         int copy = DB.Command.GetId("PROPERTYDESCLOCATION", "Id_Property=" + property + " AND Title='Chambre 2'");
         Assert.Equal(DB.Command.RecordCount("PROPERTYDESCLOCATIONITEM", "Id_PropertyLocation=" + model),
                      DB.Command.RecordCount("PROPERTYDESCLOCATIONITEM", "Id_PropertyLocation=" + copy));
+
+        // A room sharing the cave's position, as older runs left them, keeps its items under it.
+        DB.Direct.SetField("PROPERTYDESCLOCATION", "Pos", DB.Command.GetId("PROPERTYDESCLOCATION", "Id_Property=" + property + " AND Title='Entrée'"), 1);
+        using (var form = new Form())
+        {
+          var list = new TelreRio.Components.PropertyDescriptionList() { PropertyId = property };
+          form.Controls.Add(list);
+          form.Show();
+          list.RefreshList(-1, -1);
+          string rows = "";
+          foreach (DataGridViewRow r in Ui.Field<DataGridView>(list, "Grid_List").Rows)
+            rows += r.Cells["Title"].Value + ";";
+          Assert.StartsWith("Cave;Porte de cave;Soupirail;Entrée;", rows);
+        }
       });
     }
 
