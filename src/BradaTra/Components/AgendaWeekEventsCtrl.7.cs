@@ -894,6 +894,8 @@ namespace BradaTra.Components
             this.AlarmBtnCtrl.Name = "AlarmBtnCtrl";
             this.AlarmBtnCtrl.Size = new System.Drawing.Size(30, 30);
             this.AlarmBtnCtrl.TabStop = false;
+            // Docked in the 30 px title bar: the count is drawn within 30 x 30, not at its 64 x 70 place (45, 52).
+            this.AlarmBtnCtrl.TextRect = new System.Drawing.Rectangle(5, 8, 20, 14);
             this.AlarmBtnCtrl.AlarmChanged += new AlarmBtnCtrl.AlarmChangedEventHandler(this.AlarmBtnCtrl_AlarmChanged);
             this.AlarmBtnCtrl.SearchEvent += new AlarmBtnCtrl.SearchEventHandler(this.AlarmBtnCtrl_SearchEvent);
             // 
