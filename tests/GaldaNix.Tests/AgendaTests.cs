@@ -179,6 +179,8 @@ namespace GaldaNix.Tests
           int due = 0;
           Ui.PumpUntil(() => int.TryParse(count.Text, out due) && due > 0, 15);
           Assert.True(due > 0 && alarm.Enabled);
+          // The count is drawn at TextRect: within the button, and the button within the title bar.
+          Assert.True(alarm.ClientRectangle.Contains(alarm.TextRect) && alarm.Parent.ClientRectangle.Contains(alarm.Bounds));
 
           bool listed = false;
           Ui.WhenOpened<BradaTra.AlarmList>(f =>
@@ -200,7 +202,7 @@ namespace GaldaNix.Tests
     }
 
     [Fact]
-    public void WeekTitles_ShowPublicHolidaysAndEasterDays_AndTheSaintEnteredInTheSaintsList()
+    public void WeekTitles_ShowPublicHolidaysAndEasterDays_AndTheSaintOfTheDay_AsShippedThenAsEdited()
     {
       App.Run(() =>
       {
@@ -216,7 +218,7 @@ namespace GaldaNix.Tests
             DataBaseLib.DataGrid.MoveToIndex(grid, Convert.ToInt32(DB.Command.ExeScalar("Id", "AGENDASAINTSDAYS", "[Day]=6 AND [Month]=4")));
             Ui.WhenOpened<EnterDaysStringList>(d =>
             {
-              Ui.Field<TextBox>(d, "Ed_Title").Text = "Marcellin";
+              Ui.Field<TextBox>(d, "Ed_Title").Text = "Marcellin de Carthage";
               Ui.Call(d, "Btn_Ok_Click", Ui.Field<Control>(d, "Btn_Ok"), EventArgs.Empty);
             });
             Ui.Call(list, "Menu_Edit_Click", list, EventArgs.Empty);
@@ -227,7 +229,7 @@ namespace GaldaNix.Tests
           week.SetAgendaDaysDates(day);
           AgendaDayTitleCtrl monday = Ui.Field<AgendaDayTitleCtrl>(week, "DaysTitleCtrl1");
           Assert.Equal(day, monday.Date.Date);
-          Assert.Equal("Marcellin", Ui.Field<Control>(monday, "DayStringLabel_Saint").Text);
+          Assert.Equal("Marcellin de Carthage", Ui.Field<Control>(monday, "DayStringLabel_Saint").Text);
           Control holiday = Ui.Field<Control>(monday, "PublicHolidayCtrl");
           Assert.True(holiday.Enabled);
           Assert.Equal("Lundi de Pâques", Ui.Field<ToolTip>(holiday, "toolTip").GetToolTip(holiday));
@@ -236,6 +238,8 @@ namespace GaldaNix.Tests
           week.SetAgendaDaysDates(new DateTime(2026, 12, 25));
           Control christmas = Ui.Field<Control>(Ui.Field<AgendaDayTitleCtrl>(week, "DaysTitleCtrl5"), "PublicHolidayCtrl");
           Assert.Equal("Noël", Ui.Field<ToolTip>(christmas, "toolTip").GetToolTip(christmas));
+          // A day left as shipped shows the saint of the usual calendar.
+          Assert.Equal("Étienne", Ui.Field<Control>(Ui.Field<AgendaDayTitleCtrl>(week, "DaysTitleCtrl6"), "DayStringLabel_Saint").Text);
         });
       });
     }
