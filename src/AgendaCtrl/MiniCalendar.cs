@@ -361,8 +361,8 @@ namespace AgendaCtrl
                 // same cell size is used for weekday headers and every day, so wider fonts
                 // elsewhere can overflow a cell.
                 return new Size(
-                    Misc.GetTextWidth("00", DaysNoSundayFont) + 2,
-                    Misc.GetTextHeight("00", DaysNoSundayFont) + 2);
+                    Misc.GetTextWidth("00", Screen.Scale.Factor.ToFont(DaysNoSundayFont)) + 2,
+                    Misc.GetTextHeight("00", Screen.Scale.Factor.ToFont(DaysNoSundayFont)) + 2);
             }
         }
 
@@ -389,8 +389,7 @@ namespace AgendaCtrl
                 if (MonthTextVisible) Height += MonthTextMargin.Top + MonthTextSize.Height + MonthTextMargin.Bottom;
                 if (WeekDaysVisible) Height += WeekDaysMargin.Top + DaysNoSize.Height + WeekDaysMargin.Bottom;
                 // Day numbers always take five rows, whatever the month. A month whose first day
-                // falls late in a 31-day month needs a sixth row, which is drawn past this height
-                // and lies outside DaysNoBound for hit testing.
+                // falls late in a 31-day month needs a sixth row, which is drawn past this height.
                 if (DaysNoVisible) Height += DaysNoMargin.Top + DaysNoSize.Height * 5 + DaysNoMargin.Bottom;
                 return new Size(Width, Height);
             }
@@ -407,10 +406,11 @@ namespace AgendaCtrl
                 // lines up with the painted day numbers.
                 if (MonthTextVisible) PositionY += MonthTextMargin.Top + MonthTextSize.Height + MonthTextMargin.Bottom;
                 if (WeekDaysVisible) PositionY += WeekDaysMargin.Top + DaysNoSize.Height + WeekDaysMargin.Bottom;
+                if (DaysNoVisible) PositionY += DaysNoMargin.Top;
                 int Width = DrawSize.Width;
-                // Five rows, matching DrawSize; OnMouseMove only maps points inside this rectangle
+                // Six rows, enough for any month; OnMouseMove only maps points inside this rectangle
                 // to days.
-                int Height = DaysNoSize.Height * 5;
+                int Height = DaysNoSize.Height * 6;
                 return new Rectangle(PositionX, PositionY, Width, Height);
             }
         }
