@@ -282,7 +282,7 @@ namespace AppLib
                 string lSource = aSourceDataDir + "Data\\" + Path.DataBaseSubDir();
                 string lDestination = aDestinationDataDir + "Data\\" + Path.DataBaseSubDir();
                 CommonLib.Directories.CreateIfNotExist(lDestination);
-                if (System.IO.Directory.Exists(lSource)) CommonLib.Files.CopyAllFiles(lSource, lDestination, "*.db", false);
+                if (System.IO.Directory.Exists(lSource)) CommonLib.Files.CopyAllFiles(lSource, lDestination, (Path.DataBaseSubDir() == "Access\\" ? "*.mdb" : "*.db"), false);
                 // Xml
                 string lSourceDir = aSourceDataDir + "Data\\Xml\\"; string lDestinationDir = aDestinationDataDir + "Data\\Xml\\";
                 CommonLib.Directories.CreateIfNotExist(lDestinationDir);
