@@ -264,8 +264,11 @@ namespace BradaTra
 
 		private void Btn_Add_Click(object sender, EventArgs e)
 		{
+			SaveData();
 			AnniversaryId = -1;
+			LoadingData = true;
 			ClearControls();
+			LoadingData = false;
 		}
 
 		private void Btn_Save_Click(object sender, EventArgs e)
@@ -280,6 +283,7 @@ namespace BradaTra
 				if ( AnniversaryId != -1 )
 				{
 					DB.Command.DeleteRecord("ADDRESSEVENTS", AnniversaryId);
+					Modified = false;
 					// After a deletion, the list is refreshed with no preferred entry, and the
 					// editor shows whatever the list selects.
 					ListCtrl.RefreshList( -1 );		
