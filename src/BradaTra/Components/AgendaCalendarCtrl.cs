@@ -253,6 +253,7 @@ namespace BradaTra.Components
             // Fills the months only once loading is done, so that the designer defaults are
             // replaced by the current Year and HalfYear.
             RefreshCtrl();
+            RefreshYear();
 
         }
 
