@@ -1836,12 +1836,6 @@ namespace BradaTra.Components
             Rectangle rTop = new Rectangle(0 , 0 , aRect.Width , cHalfHeight + 1);
             Rectangle rBottom = new Rectangle(0 , cHalfHeight - 1 , aRect.Width , aRect.Height - cHalfHeight + 1);
 
-            // Horizontale
-            cHalfHeight = Convert.ToInt32(aRect.Width / 2);
-            linearGradientMode = System.Drawing.Drawing2D.LinearGradientMode.Horizontal;
-            rTop = new Rectangle(0 , 0 , cHalfHeight + 1 , aRect.Height);
-            rBottom = new Rectangle(cHalfHeight - 1 , 0 , aRect.Width - cHalfHeight + 1 , aRect.Height);
-
             // The rounded corners follow aTopRound and aBottomRound independently, so each half
             // rounds only its own side or none.
             GfxLib.Draw.FillRoundRectangle(g , rTop , ACornerAngle , new System.Drawing.Drawing2D.LinearGradientBrush(rTop , cTop1 , cTop2 , linearGradientMode) , (aTopRound ? GfxLib.TPosition.Top : GfxLib.TPosition.None));
