@@ -2585,11 +2585,11 @@ namespace BradaTra.Components
                     if (t.Minutes >= EventList[i].StartTime.Minutes && t.Minutes < EventList[i].VisibleEndTime.Minutes)
                     {
                         int Gap = 0;
-                        int rw = Width - CurrentTimeLineRightMargin - CurrentTimeLineLeftMargin - 10 - ((EventList[i].Count - 1) * Gap);
+                        int rw = Width - EventRightMargin - EventLeftMargin - ((EventList[i].Count - 1) * Gap);
                         int cw = (rw / EventList[i].Count);
                         int gap = ((cw + Gap) * (EventList[i].Pos - 1));
                         int pos = EventList[i].Pos;
-                        Rectangle r = new Rectangle(CurrentTimeLineLeftMargin + 5 + gap, TimeToPosition(EventList[i].StartTime), cw * EventList[i].Width + (Gap * (EventList[i].Width - 1)), TimeSpanToPixel(CommonLib.DatesTimes.Time.Span(EventList[i].StartTime, EventList[i].VisibleEndTime)));
+                        Rectangle r = new Rectangle(EventLeftMargin + gap, TimeToPosition(EventList[i].StartTime), cw * EventList[i].Width + (Gap * (EventList[i].Width - 1)), TimeSpanToPixel(CommonLib.DatesTimes.Time.Span(EventList[i].StartTime, EventList[i].VisibleEndTime)));
                         if (GfxLib.Misc.PointIsInRectangle(new System.Drawing.Point(aX, aY), r))
                         {
                             // No break here, so when rectangles overlap the event latest in the
@@ -2833,7 +2833,7 @@ namespace BradaTra.Components
                         else
                         {
                             int i = EventList.GetIndexFromEventId(Id_Event);
-                            if (!IsVisibleEvent(i))
+                            if (i != -1 && !IsVisibleEvent(i))
                                 StartScrollAnim(EventList[i].StartTime);
                         }
                     }
