@@ -773,6 +773,8 @@ namespace BradaTra.Components
                         // measured as a span within one day by Time.Span.
                         CommonLib.DatesTimes.Time StartTime = new CommonLib.DatesTimes.Time(Convert.ToDateTime(row["StartDate"]).Hour, Convert.ToDateTime(row["StartDate"]).Minute);
                         CommonLib.DatesTimes.Time EndTime = new CommonLib.DatesTimes.Time(Convert.ToDateTime(row["EndDate"]).Hour, Convert.ToDateTime(row["EndDate"]).Minute);
+                        // An event starting before the visible range is measured from FirstHour.
+                        if (StartTime.Hour < FirstHour) StartTime = new CommonLib.DatesTimes.Time(FirstHour, 0);
                         // The bar's width is reduced by the left margin plus 6 scaled pixels,
                         // which leaves 3 pixels on each side. The fill is a fixed translucent
                         // colour, independent of the properties.
