@@ -313,7 +313,7 @@ namespace BradaTra.Components
             this.DayTimeScaleCtrl.HourLineLeftMargin = 25;
             this.DayTimeScaleCtrl.HourLineRightMargin = 0;
             this.DayTimeScaleCtrl.HourLineVisible = true;
-            this.DayTimeScaleCtrl.HourPixelSize = 50;
+            this.DayTimeScaleCtrl.HourPixelSize = 60;
             this.DayTimeScaleCtrl.HourTextColor = Color.Gray;
             this.DayTimeScaleCtrl.HourTextFont = new Font("Arial", 14.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(0)));
             this.DayTimeScaleCtrl.HourTextRendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
