@@ -658,7 +658,7 @@ namespace BradaTra.Components
             Query_RefreshList.ReplaceWhereLine("WHERE [ADDRESSEVENTS].[Id]=" + Id.ToString());
             Query_RefreshList.Open();
             for (int I = 0; I < Query_RefreshList.DataSet.Tables[0].Columns.Count; I++)
-                Query_List.DataSet.Tables[0].Rows[Grid_List.SelectedRows[0].Index][I] = Query_RefreshList.DataSet.Tables[0].Rows[0][I];
+                ((DataRowView)Grid_List.SelectedRows[0].DataBoundItem).Row[I] = Query_RefreshList.DataSet.Tables[0].Rows[0][I];
             Query_RefreshList.Close();
             Query_RefreshList.Dispose();
             Grid_List.Refresh();
@@ -667,8 +667,7 @@ namespace BradaTra.Components
         public void DeleteLine()
         {
             int index = Grid_List.SelectedRows[0].Index;
-            Grid_List.Rows.RemoveAt(index);
-            Query_List.DataSet.Tables[0].Rows[index].Delete();
+            ((DataRowView)Grid_List.Rows[index].DataBoundItem).Row.Delete();
             Grid_List.Refresh();
         }
 
