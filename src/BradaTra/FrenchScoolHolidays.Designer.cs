@@ -619,13 +619,13 @@ namespace BradaTra {
             this.FrenchScoolHolidaysZoneCCtrl.AdjustedColumnSize = "Title";
             this.FrenchScoolHolidaysZoneCCtrl.BackColor = System.Drawing.Color.WhiteSmoke;
             this.FrenchScoolHolidaysZoneCCtrl.Color = System.Drawing.Color.Tan;
-            this.FrenchScoolHolidaysZoneCCtrl.Description = "Aix-Marseille, Amiens, Besançon, Dijon, Lille, Limoges, Nice, Orléans-Tours, Poitiers, Reims, Rouen, Strasbourg";
+            this.FrenchScoolHolidaysZoneCCtrl.Description = "Créteil, Montpellier, Paris, Toulouse, Versailles";
             this.FrenchScoolHolidaysZoneCCtrl.GridHeight = 180;
             this.FrenchScoolHolidaysZoneCCtrl.Location = new System.Drawing.Point(474, 12);
             this.FrenchScoolHolidaysZoneCCtrl.Name = "FrenchScoolHolidaysZoneCCtrl";
             this.FrenchScoolHolidaysZoneCCtrl.Size = new System.Drawing.Size(216, 268);
             this.FrenchScoolHolidaysZoneCCtrl.TabIndex = 213;
-            this.FrenchScoolHolidaysZoneCCtrl.Title = "ZONE A";
+            this.FrenchScoolHolidaysZoneCCtrl.Title = "ZONE C";
             this.FrenchScoolHolidaysZoneCCtrl.VisibleColumns = new string[] {
         "Title% %",
         "BeginZC%Début%",
