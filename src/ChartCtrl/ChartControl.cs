@@ -249,11 +249,15 @@ namespace ChartCtrl {
         GraphClipRectangle.Height = GraphClipRectangle.Height - SizeTitle.Height - _Title.GraphMargin * AZoom;
       }
       if (_Legend.Visible) {
-        // A side legend takes width away and a top or bottom legend takes height. Only the size is
-        // removed, so this code never shifts X or Y for a left or top legend.
+        // A side legend takes width away and a top or bottom legend takes height. A left or top
+        // legend also shifts X or Y past the legend.
         if (_Legend.Position == TPosition.Left || _Legend.Position == TPosition.Right) {
+          if (_Legend.Position == TPosition.Left)
+            GraphClipRectangle.X = GraphClipRectangle.X + SizeLgd.Width + _Legend.GraphMargin * AZoom;
           GraphClipRectangle.Width = GraphClipRectangle.Width - SizeLgd.Width - _Legend.GraphMargin * AZoom;
         } else {
+          if (_Legend.Position == TPosition.Top)
+            GraphClipRectangle.Y = GraphClipRectangle.Y + SizeLgd.Height + _Legend.GraphMargin * AZoom;
           GraphClipRectangle.Height = GraphClipRectangle.Height - SizeLgd.Height - _Legend.GraphMargin * AZoom;
         }
       }
