@@ -70,22 +70,23 @@ namespace ChartCtrl
             ALegendSize.Width = AClientSize.Width - AContentMargin.Left - AContentMargin.Right;
             // For top and bottom legends, columns = floor((width - 5) / (ItemWidth + 5)). For
             // example, 400px wide with 95px items gives floor(395/100) = 3. The ItemWidth here is
-            // not passed through the screen scale factor, unlike line 45.
-            LegendColumns = (int)Math.Floor((decimal)(ALegendSize.Width - GfxLib.Screen.Scale.Factor.ToInt(5) * AZoom) / (decimal)(ALegend.ItemWidth * AZoom + GfxLib.Screen.Scale.Factor.ToInt(5) * AZoom));
+            // passed through the screen scale factor, as on line 45.
+            LegendColumns = (int)Math.Floor((decimal)(ALegendSize.Width - GfxLib.Screen.Scale.Factor.ToInt(5) * AZoom) / (decimal)(GfxLib.Screen.Scale.Factor.ToInt(ALegend.ItemWidth) * AZoom + GfxLib.Screen.Scale.Factor.ToInt(5) * AZoom));
             // Rows = (Count - 1) / columns + 1 in integer division. For example, 7 items in 3
             // columns gives 2 + 1 = 3 rows. When no column fits, the height is set to 0, and the
             // size check below then skips drawing.
             if (LegendColumns > 0) { ALegendSize.Height = (int)(((int)Math.Floor((decimal)((ALegendList.Count - 1) / LegendColumns)) + 1) * LegendTextSizeM.Height + GfxLib.Screen.Scale.Factor.ToInt(10) * AZoom); } else { ALegendSize.Height = 0; }
           }
 
-          // The box starts at the origin. Only Right and Bottom move it, so Left and Top leave it
-          // at 0,0.
+          // The box starts at the origin and is then moved to the side given by the position.
           Rectangle LegendRect = new Rectangle(0, 0, ALegendSize.Width, ALegendSize.Height);
 
           switch (ALegend.Position)
           {
             case TPosition.Left:
               {
+                LegendRect.X = AContentMargin.Left;
+                LegendRect.Y = (AClientSize.Height - ALegendSize.Height) / 2;
                 break;
               }
             case TPosition.Right:
@@ -96,6 +97,8 @@ namespace ChartCtrl
               }
             case TPosition.Top:
               {
+                LegendRect.X = AContentMargin.Left;
+                LegendRect.Y = AContentMargin.Top;
                 break;
               }
             case TPosition.Bottom:
@@ -106,9 +109,9 @@ namespace ChartCtrl
               }
           }
 
-          // Left and Top must be strictly positive, so a box left at the origin is never drawn.
+          // Left and Top must not be negative.
           // Tiny boxes of 5px or less are skipped as well.
-          if (LegendRect.Left > 0 && LegendRect.Top > 0 && LegendRect.Width > GfxLib.Screen.Scale.Factor.ToInt(5) && LegendRect.Height > GfxLib.Screen.Scale.Factor.ToInt(5))
+          if (LegendRect.Left >= 0 && LegendRect.Top >= 0 && LegendRect.Width > GfxLib.Screen.Scale.Factor.ToInt(5) && LegendRect.Height > GfxLib.Screen.Scale.Factor.ToInt(5))
           {
             GfxLib.Draw.FillRoundRectangle(e, LegendRect, GfxLib.Screen.Scale.Factor.ToInt(5) * AZoom, new LinearGradientBrush(LegendRect, ALegend.BackgroundColor1, ALegend.BackgroundColor2, ALegend.BackgroundGradientMode), GfxLib.TPosition.All);
             GfxLib.Draw.RoundRectangle(e, LegendRect, GfxLib.Screen.Scale.Factor.ToInt(5) * AZoom, new Pen(new SolidBrush(ALegend.BackgroundBorderColor), ALegend.BackgroundBorderWidth * AZoom), GfxLib.TPosition.All);
