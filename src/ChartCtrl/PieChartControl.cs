@@ -383,7 +383,7 @@ namespace ChartCtrl
       if (_values != null && _values.Length != 0 && !DesignMode)
       {
         e.TextRenderingHint = _TextRendering;
-        Rectangle PieChartRect = new Rectangle(ContentMargin.Left + _GraphMargin.Left, ContentMargin.Top + _GraphMargin.Top, Cs.Width - ContentMargin.Left - ContentMargin.Right - (_GraphMargin.Left * AZoom) - (_GraphMargin.Right * AZoom), Cs.Height - ContentMargin.Bottom - ContentMargin.Top - (_GraphMargin.Bottom * AZoom) - (_GraphMargin.Top * AZoom));
+        PieChartRect = new Rectangle(ContentMargin.Left + _GraphMargin.Left, ContentMargin.Top + _GraphMargin.Top, Cs.Width - ContentMargin.Left - ContentMargin.Right - (_GraphMargin.Left * AZoom) - (_GraphMargin.Right * AZoom), Cs.Height - ContentMargin.Bottom - ContentMargin.Top - (_GraphMargin.Bottom * AZoom) - (_GraphMargin.Top * AZoom));
 
         // A visible title takes space from the top: the pie area moves down and shrinks by the
         // title height plus its margin.
@@ -423,10 +423,13 @@ namespace ChartCtrl
         // release its resources.
         if (_pieChart != null)
           _pieChart.Dispose();
+        _pieChart = null;
 
         if (_colors != null && _colors.Length != 0)
           _pieChart = new PieChart3D(PieChartRect.Left, PieChartRect.Top, PieChartRect.Width, PieChartRect.Height,
             _values, _colors, _SliceRelativeHeight, _texts);
+        else
+          return;
 
         _pieChart.FitToBoundingRectangle = _FitChart;
         _pieChart.InitialAngle = _InitialAngle;
@@ -448,7 +451,7 @@ namespace ChartCtrl
       else if (_DrawGhostGraph )
       {
         e.TextRenderingHint = _TextRendering;
-        Rectangle PieChartRect = new Rectangle(ContentMargin.Left + _GraphMargin.Left, ContentMargin.Top + _GraphMargin.Top, Cs.Width - ContentMargin.Left - ContentMargin.Right - (_GraphMargin.Left * AZoom) - (_GraphMargin.Right * AZoom), Cs.Height - ContentMargin.Bottom - ContentMargin.Top - (_GraphMargin.Bottom * AZoom) - (_GraphMargin.Top * AZoom));
+        PieChartRect = new Rectangle(ContentMargin.Left + _GraphMargin.Left, ContentMargin.Top + _GraphMargin.Top, Cs.Width - ContentMargin.Left - ContentMargin.Right - (_GraphMargin.Left * AZoom) - (_GraphMargin.Right * AZoom), Cs.Height - ContentMargin.Bottom - ContentMargin.Top - (_GraphMargin.Bottom * AZoom) - (_GraphMargin.Top * AZoom));
 
         if (_Title.Visible)
         {
@@ -737,8 +740,8 @@ namespace ChartCtrl
       {
         // Each tick advances the angle by one degree. At 360 it wraps to 0, and when
         // OnlyOneRotation is set the timer is stopped there.
-        if (InitialAngle < 360)
-          InitialAngle += 1;
+        if (_InitialAngle < 360)
+          InitialAngle = _InitialAngle + 1;
         else
         {
           InitialAngle = 0;
