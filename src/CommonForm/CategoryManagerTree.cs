@@ -335,7 +335,7 @@ public class CategoryManagerTree : Form
                     tempNode = AddNode(tempNode.Nodes,Id.ToString(),Titre,"-",ImgIndx);
                     NivPrec  = tempNode.Level;
                 }
-                else if (Niveau < NivPrec) {
+                else if (Niveau > 0 && Niveau < NivPrec) {
                     // Climb until the current node is shallower than the incoming row, so the new
                     // node becomes a child of the nearest ancestor one level above it. Example:
                     // after a level-3 node, a row at level 2 climbs to the level-1 ancestor and is
