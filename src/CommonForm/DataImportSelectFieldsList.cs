@@ -363,7 +363,7 @@ namespace CommonForm
 
       //Création des champs importés
       //Pour la ligne de Titres :
-      Values=ImportText.Lines[0].Split(DataBaseLib.IO.Text.GetSeparator(Cb_Separator.Text).ToCharArray());
+      Values=ImportText.Lines.Count>0 ? ImportText.Lines[0].Split(DataBaseLib.IO.Text.GetSeparator(Cb_Separator.Text).ToCharArray()) : new string[0];
       foreach (string Value in Values)
       {
         ColumnName=Value;
@@ -403,7 +403,7 @@ namespace CommonForm
     {
       Lb_Link.Items.Clear();
       Lb_ImportFields.Items.Clear();
-      string[] Values=ImportText.Lines[0].Split(DataBaseLib.IO.Text.GetSeparator(Cb_Separator.Text).ToCharArray());
+      string[] Values=ImportText.Lines.Count>0 ? ImportText.Lines[0].Split(DataBaseLib.IO.Text.GetSeparator(Cb_Separator.Text).ToCharArray()) : new string[0];
       foreach(string Value in Values)
       {
         int Indice=FindTitleInBDColumnsList(Value);
@@ -508,7 +508,7 @@ namespace CommonForm
           Model=Model+
             "<Column name='"+(i+1).ToString()+"'>\n"+
             "<FieldName>"+((LinkObject)Lb_Link.Items[i]).Name+"</FieldName>\n"+
-            "<ImportColumnTitle>"+((LinkObject)Lb_Link.Items[i]).ImportTitle+"</ImportColumnTitle>\n"+
+            "<ImportColumnTitle>"+System.Security.SecurityElement.Escape(((LinkObject)Lb_Link.Items[i]).ImportTitle)+"</ImportColumnTitle>\n"+
             "</Column>\n";
         }
         Model=Model+"</Columns>";
