@@ -302,9 +302,9 @@ namespace CommonForm
 						for (int i = 0; i < Lb_ExportFields.Items.Count; i++)
 						{
 							// Values are looked up by the alias matching the display name. Only
-							// "\r\n" pairs become spaces, which keeps each record on one line of
-							// the file.
-							sqlFields += Qry.GetField(DataBaseLib.IO.GetAliasFieldNameInFieldsList(FieldsList.ToArray(), Lb_ExportFields.Items[i].ToString())).ToString().Replace("\r\n", " ");
+							// "\r\n" pairs and lone "\r" or "\n" become spaces, which keeps each
+							// record on one line of the file.
+							sqlFields += Qry.GetField(DataBaseLib.IO.GetAliasFieldNameInFieldsList(FieldsList.ToArray(), Lb_ExportFields.Items[i].ToString())).ToString().Replace("\r\n", " ").Replace('\r', ' ').Replace('\n', ' ');
 							if (i < Lb_ExportFields.Items.Count - 1) sqlFields += DataBaseLib.IO.Text.GetSeparator(Cb_Separator.Text);
 						}
 						AStringsList.Lines.Add(sqlFields);
