@@ -192,7 +192,9 @@ namespace CommonForm
             string[] Colonnes = ImportText.Lines[0].Split(DataBaseLib.IO.Text.GetSeparator(Cb_Separator.Text).ToCharArray());
             foreach (string S in Colonnes)
             {
-                Ds.Tables[0].Columns.Add(new System.Data.DataColumn(S));
+                System.Data.DataColumn Col = new System.Data.DataColumn();
+                if (!Ds.Tables[0].Columns.Contains(S)) Col.ColumnName = S;
+                Ds.Tables[0].Columns.Add(Col);
             }
 
             //On ajoute toutes les lignes au dataset
