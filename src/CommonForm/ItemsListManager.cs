@@ -275,6 +275,8 @@ namespace CommonForm
 		// Ajouter
 		private void Btn_Add_Click(object sender, System.EventArgs e)
 		{
+			// Enregistrer si modifier
+			SaveData(Id);
 			Id=-1;
 			ClearControls();
 		}
