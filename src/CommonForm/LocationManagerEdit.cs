@@ -49,7 +49,8 @@ namespace CommonForm
       // Results are written only here, so Cancel leaves the caller's values untouched.
       Title = Ed_Title.Text;
       // The level control is hidden and starts at -1, so Id stays -1 unless the caller sets it.
-      Id = SelectLocationLevelCtrl.Id;
+      if (SelectLocationLevelCtrl.Id != -1)
+        Id = SelectLocationLevelCtrl.Id;
       DialogResult = DialogResult.OK;
     }
 
