@@ -963,6 +963,9 @@ namespace CommonForm {
         if (iLine != 0) {
           Lb_Query.SelectedIndex = iLine - 1;
         } else if (Lb_Query.Items.Count > 0) {
+          string mFirst = Lb_Query.Items[0].ToString();
+          if (mFirst.StartsWith("ET ") || mFirst.StartsWith("OU "))
+            Lb_Query.Items[0] = mFirst.Substring(3);
           Lb_Query.SelectedIndex = 0;
         }
 
