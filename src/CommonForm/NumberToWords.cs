@@ -91,7 +91,8 @@ namespace CommonForm
         private void Btn_CopyToClipBoard_Click(object sender, EventArgs e)
         {
             // Copies whatever Ed_Word shows, the warning text included.
-            Clipboard.SetText(this.Ed_Word.Text);
+            if (!string.IsNullOrEmpty(this.Ed_Word.Text))
+                Clipboard.SetText(this.Ed_Word.Text);
         }
 
         /// <summary>
