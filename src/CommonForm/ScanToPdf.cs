@@ -233,7 +233,7 @@ namespace CommonForm
         {
             try
             {
-                // The scan button is re-enabled only in AcquireCompleted after images arrive.
+                // The scan button is re-enabled in AcquireCompleted, or here when acquisition fails.
                 Btn_Scan.Enabled = false;
 
                 SaraffTwainCtrl.Acquire();
@@ -241,6 +241,7 @@ namespace CommonForm
             catch (Saraff.Twain.TwainException ex)
             {
                 MessageBox.Show(ex.Message, "Numérisation Impossible", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                Btn_Scan.Enabled = true;
             }
             finally
             {
@@ -255,8 +256,8 @@ namespace CommonForm
                 // clean temp file
                 if (File.Exists(FileName)) File.Delete(FileName);
 
-                // Every image from the finished acquisition is added in scanner order. Nothing
-                // happens when the scanner returned no image.
+                // Every image from the finished acquisition is added in scanner order. When the
+                // scanner returned no image, only the scan button is re-enabled.
                 for (int i = 0; i < SaraffTwainCtrl.ImageCount; i++)
                 {
                     AddImage(SaraffTwainCtrl.GetImage(i));
@@ -274,6 +275,10 @@ namespace CommonForm
                 {
                     AcquireImage();
                 }
+            }
+            else
+            {
+                Btn_Scan.Enabled = true;
             }
         }
 
