@@ -834,7 +834,7 @@ namespace CommonForm{
 			if ((File.Exists(_FileName)) && 
 			    (Path.GetExtension(_FileName).ToUpper().Replace(".","") == "PDF")) {
 				try {
-					stream = new FileStream(_FileName, FileMode.OpenOrCreate);
+					stream = new FileStream(_FileName, FileMode.Open, FileAccess.Read);
 					try {
 						PdfViewerCtrl.Document = PdfDocument.Load(stream);
 					}catch (Exception ex) {
@@ -863,7 +863,8 @@ namespace CommonForm{
 				LoadPdfFile(TempFile);
 				FileName=TempFile;
 				_result=true;
-			}
+			}else
+				LoadPdfFile(FileName);
 			ControlsState();
 			return _result;
 		}
