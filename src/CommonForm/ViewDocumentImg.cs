@@ -143,7 +143,7 @@ namespace CommonForm
             LocSaveFileName = CommonLib.Dialog.SaveImage(LocSaveFileName);
             // An empty string from the dialog means the user cancelled. The stored file is copied
             // as is, so rotations made in the viewer are not saved.
-            if (LocSaveFileName != "") File.Copy(DataImgFileName, LocSaveFileName);
+            if (LocSaveFileName != "") File.Copy(DataImgFileName, LocSaveFileName, true);
         }
 
         public static void PrintImage(Image _Image, string _Name)
@@ -311,14 +311,14 @@ namespace CommonForm
                     case TImageFormat.Mini:
                         {
                             // Both sides larger than the panel: let Zoom mode fit the whole image.
-                            // Both smaller: show it at its own size, centred. Mixed cases fall
+                            // Neither larger: show it at its own size, centred. Mixed cases fall
                             // through to the manual fit below.
                             if (Img_Full.Image.Width > Pan_Image.Width && Img_Full.Image.Height > Pan_Image.Height)
                             {
                                 Img_Full.Dock = DockStyle.Fill;
                                 Img_Full.SizeMode = PictureBoxSizeMode.Zoom;
                             }
-                            else if (Img_Full.Image.Width < Pan_Image.Width && Img_Full.Image.Height < Pan_Image.Height)
+                            else if (Img_Full.Image.Width <= Pan_Image.Width && Img_Full.Image.Height <= Pan_Image.Height)
                             {
                                 Img_Full.Dock = DockStyle.Fill;
                                 Img_Full.SizeMode = PictureBoxSizeMode.CenterImage;
@@ -450,6 +450,7 @@ namespace CommonForm
 
         private void Btn_Zoom_Plus_Click(object sender, EventArgs e)
         {
+            float OldZoom = Zoom;
             try
             {
                 // Steps mirror the zoom-out buttons: 25 below 100, then 100 up to a ceiling of
@@ -464,8 +465,8 @@ namespace CommonForm
             catch (Exception Exp)
             {
                 MessageBox.Show("Erreur: " + Exp.Message);
-                // On failure the zoom is pushed one step further and the layout retried.
-                Zoom += 100;
+                // On failure the zoom returns to its previous value and the layout is redone.
+                Zoom = OldZoom;
                 SetImageFormat(ImgFormat);
             }
             finally { }
