@@ -299,7 +299,7 @@ namespace CommonForm
 			FileName=CommonLib.Strings.SpecCharReplaceByUnderScore(ImageLabel);
 			FileName=CommonLib.Dialog.SaveImage(FileName);
 			if(FileName!="")
-				System.IO.File.Copy(DataImgFileName,FileName);
+				System.IO.File.Copy(DataImgFileName,FileName,true);
 		}
 
         public static void PrintImage(Image _Image, string _Name)
@@ -363,7 +363,16 @@ namespace CommonForm
 		private void Btn_First_Click(object sender, System.EventArgs e)
 		{
 			ImageIndex=0;
+			ShowLabel();
 			LoadImage();
+		}
+		/// <summary>
+		///  Mise à jour du label de l'image courante
+		/// </summary>
+		private void ShowLabel()
+		{
+			ImageLabel=LabelFromIndex(ImageIndex);
+			ToolStrip_Label_Title.Text=ImageLabel+".jpg";
 		}
 		/// <summary>
 		///  Button position Prior
@@ -375,6 +384,7 @@ namespace CommonForm
 			if(ImageIndex-1>-1)
 				ImageIndex--;
 
+			ShowLabel();
 			LoadImage();
 		}
 		/// <summary>
@@ -386,6 +396,7 @@ namespace CommonForm
 			if(ImageIndex+1<ImagesDataSet.Tables[0].Rows.Count)
 				ImageIndex++;
 
+			ShowLabel();
 			LoadImage();
 		}
 		/// <summary>
@@ -394,6 +405,7 @@ namespace CommonForm
 		private void Btn_Last_Click(object sender, System.EventArgs e)
 		{
 			ImageIndex=ImagesDataSet.Tables[0].Rows.Count-1;
+			ShowLabel();
 			LoadImage();
 		}
 		/// <summary>
