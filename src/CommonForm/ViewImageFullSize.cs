@@ -55,7 +55,7 @@ namespace CommonForm
             // An empty string from the dialog means the user cancelled, so nothing is copied.
             FilePath = CommonLib.Dialog.SaveImage(FilePath);
             if (FilePath != "")
-                File.Copy(this.FileName, FilePath);
+                File.Copy(this.FileName, FilePath, true);
         }
         #endregion
 
