@@ -46,7 +46,7 @@ namespace CommonLib
 				{
 					if(Convert.ToInt32(tmpStr) >= aVersion) Result = true;
 				}
-				System.Windows.Forms.MessageBox.Show("]"+ tmpStr+"["); 
+				System.Diagnostics.Debug.WriteLine("]"+ tmpStr+"["); 
 			}
 			
 			return Result;
