@@ -67,8 +67,8 @@ namespace CommonLib
 			{
 				if(myprocess.ProcessName == _ProcessName)
 				{
-					// Returns the process handle, not the main window handle.
-					Result=myprocess.Handle.ToInt32();
+					// Returns the main window handle.
+					Result=myprocess.MainWindowHandle.ToInt32();
 				}
 			}
 			return Result;
@@ -84,7 +84,7 @@ namespace CommonLib
 				// the last one wins.
 				if(myprocess.MainWindowHandle.ToInt32() == _Handle)
 				{
-					System.Windows.Forms.MessageBox.Show(myprocess.MainWindowHandle.ToInt32().ToString()+":"+_Handle.ToString());
+					Debug.WriteLine(myprocess.MainWindowHandle.ToInt32().ToString()+":"+_Handle.ToString());
 					Result=myprocess.MainWindowTitle;
 				}
 			}
