@@ -300,10 +300,10 @@ public class Tree
 		TreeNode Result = null;
 		for( int i = 0; i <= aTreeView.Nodes.Count - 1; i++)
 		{
-			// Top-level nodes without a Tag are skipped, including their children.
-			if( aTreeView.Nodes[i].Tag != null )
+			// Top-level nodes without a Tag never match, but their children are searched.
+			if( aTreeView.Nodes[i] != null )
 			{
-				if( aTreeView.Nodes[i].Tag.ToString() != aTag )
+				if( aTreeView.Nodes[i].Tag == null || aTreeView.Nodes[i].Tag.ToString() != aTag )
 				{
 					if( aTreeView.Nodes[i].Nodes.Count > 0 & aSearchInChild )
 					{
@@ -349,9 +349,9 @@ public class Tree
 		{
 			if( aTreeView.Nodes[i].Tag != null )
 			{
-				// A top-level node is returned when either its Tag or its Name matches, while
+				// A top-level node is returned only when both its Tag and its Name match, as
 				// children need both.
-				if( aTreeView.Nodes[i].Tag.ToString() != aTag && aTreeView.Nodes[i].Name != aName )
+				if( aTreeView.Nodes[i].Tag.ToString() != aTag || aTreeView.Nodes[i].Name != aName )
 				{
 					if( aTreeView.Nodes[i].Nodes.Count > 0 & aSearchInChild )
 					{
@@ -400,8 +400,8 @@ public class Tree
 			{
 				break;
 			}
-			// Nodes with a null Tag never match, even when they are the searched node.
-			if( TmpNode.Tag != null ) if(TmpNode == aNodeToSearch) Result = true;
+			// A node matches when it is the searched node, whatever its Tag.
+			if(TmpNode == aNodeToSearch) Result = true;
 			if(aSearchInChild) if(TmpNode.Nodes != null && Result == false) Result = NodeExistInNode( TmpNode , aNodeToSearch, aSearchInChild);
 		}
 		return Result;
