@@ -226,7 +226,7 @@ namespace CommonLib
           #region Get Icon
           try
           {
-            System.Drawing.Icon _Icon = System.Drawing.Icon.ExtractAssociatedIcon("fghj" + _FileName);
+            System.Drawing.Icon _Icon = System.Drawing.Icon.ExtractAssociatedIcon(_FileName);
             if (_Icon != null)
               _FileIcon = GfxLib.FormatImage.InRectImage(System.Drawing.Color.White, 32, 32, "", _Icon.ToBitmap());
           }
