@@ -37,8 +37,8 @@ namespace CommonLib
 			}
 
 			/// <summary>
-			/// The parent stays null when no form is active, and Show then throws a
-			/// NullReferenceException.
+			/// The parent stays null when no form is active, and Show then leaves the window
+			/// at its default position.
 			/// </summary>
 			public Wait(string _Msg)
 			{
@@ -58,8 +58,11 @@ namespace CommonLib
 				WaitMsg.Message = MessageInfo;
 				// Centres the window on the parent: a 400-wide parent at x=100 and a 200-wide
 				// window give Left = 100 + (400-200)/2 = 200.
-				WaitMsg.Left = ParentForm.Left + ((ParentForm.Width - WaitMsg.Width) / 2);
-				WaitMsg.Top = ParentForm.Top + ((ParentForm.Height - WaitMsg.Height) / 2);
+				if (ParentForm != null)
+				{
+					WaitMsg.Left = ParentForm.Left + ((ParentForm.Width - WaitMsg.Width) / 2);
+					WaitMsg.Top = ParentForm.Top + ((ParentForm.Height - WaitMsg.Height) / 2);
+				}
 				WaitMsg.Show();
 			}
 
@@ -107,6 +110,8 @@ namespace CommonLib
 					// Hide also runs from the finalizer, on the finalizer thread and not on the UI
 					// thread.
 					Hide();
+					if (disposing)
+						WaitMsg.Dispose();
 				}
 			}
 
