@@ -86,9 +86,10 @@ namespace CommonLib
 						if (LastNum != 0)
 							DecimalStrInt += (10 - (LastNum));
 
-						// A digit carried out of the decimals is not added to the integer part, so
-						// 1.96 with 2 decimals gives "1.100", which parses as 1.1.
-						aValueStr = InStr + decimalSeparator + DecimalStrInt.ToString();
+						// A digit carried out of the decimals is added to the integer part, so
+						// 1.96 with 2 decimals gives 2.
+						decimal Frac = Convert.ToDecimal(DecimalStrInt) / GetMultiple(1, aDecimales);
+						aValueStr = (Convert.ToDecimal(InStr) + (aValue < 0 ? -Frac : Frac)).ToString();
 					}
 				}
 				return Convert.ToDecimal(aValueStr);
@@ -123,12 +124,12 @@ namespace CommonLib
 						// _UpFive is never read.
 						if ((LastNum < 5) || (_DownFive && (LastNum <= 5)))
 							DecimalStrInt -= LastNum;
-						else if (_DownFive && (LastNum >= 5))
+						else
 							DecimalStrInt += (10 - (LastNum));
 
-						// Keeps the rightmost _Decimales digits, so a zero _Decimales makes
-						// Substring(0) throw.
-						aValueStr = InStr + decimalSeparator + DecimalStrInt.ToString().Substring(DecimalStrInt.ToString().Length - _Decimales, _Decimales);
+						// Adds the kept decimals to the integer part, so a carry reaches it.
+						decimal Frac = Convert.ToDecimal(DecimalStrInt - 1000000000) / GetMultiple(1, _Decimales);
+						aValueStr = (Convert.ToDecimal(InStr) + (_Value < 0 ? -Frac : Frac)).ToString();
 					}
 				}
 				return Convert.ToDecimal(aValueStr);
@@ -143,10 +144,10 @@ namespace CommonLib
 			{
 				if (AsFrac(value))
 				{
-					decimal dec = value - System.Math.Truncate(value);
+					decimal dec = System.Math.Abs(value - System.Math.Truncate(value));
 
-					// Skips the leading "0." of the fraction text; a negative fraction begins with
-					// "-0." and is shifted by one character.
+					// Skips the leading "0." of the fraction text; the fraction is read without
+					// its sign, which is applied to the result.
 					if (dec.ToString().Length > 2)
 					{
 						string voir = dec.ToString().Substring(2, dec.ToString().Length - 2);
@@ -163,7 +164,7 @@ namespace CommonLib
 								voir += Strings.Repeat("0", digits - voir.Length);
 							}
 						}
-						return Convert.ToInt32(voir);
+						return value < 0 ? -Convert.ToInt32(voir) : Convert.ToInt32(voir);
 					}
 				}
 				return 0;
@@ -204,7 +205,7 @@ namespace CommonLib
 				if (AsFrac(value))
 				{
 					// 3.14159 with 2 digits gives 14 / 100 = 0.14, so the result is 3.14.
-					decimal dec = Convert.ToDecimal(DigitExtract(Result, digit)) / Convert.ToDecimal(GetMultiple(1, digit));
+					decimal dec = digit > 0 ? Convert.ToDecimal(DigitExtract(Result, digit)) / Convert.ToDecimal(GetMultiple(1, digit)) : decimal.Zero;
 
 					Result = System.Math.Truncate(value) + dec;
 				}
