@@ -55,9 +55,9 @@ namespace CommonLib
 			string RetourStr = string.Empty;
 			if (aValue.IndexOf(aStr) > -1)
 			{
-				// Removes every copy of the text up to the first separator, so the separator must
+				// Removes the text up to the first separator, so the separator must
 				// be one character for the +1 to fit.
-				string s = aValue.Replace(aValue.Substring(0, aValue.IndexOf(aStr) + 1), "");
+				string s = aValue.Substring(aValue.IndexOf(aStr) + 1);
 
 				if (s.IndexOf(aStr) > -1)
 				{
