@@ -500,6 +500,7 @@ namespace CustomGrid
 				}
 			}
 			#endregion
+			_font.Dispose();
 		}
 
 		override protected void OnCellPainting(DataGridViewCellPaintingEventArgs e)
