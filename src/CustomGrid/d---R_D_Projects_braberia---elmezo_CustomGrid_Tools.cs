@@ -334,8 +334,11 @@ namespace CustomGrid
                     for (int xx = X; xx <= MaxX; xx++)
                     {
                         if (_DataGridView.Shadow.TopIntensity != 0)
-                            g.DrawImage(GfxLib.Images.IntensityChange(_DataGridView.Shadow.TopImage,
-                                _DataGridView.Shadow.TopIntensity), new Rectangle(xx, Y, _DataGridView.Shadow.TopImage.Width, _DataGridView.Shadow.TopImage.Height));
+                        {
+                            using (Image lTopImage = GfxLib.Images.IntensityChange(_DataGridView.Shadow.TopImage,
+                                _DataGridView.Shadow.TopIntensity))
+                                g.DrawImage(lTopImage, new Rectangle(xx, Y, _DataGridView.Shadow.TopImage.Width, _DataGridView.Shadow.TopImage.Height));
+                        }
                         else
                             g.DrawImage(_DataGridView.Shadow.TopImage, new Rectangle(xx, Y, _DataGridView.Shadow.TopImage.Width, _DataGridView.Shadow.TopImage.Height));
                     }
