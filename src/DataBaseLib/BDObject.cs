@@ -291,7 +291,7 @@ namespace DataBaseLib
                 DB.Command.UpdateRecord("[OBJECT_VAL_STRING]", "[Id_File]=" + Id_File.ToString() + ", " +
                     "[Id_Class]=" + IntIdObjClass.ToString() + ", " +
                     "[Id_Attribute]=" + IntIdObjAttribute.ToString() + ", " +
-                    "[Value]='" + CommonLib.Strings.DoubleQuote(Value.ToString()) + "'", "[Id]=" + IntId.ToString());
+                    "[Value]=" + (Value == null ? "NULL" : "'" + CommonLib.Strings.DoubleQuote(Value.ToString()) + "'"), "[Id]=" + IntId.ToString());
             }
             else
             {
