@@ -641,6 +641,7 @@ namespace DataBaseLib {
 
   			}
   			catch(Exception AE) {
+  				RetVal=false;
   				System.Windows.Forms.MessageBox.Show(AE.Message, "Erreur", MessageBoxButtons.OK, MessageBoxIcon.Hand);
   			}
   			finally {
