@@ -26,9 +26,9 @@ namespace DataBaseLib
 			// The alias is the text between the last " as [" and the final character, so "t.Col as
 			// [Alias]" yields "Alias"; the entry must end with ']'.
 			int S = (result.LastIndexOf(" as [") + 5);
-			// If " as [" is absent, LastIndexOf gives -1 and S becomes 4, so the result is
-			// whatever lies between position 4 and the last character.
-			result = result.Substring(S, result.Length - S - 1);
+			// If " as [" is absent or the entry does not end with ']', the result is empty.
+			if (S > 4 && result.EndsWith("]")) result = result.Substring(S, result.Length - S - 1);
+			else result = string.Empty;
 			
 			lSearchList.Dispose();
 
@@ -293,8 +293,8 @@ namespace DataBaseLib
 							Type lDataType = Common.StrTypeToDataType(XmlLib.DataBaseModel.GetData(aXmlDataBaseFieldsModel, "Name", "DataType", lFieldName));
 							string lValue = CommonLib.Strings.DoubleQuote(XmlLib.DataModel.GetData(aXmlImportFields, lFieldName, "Value"));
 
-							// The separator is added before the value is examined; the DateTime
-							// branch below can leave it without a condition.
+							// The separator is added before the value is examined, so every
+							// branch below appends exactly one condition.
 							if (result != string.Empty) result += " AND ";
 							if (lValue != string.Empty)
 							{
@@ -309,14 +309,13 @@ namespace DataBaseLib
 									if (IsSqlNumber(lNumber)) result = result + lSql + "=" + lNumber;
 									else result = result + "(" + lSql + "='' OR " + lSql + " is null)";
 								}
-								else if (lDataType == typeof(DateTime))
+								else if (lDataType == typeof(DateTime) && CommonLib.DatesTimes.TestDateStr(lValue))
 								{
-									// A DateTime value that fails TestDateStr appends nothing, yet
-									// " AND " was already added, so a later field or the end of
-									// the string follows it directly.
-									if (CommonLib.DatesTimes.TestDateStr(lValue))
-										result += Sql.SQLite.Date.CompareExpression(lSql, "=", Convert.ToDateTime(lValue));
+									// A DateTime value that fails TestDateStr, or another type,
+									// gets the empty-or-null test below.
+									result += Sql.SQLite.Date.CompareExpression(lSql, "=", Convert.ToDateTime(lValue));
 								}
+								else result = result + "(" + lSql + "='' OR " + lSql + " is null)";
 							}
 							else result = result + "(" + lSql + "='' OR " + lSql + " is null)";
 						}
@@ -352,11 +351,11 @@ namespace DataBaseLib
 									if (IsSqlNumber(lNumber)) result = result + lSql + "=" + lNumber;
 									else result = result + "(" + lSql + "='' OR " + lSql + " is null)";
 								}
-								else if (lDataType == typeof(DateTime))
+								else if (lDataType == typeof(DateTime) && CommonLib.DatesTimes.TestDateStr(lValue))
 								{
-									if (CommonLib.DatesTimes.TestDateStr(lValue))
-										result += Sql.SQLite.Date.CompareExpression(lSql, "=", Convert.ToDateTime(lValue));
+									result += Sql.SQLite.Date.CompareExpression(lSql, "=", Convert.ToDateTime(lValue));
 								}
+								else result = result + "(" + lSql + "='' OR " + lSql + " is null)";
 							}
 							else result = result + "(" + lSql + "='' OR " + lSql + " is null)";
 						}
