@@ -190,8 +190,8 @@ namespace DataBaseLib
             }
         }
         /// <summary>
-        /// Before hiding, it scrolls to the column shown first, but only if that column is not
-        /// frozen, because setting the index of a frozen column throws.
+        /// Before hiding, it scrolls to the column shown first, but only if that column is visible
+        /// and not frozen, because setting the index of a hidden or frozen column throws.
         /// </summary>
         public static void HideAllColumns(DataGridView _Grid)
         {
@@ -206,7 +206,7 @@ namespace DataBaseLib
                             vVisibleFirst = c.Index;
                             break;
                         }
-                    if (!_Grid.Columns[vVisibleFirst].Frozen)
+                    if (_Grid.Columns[vVisibleFirst].Visible && !_Grid.Columns[vVisibleFirst].Frozen)
                         _Grid.FirstDisplayedScrollingColumnIndex = vVisibleFirst;
                     foreach (DataGridViewColumn c in _Grid.Columns)
                     {
@@ -244,8 +244,8 @@ namespace DataBaseLib
 
         /// <summary>
         /// Builds lines of the form "DisplayIndex=ColumnIndex", sorts them and reads the value of
-        /// the first one. The sort is on the text, so "10=..." comes before "2=..." once there are
-        /// more than ten columns. Returns -1 when no column is visible.
+        /// the first one. The display index is zero-padded so that the text sort follows the
+        /// numeric order. Returns -1 when no column is visible.
         /// </summary>
         public static int GetFirstVisibleColumnIndex(DataGridView _Grid)
         {
@@ -253,7 +253,7 @@ namespace DataBaseLib
             StringsList vStrVisible = new StringsList();
             for (int i = 0; i <= _Grid.Columns.Count - 1; i++)
                 if (_Grid.Columns[i].Visible)
-                    vStrVisible.Lines.Add(_Grid.Columns[i].DisplayIndex.ToString()+"="+i.ToString());
+                    vStrVisible.Lines.Add(_Grid.Columns[i].DisplayIndex.ToString("D10")+"="+i.ToString());
             if (vStrVisible.Lines.Count > 0)
             {
                 vStrVisible.Sort();
@@ -266,7 +266,7 @@ namespace DataBaseLib
         }
 
         /// <summary>
-        /// Same approach as above, so it carries the same text-ordering caveat.
+        /// Same approach as above, reading the value of the last sorted line.
         /// </summary>
         public static int GetLastVisibleColumnIndex(DataGridView _Grid)
         {
@@ -274,7 +274,7 @@ namespace DataBaseLib
             StringsList vStrVisible = new StringsList();
             for(int i=0;i<=_Grid.Columns.Count-1;i++)
                 if (_Grid.Columns[i].Visible)
-                    vStrVisible.Lines.Add(_Grid.Columns[i].DisplayIndex.ToString() + "=" + i.ToString());
+                    vStrVisible.Lines.Add(_Grid.Columns[i].DisplayIndex.ToString("D10") + "=" + i.ToString());
             if (vStrVisible.Lines.Count > 0)
             {
                 vStrVisible.Sort();
