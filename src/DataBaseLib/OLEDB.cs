@@ -403,7 +403,6 @@ namespace DataBaseLib
 				{
 					CanUpdate = false;
 				}
-				CanUpdate = false;
 				DbDataAdapter.Fill(DataSet);
 				if (RecordCount() > 0) Cursor = 1; else Cursor = -1;
 			}
@@ -550,7 +549,7 @@ namespace DataBaseLib
 				bool result = false;
 				if (CanUpdate)
 				{
-					DataSet.Tables[0].Rows[0].Delete();
+					DataSet.Tables[0].Rows[Cursor - 1].Delete();
 					First();
 				}
 				else MessageBox.Show("Modification impossible pour cette requete");
@@ -766,7 +765,8 @@ namespace DataBaseLib
 					command.CommandText = command.CommandText + "WHERE " + AWhere + " ";
 				}
 				command.CommandText = command.CommandText + "ORDER BY Id DESC";
-				int id = (int)command.ExecuteScalar();
+				object value = command.ExecuteScalar();
+				int id = (value != null && value != DBNull.Value) ? Convert.ToInt32(value) : -1;
 				command.Dispose();
 				return id;
 			}
