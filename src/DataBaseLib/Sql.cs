@@ -75,12 +75,12 @@ namespace DataBaseLib
 
 				public static string Format(DateTime aDate)
 				{
-					return "date(" + aDate.Year.ToString() + "-" + aDate.Month.ToString() + "-" + aDate.Day.ToString() + ")";
+					return "date('" + aDate.Year.ToString("0000") + "-" + aDate.Month.ToString("00") + "-" + aDate.Day.ToString("00") + "')";
 				}
 
 				public static string UpdateDateString(string aFieldName, DateTime aDate)
 				{
-					return aDate.Year.ToString("0000") + "-" + aDate.Month.ToString("00") + "-" + aDate.Day.ToString("00") + " strftime('%H', " + aFieldName + "):strftime('%M', " + aFieldName + ")";
+					return "'" + aDate.Year.ToString("0000") + "-" + aDate.Month.ToString("00") + "-" + aDate.Day.ToString("00") + " ' || strftime('%H', " + aFieldName + ") || ':' || strftime('%M', " + aFieldName + ")";
 				}
 
 				public static string ConvertToString(DateTime aDate)
@@ -212,6 +212,7 @@ namespace DataBaseLib
 				public static string FromQueryList(string[] aQueryList)
 				{
 					string result = "";
+					string connector = "";
 					if (aQueryList.Length != 0)
 					{
 						foreach (string item in aQueryList)
@@ -220,7 +221,7 @@ namespace DataBaseLib
 							{
 								if (item == "AND" || item == "OR")
 								{
-									if (result != string.Empty) result = result + " " + item + " ";
+									if (result != string.Empty) connector = " " + item + " ";
 								}
 								else
 								{
@@ -235,22 +236,25 @@ namespace DataBaseLib
 										string op = "=";
 										if (!(CommonLib.Strings.FindStringList(CommonLib.Strings.NameValue.GetValue(item), OperatorsList) == -1)) op = CommonLib.Strings.NameValue.GetValue(item).Substring(0, CommonLib.Strings.NameValue.GetValue(item).IndexOf("]")).Replace("[", "").Replace("]", "");
 										if (Array.IndexOf(OperatorsList, "[" + op + "]") == -1) op = "=";
-										if (value.IndexOf("%") > 0) op = " like ";
+										if (value.IndexOf("%") >= 0) op = " like ";
 										if (columnType == typeof(string))
 										{
-											result = result + fullName + op + "'" + value + "'";
+											result = result + connector + fullName + op + "'" + value + "'";
+											connector = "";
 										}
 										else if (columnType == typeof(int) || columnType == typeof(decimal))
 										{
 											decimal number;
 											if (decimal.TryParse(value.Replace(",", "."), NumberStyles.Number, CultureInfo.InvariantCulture, out number))
 											{
-												result = result + fullName + op + number.ToString(CultureInfo.InvariantCulture);
+												result = result + connector + fullName + op + number.ToString(CultureInfo.InvariantCulture);
+												connector = "";
 											}
 										}
 										else if (columnType == typeof(DateTime) && CommonLib.DatesTimes.TestDateStr(value))
 										{
-											result += Sql.SQLite.Date.CompareExpression(fullName, op, Convert.ToDateTime(value));
+											result += connector + Sql.SQLite.Date.CompareExpression(fullName, op, Convert.ToDateTime(value));
+											connector = "";
 										}
 									}
 								}
