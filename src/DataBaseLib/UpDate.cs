@@ -210,7 +210,7 @@ namespace DataBaseLib
                             if (str.IndexOf('(') > -1 && str.IndexOf(')') > -1)
                             {
                                 // La table n'existe pas dans la base de données
-                                if (str.Trim().Substring(0, str.IndexOf('(')).ToUpper() == "NOTTABLEEXIST")
+                                if (str.Trim().Substring(0, str.Trim().IndexOf('(')).ToUpper() == "NOTTABLEEXIST")
                                 {
                                     // A guard that does not hold turns execution off until the
                                     // next "END". A guard that holds leaves the current state as
@@ -218,34 +218,34 @@ namespace DataBaseLib
                                     if (DataBaseLib.DB.Tools.TableExistInDataBase(GetTable(str))) ScriptLaunch = false;
                                 }
                                 // La table existe dans la base de données
-                                else if (str.Trim().Substring(0, str.IndexOf('(')).ToUpper() == "TABLEEXIST")
+                                else if (str.Trim().Substring(0, str.Trim().IndexOf('(')).ToUpper() == "TABLEEXIST")
                                 {
-                                    if (DataBaseLib.DB.Tools.TableExistInDataBase(GetTable(str))) ScriptLaunch = true;
+                                    if (!DataBaseLib.DB.Tools.TableExistInDataBase(GetTable(str))) ScriptLaunch = false;
                                 }
                                 // Le champ n'existe pas dans la base de données
-                                else if (str.Trim().Substring(0, str.IndexOf('(')).ToUpper() == "NOTFIELDEXIST")
+                                else if (str.Trim().Substring(0, str.Trim().IndexOf('(')).ToUpper() == "NOTFIELDEXIST")
                                 {
                                     if (DataBaseLib.DB.Tools.ColumnExistInTable(GetTable(str), GetField(str))) ScriptLaunch = false;
                                 }
                                 // Le champ existe dans la base de données
-                                else if (str.Trim().Substring(0, str.IndexOf('(')).ToUpper() == "FIELDEXIST")
+                                else if (str.Trim().Substring(0, str.Trim().IndexOf('(')).ToUpper() == "FIELDEXIST")
                                 {
-                                    if (DataBaseLib.DB.Tools.ColumnExistInTable(GetTable(str), GetField(str))) ScriptLaunch = true;
+                                    if (!DataBaseLib.DB.Tools.ColumnExistInTable(GetTable(str), GetField(str))) ScriptLaunch = false;
                                 }
                                 // L'index n'existe pas dans la base de données
-                                else if (str.Trim().Substring(0, str.IndexOf('(')).ToUpper() == "NOTINDEXEXIST")
+                                else if (str.Trim().Substring(0, str.Trim().IndexOf('(')).ToUpper() == "NOTINDEXEXIST")
                                 {
                                     if (DataBaseLib.DB.Tools.IndexExistInDataBase(GetContent(str))) ScriptLaunch = false;
                                 }
                                 // L'index existe dans la base de données
-                                else if (str.Trim().Substring(0, str.IndexOf('(')).ToUpper() == "INDEXEXIST")
+                                else if (str.Trim().Substring(0, str.Trim().IndexOf('(')).ToUpper() == "INDEXEXIST")
                                 {
                                     // Unlike the other guards, this one sets the state both ways:
                                     // execution goes on only if the index exists.
                                     if (DataBaseLib.DB.Tools.IndexExistInDataBase(GetContent(str))) ScriptLaunch = true; else ScriptLaunch = false;
                                 }
                                 // Le champ n'est pas de type flottant
-                                else if (str.Trim().Substring(0, str.IndexOf('(')).ToUpper() == "NOTFIELDTYPEFLOAT")
+                                else if (str.Trim().Substring(0, str.Trim().IndexOf('(')).ToUpper() == "NOTFIELDTYPEFLOAT")
                                 {
                                     if (DataBaseLib.DB.Tools.GetColumnTypeToString(GetTable(str), GetField(str)) == "FLOAT") ScriptLaunch = false;
                                 }
