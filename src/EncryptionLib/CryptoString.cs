@@ -256,8 +256,8 @@ namespace EncryptionLib
         rsaProvider1.FromXmlString(key);
         RSAPKCS1SignatureFormatter rsaFormatter1 = new RSAPKCS1SignatureFormatter(rsaProvider1);
 
-        // The formatter is declared as SHA1 while the hash given to it is SHA-256.
-        rsaFormatter1.SetHashAlgorithm("SHA1");
+        // The formatter is declared as SHA256, matching the hash given to it.
+        rsaFormatter1.SetHashAlgorithm("SHA256");
         SHA256CryptoServiceProvider sha = new SHA256CryptoServiceProvider();
 
         byte[] FileByte = Encoding.ASCII.GetBytes(_sDataToSign);
