@@ -682,6 +682,7 @@ namespace FontAwesomeCtrl
                 {
                     e.Graphics.DrawImage(_Img, new Rectangle(_X, _Y, _IconSize, _IconSize));
                 }
+                _Img.Dispose();
                 e.Graphics.SmoothingMode = SmoothingMode;
             }
 
@@ -709,10 +710,10 @@ namespace FontAwesomeCtrl
                 _Font = OverTextFont;
             else if (MouseState == CtrlMouseState.Click && ClickTextFont != null)
                 _Font = ClickTextFont;
-            // The band height is measured with the font as picked for the state. The scale
-            // conversion is applied to the font only after this measurement.
-            SizeF _TextSize = e.Graphics.MeasureString(this.Text, _Font);
+            // The band height is measured with the font as picked for the state, after the
+            // scale conversion is applied to it.
             _Font = Screen.Scale.Factor.ToFont(_Font);
+            SizeF _TextSize = e.Graphics.MeasureString(this.Text, _Font);
 
             Point _TextLoc = TextLocation;
             // The caption's Over or Click location is used only when that state also has its own
@@ -808,6 +809,7 @@ namespace FontAwesomeCtrl
             // icon and borders.
             this.MouseState = CtrlMouseState.Click;
             this.Invalidate();
+            base.OnMouseDown(e);
         }
 
         protected override void OnMouseUp(MouseEventArgs e)
@@ -816,6 +818,7 @@ namespace FontAwesomeCtrl
             // pointer leaves and re-enters.
             this.MouseState = CtrlMouseState.None;
             this.Invalidate();
+            base.OnMouseUp(e);
         }
 
         protected override void OnMouseMove(MouseEventArgs e)
@@ -823,6 +826,7 @@ namespace FontAwesomeCtrl
             // Every pointer move triggers a full repaint, even though the state does not change
             // here.
             this.Invalidate();
+            base.OnMouseMove(e);
         }
 
         protected override void OnMouseEnter(EventArgs e)
@@ -831,12 +835,14 @@ namespace FontAwesomeCtrl
             // outside.
             this.MouseState = CtrlMouseState.Over;
             this.Invalidate();
+            base.OnMouseEnter(e);
         }
 
         protected override void OnMouseLeave(EventArgs e)
         {
             this.MouseState = CtrlMouseState.None;
             this.Invalidate();
+            base.OnMouseLeave(e);
         }
 
         #endregion
