@@ -133,7 +133,7 @@ namespace FontAwesomeCtrl
             // Smoothing is turned off for the background fill and restored afterwards, so the fill
             // edges are not antialiased against the control border.
             e.Graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.None;
-            Color c = this.BackColor;
+            Color c = MouseState == CtrlMouseState.Click ? this.ClickBackColor : this.BackColor;
             GfxLib.Draw.Rectangle(e.Graphics, new Rectangle(0, 0, this.Width, this.Height), new SolidBrush(c), c, 0);
             e.Graphics.SmoothingMode = this.SmoothingMode;
 
@@ -158,22 +158,24 @@ namespace FontAwesomeCtrl
                 {
                     e.Graphics.DrawImage(fontImg, new Rectangle(imgX,imgY,imgSize,imgSize));
                 }
+                fontImg.Dispose();
                 e.Graphics.SmoothingMode = this.SmoothingMode;
             }
 
             e.Graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.None;
-            bool lp = Borders.LeftVisible;
-            bool rp = Borders.RightVisible;
-            bool tp = Borders.TopVisible;
-            bool bp = Borders.BottomVisible;
-            int lw = Borders.LeftWidth;
-            int rw = Borders.RightWidth;
-            int tw = Borders.TopWidth;
-            int bw = Borders.BottomWidth;
-            Color lc = Borders.LeftColor;
-            Color rc = Borders.RightColor;
-            Color tc = Borders.TopColor;
-            Color bc = Borders.BottomColor;
+            Ctrls.Properties.Border brd = MouseState == CtrlMouseState.Click ? ClickBorders : Borders;
+            bool lp = brd.LeftVisible;
+            bool rp = brd.RightVisible;
+            bool tp = brd.TopVisible;
+            bool bp = brd.BottomVisible;
+            int lw = brd.LeftWidth;
+            int rw = brd.RightWidth;
+            int tw = brd.TopWidth;
+            int bw = brd.BottomWidth;
+            Color lc = brd.LeftColor;
+            Color rc = brd.RightColor;
+            Color tc = brd.TopColor;
+            Color bc = brd.BottomColor;
                 // Borders are drawn only while the control is enabled; a disabled control shows
                 // background and icon only.
                 if (this.Enabled)
@@ -190,11 +192,13 @@ namespace FontAwesomeCtrl
 
         protected override void OnMouseDown(MouseEventArgs e)
         {
+            base.OnMouseDown(e);
             MouseState = CtrlMouseState.Click;
             Invalidate();
         }
         protected override void OnMouseUp(MouseEventArgs e)
         {
+            base.OnMouseUp(e);
             MouseState = CtrlMouseState.None;
             Invalidate();
         }
@@ -203,15 +207,18 @@ namespace FontAwesomeCtrl
         /// </summary>
         protected override void OnMouseMove(MouseEventArgs e)
         {
+            base.OnMouseMove(e);
             Invalidate();
         }
         protected override void OnMouseEnter(EventArgs e)
         {
+            base.OnMouseEnter(e);
             MouseState = CtrlMouseState.Over;
             Invalidate();
         }
         protected override void OnMouseLeave(EventArgs e)
         {
+            base.OnMouseLeave(e);
             MouseState = CtrlMouseState.None;
             Invalidate();
         }
