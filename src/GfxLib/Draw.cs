@@ -64,7 +64,7 @@ namespace GfxLib
 			// begins.
 			int EL = ((APosition == TPosition.Bottom) || (APosition == TPosition.Right) || (APosition == TPosition.None)) ? 0 : AEllipse;
 
-			p.AddLine(ARect.Left + EL, ARect.Top, ARect.Right - 1 - EL, ARect.Top);
+			p.AddLine(ARect.Left + EL, ARect.Top, ARect.Right - 1 - ((APosition == TPosition.Bottom) || (APosition == TPosition.None) ? 0 : AEllipse), ARect.Top);
 			if ((APosition == TPosition.All) || (APosition == TPosition.Top) || (APosition == TPosition.Right))
 				p.AddArc(ARect.Right - 1 - D, ARect.Top, D, D, -90, 90);
 
