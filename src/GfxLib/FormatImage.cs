@@ -33,7 +33,7 @@ namespace GfxLib
                 else
                     if (AImageHeight > AImageWidth)
                 {
-                    WImageWidth = Convert.ToInt32(((float)AWidth * (float)AImageWidth / (float)AImageHeight));
+                    WImageWidth = Convert.ToInt32(((float)AHeight * (float)AImageWidth / (float)AImageHeight));
                     WImageHeight = AHeight;
                 }
                 else
@@ -137,7 +137,7 @@ namespace GfxLib
                     if (WWidth > WHeight)
                     {
                         WWidth = aWidth;
-                        WHeight = Convert.ToInt32(((float)aHeight * (float)aBitMap.Height / (float)aBitMap.Width));
+                        WHeight = Convert.ToInt32(((float)aWidth * (float)aBitMap.Height / (float)aBitMap.Width));
                     }
                     else
                     if (WHeight > WWidth)
@@ -157,6 +157,7 @@ namespace GfxLib
                 // enlarged.
                 WGraph.DrawImage(aBitMap, (aWidth - WWidth) / 2, (aHeight - WHeight) / 2, WWidth, WHeight);
             }
+            aBitMap.Dispose();
             aPictureBox.Image = WBitmap;
             aPictureBox.Tag = aFileName;
         }
@@ -193,7 +194,7 @@ namespace GfxLib
                     if (aImageWidth > aImageHeight)
                     {
                         aImageWidth = aImage.Width;
-                        aImageHeight = Convert.ToInt32(((float)aImage.Height * (float)aBitMap.Height / (float)aBitMap.Width));
+                        aImageHeight = Convert.ToInt32(((float)aImage.Width * (float)aBitMap.Height / (float)aBitMap.Width));
                     }
                     else
                         if (aImageHeight > aImageWidth)
@@ -344,7 +345,7 @@ namespace GfxLib
 
         /// <summary>
         /// Same rule as InRectImage, but the source is drawn directly instead of through a
-        /// thumbnail, and the loaded copy is not disposed here.
+        /// thumbnail. The loaded copy is disposed before the result is returned.
         /// </summary>
         public static Image ToRect(Color AColor, int AWidth, int AHeight, string AFileName, System.Drawing.Image AImage)
         {
@@ -375,7 +376,7 @@ namespace GfxLib
                     if (WWidth > WHeight)
                     {
                         WWidth = WImageMax.Width;
-                        WHeight = Convert.ToInt32(((float)WImageMax.Height * (float)WMBitMap.Height / (float)WMBitMap.Width));
+                        WHeight = Convert.ToInt32(((float)WImageMax.Width * (float)WMBitMap.Height / (float)WMBitMap.Width));
                     }
                     else
                         if (WHeight > WWidth)
@@ -393,6 +394,7 @@ namespace GfxLib
                 Size WImageS = new Size(WWidth, WHeight);
                 WMGraph.DrawImage(WMBitMap, WImage.X, WImage.Y, WImageS.Width, WImageS.Height);
             }
+            WMBitMap.Dispose();
             return WImageMax;
         }
         public FormatImage()
