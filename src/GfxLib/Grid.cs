@@ -73,8 +73,8 @@ namespace GfxLib
             SolidBrush aSelectedBackGroundColor = new SolidBrush(ABackGroundColor);
             Pen aSelectedBorder = new Pen(ABackGroundColor);
 
-            // CurrentRow is null when the grid has no current row, which makes this line throw.
-            if (e.RowIndex == ADataGridView.CurrentRow.Index)
+            // CurrentRow is null when the grid has no current row, in which case no row is highlighted.
+            if (ADataGridView.CurrentRow != null && e.RowIndex == ADataGridView.CurrentRow.Index)
             {
                 aSelectedBackGroundColor.Color = ASelectedBackGroundColor;
                 aSelectedBorder.Color = ASelectedBorderColor;
@@ -122,7 +122,7 @@ namespace GfxLib
             if (e.RowIndex % 2 == 0)
                 aColor = AColor2;
 
-            if (e.RowIndex == ADataGridView.CurrentRow.Index)
+            if (ADataGridView.CurrentRow != null && e.RowIndex == ADataGridView.CurrentRow.Index)
             {
                 aColor = ASelectedColor;
             }
