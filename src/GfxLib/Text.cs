@@ -37,10 +37,9 @@ namespace GfxLib
                 case TTextAligment.Right: ALIGN = ContentAlignment.TopRight; break;
             }
 
-            // The font is normalised to 96 DPI here, and the ContentAlignment overload normalises
-            // it again. A 12 pt font on a 120 DPI surface therefore reaches TextRenderer at 12 *
-            // 0.8 * 0.8 = 7.68 pt.
-            Draw(e, _Text, AdjustToNormalFontSize(e, _Font), _Color, _Rect, ALIGN, _TextRendering, _TextTrimming);
+            // The font is passed as is; the ContentAlignment overload normalises it to 96 DPI.
+            // A 12 pt font on a 120 DPI surface therefore reaches TextRenderer at 12 * 0.8 = 9.6 pt.
+            Draw(e, _Text, _Font, _Color, _Rect, ALIGN, _TextRendering, _TextTrimming);
         }
 
         /// <summary>
