@@ -390,8 +390,8 @@ namespace GlassCtrl
             #endregion
 
             #region Measure Point for Overlay
-            // Overlay leaves the render rectangle empty, so the caption is drawn into a zero-sized
-            // rectangle at the origin while the subtitle uses the text point.
+            // Overlay centres image and text in the block; the caption is drawn into the text
+            // rectangle at the text point, where the subtitle also starts.
             if (ATextImageRelation == TextImageRelation.Overlay)
             {
                 aImagePoint.X = aSizePoint.X + (int)((aSizeSize.Width - aImageSize.Width) / 2);
@@ -399,6 +399,11 @@ namespace GlassCtrl
 
                 aImagePoint.Y = aSizePoint.Y + (int)((aSizeSize.Height - aImageSize.Height) / 2);
                 aTextPoint.Y = aSizePoint.Y + (int)((aSizeSize.Height - aTextSize.Height) / 2);
+
+                aRenderRegion.X = (int)aTextPoint.X;
+                aRenderRegion.Y = (int)aTextPoint.Y;
+                aRenderRegion.Width = (int)Math.Ceiling(aTextSize.Width);
+                aRenderRegion.Height = (int)aTextSize.Height;
             }
             #endregion
 
@@ -523,6 +528,7 @@ namespace GlassCtrl
             // Flush makes pending drawing reach the bitmap before it is returned; the caller owns
             // the returned bitmap.
             gfx.Flush();
+            gfx.Dispose();
             return Result;
         }
 
@@ -757,13 +763,13 @@ namespace GlassCtrl
                 aImageSize.Height = GfxLib.Screen.SetScaleFactor(AImage.Height);
                 aImageSize.Width = GfxLib.Screen.SetScaleFactor(AImage.Width);
             }
-            // The caption is drawn with this scaled font, while all measuring below still uses the
-            // unscaled fonts.
+            // The caption is drawn and measured with this scaled font, while the subtitle is still
+            // measured with its unscaled font.
             Font aFont = GfxLib.Screen.Scale.Factor.ToFont(_Font);
             Font aSubTextFont = GfxLib.Screen.Scale.Factor.ToFont(_SubTextFont);
 
             // Measure Texts
-            SizeF aTextSize = e.MeasureString(AText, _Font);
+            SizeF aTextSize = e.MeasureString(AText, aFont);
             // The text block stacks caption, spacing and subtitle, and is as wide as the wider of
             // the two. Example: caption 60 by 15, subtitle 80 by 12, spacing 2 gives 80 by 29.
             aTextSize.Height = aTextSize.Height + e.MeasureString(ASubText, _SubTextFont).Height + AText2SubTextSpacing;
@@ -1013,11 +1019,11 @@ namespace GlassCtrl
                 // itself second so it sits on top. Its y is the text point plus the caption's
                 // measured height plus spacing.
                 e.DrawString(ASubText, _SubTextFont, new SolidBrush(ASubTextShadowColor),
-                                aTextPoint.X + aShifX + ASubTextShadowDepth, aTextPoint.Y + e.MeasureString(AText, _Font).Height +
+                                aTextPoint.X + aShifX + ASubTextShadowDepth, aTextPoint.Y + e.MeasureString(AText, aFont).Height +
                                 AText2SubTextSpacing + aShifY + ASubTextShadowDepth, aStringFormat);
 
                 e.DrawString(ASubText, _SubTextFont, new SolidBrush(aSubForeColor),
-                                aTextPoint.X + aShifX, aTextPoint.Y + e.MeasureString(AText, _Font).Height +
+                                aTextPoint.X + aShifX, aTextPoint.Y + e.MeasureString(AText, aFont).Height +
                                 AText2SubTextSpacing + aShifY, aStringFormat);
             }
         }
