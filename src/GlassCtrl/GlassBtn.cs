@@ -142,6 +142,7 @@ namespace GlassCtrl
             FadeAlpha = -1;
 
             this.Invalidate();
+            base.OnMouseDown(e);
         }
         protected override void OnMouseUp(MouseEventArgs e)
         {
@@ -152,6 +153,7 @@ namespace GlassCtrl
             FadeAlpha = -1;
 
             this.Invalidate();
+            base.OnMouseUp(e);
         }
         protected override void OnMouseMove(MouseEventArgs e)
         {
@@ -160,6 +162,7 @@ namespace GlassCtrl
             Draw.MouseXPos = e.X;
             Draw.MouseYPos = e.Y;
             this.Invalidate();
+            base.OnMouseMove(e);
         }
         protected override void OnMouseEnter(EventArgs e)
         {
@@ -169,6 +172,7 @@ namespace GlassCtrl
             // Stopping the other timer first keeps the two fades from fighting over FadeAlpha; the
             // fade resumes from whatever alpha the previous one reached.
             FadeIn.Start();
+            base.OnMouseEnter(e);
         }
         protected override void OnMouseLeave(EventArgs e)
         {
@@ -176,6 +180,7 @@ namespace GlassCtrl
 
             FadeIn.Stop();
             FadeOut.Start();
+            base.OnMouseLeave(e);
         }
         protected override void OnLeave(EventArgs e)
         {
