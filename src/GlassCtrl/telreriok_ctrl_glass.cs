@@ -126,6 +126,7 @@ namespace GlassCtrl
                     // The bitmap is drawn at the full client size. It was built from the same
                     // Width and Height, so no scaling is expected.
                     e.Graphics.DrawImage(img, 0, 0, Width, Height);
+                    img.Dispose();
                     break;
 
                 // The flat appearance paints only BackColor. Text, subtext, image and borders are
