@@ -81,9 +81,9 @@ namespace HtmlLib
 
                     else if (xType == typeof(short) | xType == typeof(int) | xType == typeof(long) | xType == typeof(ushort) | xType == typeof(uint) | xType == typeof(ulong))
                     {
-                        // Every integer type goes through Int32. A long or unsigned value outside
-                        // the Int32 range throws OverflowException and stops the report.
-                        xStr = Convert.ToInt32(xVal).ToString();
+                        // Every integer type is printed with its own ToString, so the full range
+                        // of long and unsigned values is shown as is.
+                        xStr = xVal.ToString();
                         xAlign = "center";
                     }
 
