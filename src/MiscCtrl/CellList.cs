@@ -359,11 +359,10 @@ namespace MiscCtrl
             get
             {
                 float Result = 0f;
-                // Integer division is done before the float conversion, so the per-line pixel
-                // height is truncated. For example, a height of 100 with 30 items gives 3, not
-                // 3.33. The cursor positions built from this value drift from the true proportions
-                // as the item count grows.
-                if (Items.Count > 0) Result = Height / Items.Count;
+                // The division is done in floating point, so the per-line pixel height keeps its
+                // fraction. For example, a height of 100 with 30 items gives 3.33. The cursor
+                // positions built from this value follow the true proportions.
+                if (Items.Count > 0) Result = (float)Height / Items.Count;
                 return Result;
             }
         }
@@ -374,8 +373,8 @@ namespace MiscCtrl
         {
             get
             {
-                // The cursor height is the truncated pixel height of one line times the number of
-                // fully visible lines. For example, 3 px times 7 lines gives a 21 px cursor.
+                // The cursor height is the pixel height of one line times the number of fully
+                // visible lines, truncated. For example, 3 px times 7 lines gives a 21 px cursor.
                 return (int)(ScrollItemPixel * GetTotalyVisibleLinesCount());
             }
         }
@@ -462,6 +461,33 @@ namespace MiscCtrl
                     break;
 
                 case Style.RightLine:
+                    GfxLib.Draw.Rectangle(
+                        g,
+                        new System.Drawing.Rectangle(
+                            _Bound.X + _Bound.Width - SelectionLineWidth,
+                            _Bound.Y,
+                            SelectionLineWidth,
+                            _Bound.Height
+                            ),
+                        new System.Drawing.SolidBrush(_Color),
+                        _Color,
+                        0
+                        );
+                    break;
+
+                case Style.LeftRightLines:
+                    GfxLib.Draw.Rectangle(
+                        g,
+                        new System.Drawing.Rectangle(
+                            _Bound.X,
+                            _Bound.Y,
+                            SelectionLineWidth,
+                            _Bound.Height
+                            ),
+                        new System.Drawing.SolidBrush(_Color),
+                        _Color,
+                        0
+                        );
                     GfxLib.Draw.Rectangle(
                         g,
                         new System.Drawing.Rectangle(
@@ -587,7 +613,7 @@ namespace MiscCtrl
                     if ((Shadow.BottomIntensity != 0))
                         g.DrawImage(
                             GfxLib.Images.IntensityChange(Shadow.BottomLeftImage, Shadow.BottomIntensity),
-                            new Rectangle(Left,
+                            new Rectangle(0,
                             Top,
                             Shadow.BottomLeftImage.Width,
                             Shadow.BottomLeftImage.Height)
@@ -595,7 +621,7 @@ namespace MiscCtrl
                     else
                         g.DrawImage(
                             Shadow.BottomLeftImage,
-                            new Rectangle(Left, Top, Shadow.BottomLeftImage.Width, Shadow.BottomLeftImage.Height)
+                            new Rectangle(0, Top, Shadow.BottomLeftImage.Width, Shadow.BottomLeftImage.Height)
                         );
 
                     ValueStart = ValueStart + Shadow.BottomLeftImage.Width;
@@ -657,14 +683,14 @@ namespace MiscCtrl
                 //Le coin supérieur gauche
                 if ((Shadow.LeftTopImage != null))
                 {
-                    g.DrawImage(Shadow.LeftTopImage, new Rectangle(Left, this.Top, Shadow.LeftTopImage.Width, Shadow.LeftTopImage.Height));
+                    g.DrawImage(Shadow.LeftTopImage, new Rectangle(0, 0, Shadow.LeftTopImage.Width, Shadow.LeftTopImage.Height));
                     ValueStart = ValueStart + Shadow.LeftTopImage.Height;
                 }
 
                 //Le coin inférieur gauche
                 if ((Shadow.LeftBottomImage != null))
                 {
-                    g.DrawImage(Shadow.LeftBottomImage, new Rectangle(Left, this.Top + Height - Shadow.LeftBottomImage.Height, Shadow.LeftBottomImage.Width, Shadow.LeftBottomImage.Height));
+                    g.DrawImage(Shadow.LeftBottomImage, new Rectangle(0, Height - Shadow.LeftBottomImage.Height, Shadow.LeftBottomImage.Width, Shadow.LeftBottomImage.Height));
                     Height = Height - Shadow.LeftBottomImage.Height - 1;
                 }
 
@@ -673,7 +699,7 @@ namespace MiscCtrl
                 {
                     for (int i = ValueStart; i <= Height; i++)
                     {
-                        g.DrawImage(Shadow.LeftImage, new Rectangle(Left, i, Shadow.LeftImage.Width, Shadow.LeftImage.Height));
+                        g.DrawImage(Shadow.LeftImage, new Rectangle(0, i, Shadow.LeftImage.Width, Shadow.LeftImage.Height));
                     }
                 }
             }
@@ -686,7 +712,7 @@ namespace MiscCtrl
                 //Le coin supérieur droit
                 if ((Shadow.RightTopImage != null))
                 {
-                    g.DrawImage(Shadow.RightTopImage, new Rectangle(Width - Shadow.RightTopImage.Width, this.Top, Shadow.RightTopImage.Width, Shadow.RightTopImage.Height));
+                    g.DrawImage(Shadow.RightTopImage, new Rectangle(Width - Shadow.RightTopImage.Width, 0, Shadow.RightTopImage.Width, Shadow.RightTopImage.Height));
                     ValueStart = ValueStart + Shadow.RightTopImage.Height;
                 }
 
@@ -753,6 +779,7 @@ namespace MiscCtrl
                     if (i == MouseIndex && OverStyle != Style.None)
                     {
                         Color C = OverColor;
+                        DrawSelection(e.Graphics, OverStyle, C, myDrawingCell);
                     }
 
                     //Pour la sélection
@@ -1043,7 +1070,7 @@ namespace MiscCtrl
             if (_MouseButton == MouseButtons.Left)
             {
                 if (MouseIndex != -1 && MouseIndex != SelectedIndex) SelectedIndex = MouseIndex;
-                else FirstIndexVisible = ScrollMouseIndex;
+                else if (ScrollMouseIndex != -1) FirstIndexVisible = ScrollMouseIndex;
             }
         }
 
@@ -1196,8 +1223,8 @@ namespace MiscCtrl
                         if (SelectedIndex < FirstIndexVisible) //Si l'objet est sélectionné avant la première ligne visible
                             FirstIndexVisible = SelectedIndex; //On décale à l'objet
 
-                        else if (SelectedIndex > (FirstIndexVisible + GetTotalyVisibleLinesCount())) //Et idem pour la fin des lignes visibles
-                            FirstIndexVisible = SelectedIndex - GetTotalyVisibleLinesCount();
+                        else if (SelectedIndex >= (FirstIndexVisible + GetTotalyVisibleLinesCount())) //Et idem pour la fin des lignes visibles
+                            FirstIndexVisible = SelectedIndex - GetTotalyVisibleLinesCount() + 1;
                     }
                 }
             }
@@ -1268,7 +1295,7 @@ namespace MiscCtrl
                 {
                     // Near the end of the list, the view is placed so that the last screenful is
                     // shown.
-                    FirstIndexVisible = Count - GetTotalyVisibleLinesCount() - 1;
+                    FirstIndexVisible = Count - GetTotalyVisibleLinesCount();
                 }
                 else
                 {
