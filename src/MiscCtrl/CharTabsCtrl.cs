@@ -642,23 +642,23 @@ namespace MiscCtrl
                         int aY1=this.CharTabTopMargin - SelectedTabColorLineWidth + Screen.Scale.Factor.ToInt(1);
                         int aY2=this.CharTabTopMargin + aFontHeight;
                         int aMarge=(this.TabSize.Width - aLineLen) / 2;
-                        e.Graphics.DrawLine(new Pen(Color.Gold,(float)this.SelectedTabColorLineWidth),
+                        e.Graphics.DrawLine(new Pen(this.SelectedTabLineColor,(float)this.SelectedTabColorLineWidth),
                                             new Point(aTabLeft + aMarge,aY1),
                                             new Point(aTabLeft + aMarge + aLineLen,aY1));
-                        e.Graphics.DrawLine(new Pen(Color.Gold,(float)this.SelectedTabColorLineWidth),
+                        e.Graphics.DrawLine(new Pen(this.SelectedTabLineColor,(float)this.SelectedTabColorLineWidth),
                                             new Point(aTabLeft + aMarge,aY2),
                                             new Point(aTabLeft + aMarge + aLineLen,aY2));
                     }
                     else if (this.MouseIndex==i)
                     {
                         aLineLen=Misc.GetTextWidth(aStrChar,this.SelectedTabTextFont);
-                        int aY1=this.CharTabTopMargin - SelectedTabColorLineWidth + 1;
+                        int aY1=this.CharTabTopMargin - OverTabColorLineWidth + 1;
                         int aY2=this.CharTabTopMargin + aFontHeight;
                         int aMarge=(this.TabSize.Width - aLineLen) / 2;
-                        e.Graphics.DrawLine(new Pen(Color.Gray,(float)this.SelectedTabColorLineWidth),
+                        e.Graphics.DrawLine(new Pen(this.OverTabLineColor,(float)this.OverTabColorLineWidth),
                                             new Point(aTabLeft + aMarge,aY1),
                                             new Point(aTabLeft + aMarge + aLineLen,aY1));
-                        e.Graphics.DrawLine(new Pen(Color.Gray,(float)this.SelectedTabColorLineWidth),
+                        e.Graphics.DrawLine(new Pen(this.OverTabLineColor,(float)this.OverTabColorLineWidth),
                                             new Point(aTabLeft + aMarge,aY2),
                                             new Point(aTabLeft + aMarge + aLineLen,aY2));
                     }
@@ -705,6 +705,7 @@ namespace MiscCtrl
                 this.CharTabIndex=_Index;
 
             this.EventEnabled=true;
+            this.Invalidate();
         }
         public void SetTabIndexFromLetter(string aChar,bool aEvent)
         {
@@ -718,6 +719,7 @@ namespace MiscCtrl
                     this.CharTabIndex=aIndex;
 
             this.EventEnabled=true;
+            this.Invalidate();
         }
 
         public string GetAlphaCharFromIndex()
