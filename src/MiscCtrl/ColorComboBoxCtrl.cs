@@ -77,7 +77,7 @@ namespace MiscCtrl
 
     [Category("Bouton"),
       Description("Texte du bouton"),
-      DefaultValue("")]
+      DefaultValue("Personnalisé ...")]
     public string BtnText
     {
       get { return Btn_CustomColor.Text; }
