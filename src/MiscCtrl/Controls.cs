@@ -76,6 +76,17 @@ namespace MiscCtrl
             AnimTimer.Start();
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                AnimTimer.Stop();
+                AnimTimer.Tick -= new EventHandler(AnimTimer_Tick);
+                AnimTimer.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         public Size ShapeSize { get { return _ShapeSize; } set { _ShapeSize = value; Invalidate(); } }
         public Color ShapeColor { get { return _ShapeColor; } set { _ShapeColor = value; Invalidate(); } }
         public int StartShapesSpace { get { return _StartShapesSpace; } set { _StartShapesSpace = value; Invalidate(); } }
