@@ -224,6 +224,16 @@ namespace MiscCtrl
             }
         }
 
+        private static int ImgW(Bitmap ABimap)
+        {
+            return ABimap == null ? 0 : ABimap.Width;
+        }
+
+        private static int ImgH(Bitmap ABimap)
+        {
+            return ABimap == null ? 0 : ABimap.Height;
+        }
+
         protected override void OnPaint(System.Windows.Forms.PaintEventArgs e)
         {
             e.Graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
@@ -231,9 +241,9 @@ namespace MiscCtrl
 
             this.SuspendLayout();
 
-            // The width and height are not reduced by the right and bottom margins. With Width 150
-            // and margin 50, the fill spans x 50 to 150.
-            e.Graphics.FillRectangle(new SolidBrush(this.PageColor), new Rectangle(BorderMargin, BorderMargin, this.Width - BorderMargin, this.Height - BorderMargin));
+            // The width and height are reduced by both margins. With Width 150
+            // and margin 50, the fill spans x 50 to 100.
+            e.Graphics.FillRectangle(new SolidBrush(this.PageColor), new Rectangle(BorderMargin, BorderMargin, this.Width - (BorderMargin * 2), this.Height - (BorderMargin * 2)));
 
             using (System.Drawing.Drawing2D.GraphicsPath GPath = new System.Drawing.Drawing2D.GraphicsPath())
             {
@@ -303,25 +313,24 @@ namespace MiscCtrl
             }
 
             // The strip's length is taken from the corner image sizes, so these paths read both
-            // matching corner images. If a border image is set while either of its corners is
-            // null, this throws.
+            // matching corner images. A corner image that is null counts as zero size.
             if (ImageLeftBorder != null)
             {
                 // Example: Height 250, margin 50, and 10 px corners give a strip that starts at y
                 // 60 and is 250-10-10-100 = 130 px long.
-                DrawTextureBrushRect(e.Graphics, ImageLeftBorder, new Rectangle(BorderMargin, BorderMargin + ImageTopLeftCorner.Height, ImageLeftBorder.Width, this.Height - ImageTopLeftCorner.Height - ImageBottomLeftCorner.Height - (BorderMargin * 2)));
+                DrawTextureBrushRect(e.Graphics, ImageLeftBorder, new Rectangle(BorderMargin, BorderMargin + ImgH(ImageTopLeftCorner), ImageLeftBorder.Width, this.Height - ImgH(ImageTopLeftCorner) - ImgH(ImageBottomLeftCorner) - (BorderMargin * 2)));
             }
             if (ImageRightBorder != null)
             {
-                DrawTextureBrushRect(e.Graphics, ImageRightBorder, new Rectangle(this.Width - ImageRightBorder.Width - BorderMargin, BorderMargin + ImageTopRightCorner.Height, ImageRightBorder.Width, this.Height - ImageTopRightCorner.Height - ImageBottomRightCorner.Height - (BorderMargin * 2)));
+                DrawTextureBrushRect(e.Graphics, ImageRightBorder, new Rectangle(this.Width - ImageRightBorder.Width - BorderMargin, BorderMargin + ImgH(ImageTopRightCorner), ImageRightBorder.Width, this.Height - ImgH(ImageTopRightCorner) - ImgH(ImageBottomRightCorner) - (BorderMargin * 2)));
             }
             if (ImageTopBorder != null)
             {
-                DrawTextureBrushRect(e.Graphics, ImageTopBorder, new Rectangle(BorderMargin + ImageTopLeftCorner.Width, BorderMargin, this.Width - ImageTopLeftCorner.Width - ImageTopRightCorner.Width - (BorderMargin * 2), ImageTopBorder.Height));
+                DrawTextureBrushRect(e.Graphics, ImageTopBorder, new Rectangle(BorderMargin + ImgW(ImageTopLeftCorner), BorderMargin, this.Width - ImgW(ImageTopLeftCorner) - ImgW(ImageTopRightCorner) - (BorderMargin * 2), ImageTopBorder.Height));
             }
             if (ImageBottomBorder != null)
             {
-                DrawTextureBrushRect(e.Graphics, ImageBottomBorder, new Rectangle(BorderMargin + ImageBottomLeftCorner.Width, this.Height - ImageBottomBorder.Height - BorderMargin, this.Width - ImageBottomLeftCorner.Width - ImageBottomRightCorner.Width - (BorderMargin * 2), ImageBottomBorder.Height));
+                DrawTextureBrushRect(e.Graphics, ImageBottomBorder, new Rectangle(BorderMargin + ImgW(ImageBottomLeftCorner), this.Height - ImageBottomBorder.Height - BorderMargin, this.Width - ImgW(ImageBottomLeftCorner) - ImgW(ImageBottomRightCorner) - (BorderMargin * 2), ImageBottomBorder.Height));
             }
 
             this.ResumeLayout(true);
