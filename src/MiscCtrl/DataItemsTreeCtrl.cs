@@ -286,7 +286,7 @@ namespace MiscCtrl
 			//ControlState
 			if(!DesignMode && DataBaseLib.DB.Connection.DBIsOpen())
 			{
-				AddControlState.Enabled = true;
+				AddControlState.Enabled = !ReadOnly;
 				// The root, at level 0, cannot be renamed, deleted or moved, because SaveTree
 				// stores levels relative to it.
 				if(TreeView.SelectedNode==null || TreeView.SelectedNode.Level==0) 
@@ -364,6 +364,26 @@ namespace MiscCtrl
       {
         ControlDown.Enabled = DownControlState.Enabled;	
         ControlDown.Visible = DownControlState.Visible;
+      }
+      if(ControlExpand!=null)
+      {
+        ControlExpand.Enabled = ExpandControlState.Enabled;
+        ControlExpand.Visible = ExpandControlState.Visible;
+      }
+      if(ControlCollapse!=null)
+      {
+        ControlCollapse.Enabled = CollapseControlState.Enabled;
+        ControlCollapse.Visible = CollapseControlState.Visible;
+      }
+      if(ControlExpandAll!=null)
+      {
+        ControlExpandAll.Enabled = ExpandAllControlState.Enabled;
+        ControlExpandAll.Visible = ExpandAllControlState.Visible;
+      }
+      if(ControlCollapseAll!=null)
+      {
+        ControlCollapseAll.Enabled = CollapseAllControlState.Enabled;
+        ControlCollapseAll.Visible = CollapseAllControlState.Visible;
       }                
 		}   
     
@@ -683,15 +703,32 @@ namespace MiscCtrl
         NodePos++;
       }  
       DS.Post();
+      DelIdList.Clear();
       DS.Close();
       DS.Dispose();     
 
       // Every node goes back to "-" after Post, so the next save does not insert or update it
-      // again. New nodes keep their "-n" Name, so their database Id is not known until the tree is
-      // loaded again.
-      for (int i=0; i <= NodesList.Count-1; i++) rootNode.Nodes.Find(NodesList[i].ToString(), true)[0].Tag = "-";      
+      // again. New nodes take as Name the database Id of the row saved at their NodePos.
+      for (int i=0; i <= NodesList.Count-1; i++)
+      {
+        Node = rootNode.Nodes.Find(NodesList[i].ToString(), true)[0];
+        if ((string)Node.Tag == "add") Node.Name = GetIdFromPos(i).ToString();
+        Node.Tag = "-";
+      }
     }
     
+    private int GetIdFromPos(int aPos)
+    {
+      SQLiteCommand _Cmd = new SQLiteCommand();
+      _Cmd.Connection = DataBaseLib.DB.Connection.DBConnection;
+      _Cmd.CommandText = @"SELECT [Id] FROM [" + TableName + @"] WHERE [Id_File]=@Id_File AND [NodePos]=@NodePos";
+      _Cmd.Parameters.AddWithValue("@Id_File", AppData.Id_File);
+      _Cmd.Parameters.AddWithValue("@NodePos", aPos);
+      int result = Convert.ToInt32(_Cmd.ExecuteScalar());
+      _Cmd.Dispose();
+      return result;
+    }
+
     public void CreateTree()
     {
       LoadTree();
@@ -810,11 +847,12 @@ namespace MiscCtrl
     private void TreeView_BeforeLabelEdit(object sender, NodeLabelEditEventArgs e)
     {
       IsLabelEditing = true; 
-      // The root and read-only mode block editing. IsLabelEditing is set even when the edit is
-      // cancelled, and it is cleared again only in AfterLabelEdit.
+      // The root and read-only mode block editing. IsLabelEditing is cleared here when the edit is
+      // cancelled, and otherwise in AfterLabelEdit.
       if (ReadOnly || e.Node.Level==0)
       {
         e.CancelEdit = true;
+        IsLabelEditing = false;
       } 
       ControlsState();
     }
