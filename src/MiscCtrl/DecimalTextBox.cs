@@ -128,6 +128,7 @@ namespace MiscCtrl {
         }
 
         protected override void OnGotFocus(EventArgs e) {
+            base.OnGotFocus(e);
             this.SelectAll();
         }
 
