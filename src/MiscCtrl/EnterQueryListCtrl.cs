@@ -1032,8 +1032,13 @@ namespace MiscCtrl
       Data_Month.Value = 1;
       Data_Year.Value = System.DateTime.Now.Year;
 
-      // Assumes a field is selected. A cleared Cb_Fields fires this handler with a null
-      // SelectedItem, which would fail on this cast.
+      // A cleared Cb_Fields fires this handler with a null SelectedItem; the editors are then
+      // only reset.
+      if (Cb_Fields.SelectedItem == null)
+      {
+        ControlsState();
+        return;
+      }
       DataType l_FieldType = ((FieldObject)Cb_Fields.SelectedItem).CtrlType;
       string l_FieldSql = ((FieldObject)Cb_Fields.SelectedItem).Sql;
       string l_FieldList = ((FieldObject)Cb_Fields.SelectedItem).ComboBoxData;
@@ -1268,6 +1273,7 @@ namespace MiscCtrl
     }
     private void SetData(string _Value)
     {
+      if (Cb_Fields.SelectedItem == null) return;
       switch (((FieldObject)Cb_Fields.SelectedItem).CtrlType)
       {
         case DataType.String: Data_String.Text = _Value; break;
