@@ -826,11 +826,11 @@ namespace MiscCtrl
                 {
                     if (System.IO.File.Exists(TempPath))
                     {
-                        // This waits on the UI thread until the launched process exits. If
-                        // Process.Start returns null, as when an already running application takes
-                        // the file, the method returns at once.
+                        // The launched process is not waited on, so the method returns at once.
+                        // Process.Start returns null when an already running application takes
+                        // the file.
                         Process PR = Process.Start(new ProcessStartInfo(TempPath));
-                        if (PR != null) if (!PR.HasExited) PR.WaitForExit();
+                        if (PR != null) PR.Dispose();
                     }
                 }
                 catch (Exception ex) { MessageBox.Show(ex.Message, "Exécution du fichier impossible !", MessageBoxButtons.OK, MessageBoxIcon.Error); }
