@@ -437,7 +437,7 @@ namespace MiscCtrl {
       string FileName = GetTitle();
       FileName = CommonLib.Dialog.SaveImage(FileName);
       if (FileName != "")
-        File.Copy(DBImage.GetImageFileName(GetId(), "Doc"), FileName);
+        File.Copy(DBImage.GetImageFileName(GetId(), "Doc"), FileName, true);
     }
 
     private void ListView_Doc_SelectedIndexChanged(object sender, EventArgs e) {
