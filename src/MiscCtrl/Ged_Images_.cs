@@ -768,7 +768,8 @@ namespace MiscCtrl
 							// The thumbnail is always rebuilt from the temp file, but it is only
 							// written when ChangePicture is set. Otherwise only the title is
 							// updated.
-							Images.ResizeInRect(new Bitmap(Misc.GetTempImageFileName()), ThumbsSize.Width - 1, ThumbsSize.Height - 1).Save(ImageStreamMini, System.Drawing.Imaging.ImageFormat.Bmp);
+							using (Bitmap TempBmp = new Bitmap(Misc.GetTempImageFileName()))
+								Images.ResizeInRect(TempBmp, ThumbsSize.Width - 1, ThumbsSize.Height - 1).Save(ImageStreamMini, System.Drawing.Imaging.ImageFormat.Bmp);
 
 							byte[] ImageByteMini = ImageStreamMini.GetBuffer();
 							
@@ -830,10 +831,10 @@ namespace MiscCtrl
 			if (ImagesListViewerCtrl.SelectedId != -1)
 			{
 				string TempStr = Dialog.SaveImage(ImagesListViewerCtrl.SelectedText);
-				// An empty string from the dialog means cancel. File.Copy is called without
-				// overwrite, so it throws if the chosen target already exists.
+				// An empty string from the dialog means cancel. File.Copy is called with
+				// overwrite, so an existing target chosen in the dialog is replaced.
 				if (TempStr != "")
-					File.Copy(DBImage.GetImageFileName(ImagesListViewerCtrl.SelectedId, "Doc"), TempStr);
+					File.Copy(DBImage.GetImageFileName(ImagesListViewerCtrl.SelectedId, "Doc"), TempStr, true);
 			}
 		}
 
