@@ -738,10 +738,10 @@ namespace MiscCtrl
             Menu_Scan.Visible = ControlScanState.Visible;
 
             Menu_Edit.Enabled = ControlEditState.Enabled;
-            Menu_Edit.Visible = ControlEditState.Visible;
+            Menu_Edit.Visible = ControlEditState.Visible && !_ReadOnly;
 
             Menu_Delete.Enabled = ControlDeleteState.Enabled;
-            Menu_Delete.Visible = ControlDeleteState.Visible;
+            Menu_Delete.Visible = ControlDeleteState.Visible && !_ReadOnly;
 
             Menu_Show.Enabled = ControlShowState.Enabled;
             Menu_Show.Visible = ControlShowState.Visible;
@@ -805,7 +805,8 @@ namespace MiscCtrl
         private void Menu_Edit_Click(object sender, EventArgs e)
         {
             // Editing acts on the selected database id, which is -1 when nothing is selected.
-            if (ControlEditState.Enabled == true && ImagesListViewerCtrl.SelectedId != -1)
+            // ReadOnly blocks it here even if a linked edit control is still enabled.
+            if (ControlEditState.Enabled == true && ImagesListViewerCtrl.SelectedId != -1 && _ReadOnly == false)
             {
                 // The file is always extracted to the same temporary name, so any previous
                 // temporary copy is deleted first and two edits cannot run side by side.
@@ -1060,8 +1061,9 @@ namespace MiscCtrl
                             CompressLib.Zip.UnCompressFile(CompressFilePathName, _FileName, true);
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message, "Erreur", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 finally
                 {
