@@ -43,9 +43,8 @@ namespace MiscCtrl
     public bool ReadOnly
     {
       get { return _ReadOnly; }
-      // Only stores the flag here; the inner tree keeps its own ReadOnly value, which the designer
-      // sets to false.
-      set { _ReadOnly = value; }
+      // Stores the flag and passes it on to the inner tree, whose designer default is false.
+      set { _ReadOnly = value; DataItemsTreeCtrl.ReadOnly = value; }
     }
 
     public int Id_File
