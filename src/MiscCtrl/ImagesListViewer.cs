@@ -479,8 +479,8 @@ namespace MiscCtrl {
 		public int RowsCount {
 			get {
 				// This is a ceiling division, so a partly filled last row still counts. With 7
-				// images in 3 columns, 7/3 = 2.33 gives 3 rows. It depends on ColumnsCount being
-				// non-zero, and a zero count throws.
+				// images in 3 columns, 7/3 = 2.33 gives 3 rows. A zero ColumnsCount gives 0 rows.
+				if(ColumnsCount == 0) return 0;
 				int iRes = (int)((decimal)ImagesCount / (decimal)ColumnsCount);
 				if(CommonLib.Numeric.IsFrac((decimal)ImagesCount / (decimal)ColumnsCount)) iRes++;
 				return iRes;
@@ -593,8 +593,8 @@ namespace MiscCtrl {
 					// Each bottom piece is aligned by its own height, so corner and middle images
 					// may have different heights.
 					y = this.Height - Shadow.BottomLeftImage.Height;
-					if(Shadow.BottomIntensity != 0) g.DrawImage(GfxLib.Images.IntensityChange(Shadow.BottomLeftImage, Shadow.BottomIntensity), new System.Drawing.Rectangle(this.Left, y, Shadow.BottomLeftImage.Width, Shadow.BottomLeftImage.Height));
-					else g.DrawImage(Shadow.BottomLeftImage, new System.Drawing.Rectangle(this.Left, y, Shadow.BottomLeftImage.Width, Shadow.BottomLeftImage.Height));
+					if(Shadow.BottomIntensity != 0) g.DrawImage(GfxLib.Images.IntensityChange(Shadow.BottomLeftImage, Shadow.BottomIntensity), new System.Drawing.Rectangle(0, y, Shadow.BottomLeftImage.Width, Shadow.BottomLeftImage.Height));
+					else g.DrawImage(Shadow.BottomLeftImage, new System.Drawing.Rectangle(0, y, Shadow.BottomLeftImage.Width, Shadow.BottomLeftImage.Height));
 					x += Shadow.BottomLeftImage.Width;
 				}
 				if(Shadow.BottomRightImage != null) {
@@ -617,18 +617,18 @@ namespace MiscCtrl {
 			h = this.Height;
 			if(Shadow.LeftVisible) {
 				if(Shadow.LeftTopImage != null) {
-					g.DrawImage(Shadow.LeftTopImage, new System.Drawing.Rectangle(this.Left, this.Top, Shadow.LeftTopImage.Width, Shadow.LeftTopImage.Height));
+					g.DrawImage(Shadow.LeftTopImage, new System.Drawing.Rectangle(0, 0, Shadow.LeftTopImage.Width, Shadow.LeftTopImage.Height));
 					y += Shadow.LeftTopImage.Height;
 				}
 				if(Shadow.LeftBottomImage != null) {
-					g.DrawImage(Shadow.LeftBottomImage, new System.Drawing.Rectangle(this.Left, this.Top + this.Height - Shadow.LeftBottomImage.Height, Shadow.LeftBottomImage.Width, Shadow.LeftBottomImage.Height));
+					g.DrawImage(Shadow.LeftBottomImage, new System.Drawing.Rectangle(0, this.Height - Shadow.LeftBottomImage.Height, Shadow.LeftBottomImage.Width, Shadow.LeftBottomImage.Height));
 					h -= Shadow.LeftBottomImage.Height + 1;
 				}
 				if(Shadow.LeftImage != null) {
 					// The side strips are tiled once per pixel row between the two corner images,
 					// like the top and bottom strips.
 					for(int i = y; i <= h; i++) {
-						g.DrawImage(Shadow.LeftImage, new System.Drawing.Rectangle(this.Left, i, Shadow.LeftImage.Width, Shadow.LeftImage.Height));
+						g.DrawImage(Shadow.LeftImage, new System.Drawing.Rectangle(0, i, Shadow.LeftImage.Width, Shadow.LeftImage.Height));
 					}
 				}
 			}
@@ -638,7 +638,7 @@ namespace MiscCtrl {
 			h = this.Height;
 			if(Shadow.RightVisible) {
 				if(Shadow.RightTopImage != null) {
-					g.DrawImage(Shadow.RightTopImage, new System.Drawing.Rectangle(this.Width - Shadow.RightTopImage.Width, this.Top, Shadow.RightTopImage.Width, Shadow.RightTopImage.Height));
+					g.DrawImage(Shadow.RightTopImage, new System.Drawing.Rectangle(this.Width - Shadow.RightTopImage.Width, 0, Shadow.RightTopImage.Width, Shadow.RightTopImage.Height));
 					y += Shadow.RightTopImage.Height;
 				}
 				if(Shadow.RightBottomImage != null) {
@@ -673,7 +673,8 @@ namespace MiscCtrl {
 						System.Drawing.Rectangle rDraw = new System.Drawing.Rectangle(rCell.X + 1, rCell.Y + 1, rCell.Width - 2, rCell.Height - 2);
 						Index = GetIndex(iRow, iColumn);
 						if(Index != -1) {
-							if(!ItemsImageScaled) {
+							if(Items[Index].Image == null) {
+							} else if(!ItemsImageScaled) {
 								if(GfxLib.Screen.Scale.Factor.ToInt(Items[Index].Image.Width) < ImagesSize.Width || GfxLib.Screen.Scale.Factor.ToInt(Items[Index].Image.Height) < ImagesSize.Height) {
 								}
 							} else {
@@ -681,11 +682,11 @@ namespace MiscCtrl {
 								}
 							}
 							// calcul rectangle image
-							int iWidth = Items[Index].Image.Width;
-							int iHeight = Items[Index].Image.Height;
+							int iWidth = Items[Index].Image != null ? Items[Index].Image.Width : ImagesSize.Width;
+							int iHeight = Items[Index].Image != null ? Items[Index].Image.Height : ImagesSize.Height;
 							// An image smaller than the box in both dimensions is enlarged. Its
 							// longer side fills the box and the other side keeps the aspect ratio.
-							if(Items[Index].Image.Width < ImagesSize.Width && Items[Index].Image.Height < ImagesSize.Height) {
+							if(iWidth < ImagesSize.Width && iHeight < ImagesSize.Height) {
 								if(Items[Index].Image.Height > Items[Index].Image.Width) {
 									iHeight = ImagesSize.Height;
 									// This scales by ImagesSize.Width, so the aspect ratio holds
@@ -696,14 +697,13 @@ namespace MiscCtrl {
 									iWidth = ImagesSize.Width;
 									iHeight = (int)(ImagesSize.Height * ((decimal)Items[Index].Image.Height / (decimal)Items[Index].Image.Width));
 								}
-							} else if(Items[Index].Image.Width > ImagesSize.Width || Items[Index].Image.Height > ImagesSize.Height) {
+							} else if(iWidth > ImagesSize.Width || iHeight > ImagesSize.Height) {
 								// An image larger than the box is fitted by its longer side. An
-								// exactly square oversized image matches neither branch and keeps
-								// its full size.
+								// exactly square oversized image is fitted by its width.
 								if(Items[Index].Image.Height > Items[Index].Image.Width && Items[Index].Image.Height > ImagesSize.Height) {
 									iHeight = ImagesSize.Height;
 									iWidth = (int)(ImagesSize.Width * ((decimal)Items[Index].Image.Width / (decimal)Items[Index].Image.Height));
-								} else if(Items[Index].Image.Width > Items[Index].Image.Height && Items[Index].Image.Width > ImagesSize.Width) {
+								} else if(Items[Index].Image.Width >= Items[Index].Image.Height && Items[Index].Image.Width > ImagesSize.Width) {
 									iWidth = ImagesSize.Width;
 									iHeight = (int)(ImagesSize.Height * ((decimal)Items[Index].Image.Height / (decimal)Items[Index].Image.Width));
 								}
@@ -751,7 +751,7 @@ namespace MiscCtrl {
 					}
 				}
 				if(IsDragOver) {
-					if(SelectedIndex != -1) {
+					if(SelectedIndex != -1 && Items[SelectedIndex].Image != null) {
 						System.Drawing.Point pLocation = ScreenLocationFromIndex(SelectedIndex);
 						System.Drawing.Point pCenter = new System.Drawing.Point((ImagesSize.Width - Items[SelectedIndex].Image.Width) / 2, (ImagesSize.Height - Items[SelectedIndex].Image.Height) / 2);
 						// The drag image follows the mouse, keeping the offset between the press
@@ -1078,7 +1078,8 @@ namespace MiscCtrl {
 				yTop = LocationFromIndex(_Value).Y - (this.Height - CellSize.Height) + 2;
 			}
 			// VScrollBar.Value must stay within Minimum..Maximum, or the assignment throws. yTop
-			// is written to it here without clamping.
+			// is kept from going below 0 before it is written.
+			if(yTop < 0) yTop = 0;
 			VScrollBar.Value = yTop;
 		}
 		private int IndexFromPixel(System.Drawing.Point _Point) {
@@ -1086,12 +1087,12 @@ namespace MiscCtrl {
 		}
 		public string ToXmlString(string _DataSetName) {
 			// _DataSetName is used as an element name in both the schema and each row, so it has
-			// to be a valid XML name. Item text is concatenated as is.
+			// to be a valid XML name. Item text is escaped for XML.
 			string sRes = "<?xml version='1.0'?><TableDataSet><xs:schema id='TableDataSet' xmlns='' xmlns:xs='http://www.w3.org/2001/XMLSchema' xmlns:msdata='urn:schemas-microsoft-com:xml-msdata'><xs:element name='TableDataSet' msdata:IsDataSet='true' msdata:UseCurrentLocale='true'><xs:complexType><xs:choice minOccurs='0' maxOccurs='unbounded'><xs:element name='" + _DataSetName + "'><xs:complexType><xs:sequence><xs:element name='Id' type='xs:integer' minOccurs='0' /><xs:element name='Index' type='xs:integer' minOccurs='0' /><xs:element name='Label' type='xs:string' minOccurs='0' /></xs:sequence></xs:complexType></xs:element></xs:choice></xs:complexType></xs:element></xs:schema>";
 			for(int i = 0; i < Items.Count; i++) {
 				// Index is the item's current position in the list, so it changes after a delete
 				// or a drag reorder.
-				sRes = sRes + "<" + _DataSetName + "><Id>" + Items[i].Id.ToString() + "</Id><Index>" + i.ToString() + "</Index><Label>" + Items[i].Text.ToString() + "</Label></" + _DataSetName + ">";
+				sRes = sRes + "<" + _DataSetName + "><Id>" + Items[i].Id.ToString() + "</Id><Index>" + i.ToString() + "</Index><Label>" + System.Security.SecurityElement.Escape(Items[i].Text) + "</Label></" + _DataSetName + ">";
 			}
 			sRes = sRes + "</TableDataSet>";
 			return sRes;
@@ -1111,8 +1112,9 @@ namespace MiscCtrl {
 			MouseOverIndex = -1;
 			MouseOverColumn = -1;
 			MouseOverRow = -1;
-			// Clear resets the scroll offset and the hover state, so no stale index points past
-			// the empty list.
+			// Clear resets the scroll offset, the hover state and the selection, so no stale
+			// index points past the empty list.
+			_SelectedIndex = -1;
 			FirstVisibleRow = 0;
 			LastVisibleRow = 0;
 			yTop = 0;
@@ -1122,9 +1124,10 @@ namespace MiscCtrl {
 			OnAfterDelete(new System.EventArgs());
 		}
 		public void Delete(int _Id) {
-			// Unlike Clear and Add, Delete does not refresh the scrollbar range or clear hover and
-			// selection indices.
+			// Unlike Clear and Add, Delete does not refresh the scrollbar range or clear the hover
+			// index. A selection past the new end moves back to the last item.
 			Items.Delete(_Id);
+			if(_SelectedIndex > Items.Count - 1) _SelectedIndex = Items.Count - 1;
 			this.Invalidate();
 			OnAfterDelete(new System.EventArgs());
 		}
