@@ -279,10 +279,9 @@ namespace MiscCtrl
         //==========================================================================
         protected override void OnMouseDown(MouseEventArgs e)
         {
-            // The base handlers are not called, so MouseDown and MouseUp events are not raised to
-            // subscribers.
             MouseState = TMouseState.Press;
             this.Invalidate();
+            base.OnMouseDown(e);
         }
 
         //==========================================================================
@@ -290,6 +289,7 @@ namespace MiscCtrl
         {
             MouseState = TMouseState.Default;
             this.Invalidate();
+            base.OnMouseUp(e);
         }
 
         //==========================================================================
@@ -297,6 +297,7 @@ namespace MiscCtrl
         {
             // Each mouse move forces a repaint.
             this.Invalidate();
+            base.OnMouseMove(e);
         }
 
         //==========================================================================
@@ -304,6 +305,7 @@ namespace MiscCtrl
         {
             MouseState = TMouseState.Over;
             this.Invalidate();
+            base.OnMouseEnter(e);
         }
 
         //==========================================================================
@@ -311,6 +313,7 @@ namespace MiscCtrl
         {
             MouseState = TMouseState.Default;
             this.Invalidate();
+            base.OnMouseLeave(e);
         }
 
         //==========================================================================
@@ -334,6 +337,7 @@ namespace MiscCtrl
             }
             // A double-click also raises the ordinary Click event, without LinkClick.
             base.OnClick(e);
+            base.OnDoubleClick(e);
         }
         //==========================================================================
         #endregion
