@@ -389,7 +389,7 @@ namespace MiscCtrl
             set
             {
                 // Setting a bound does not re-clamp the current Value. MaxValue equal to MinValue
-                // makes the pixel and value conversions divide by zero.
+                // places the cursor on the left edge of the bar.
                 _MaxValue = value;
                 Invalidate();
             }
@@ -1494,9 +1494,8 @@ namespace MiscCtrl
             // left edge and MaxValue on the right edge. With Left = 0, Width = 200, MinValue = 0,
             // MaxValue = 100, a value of 50 gives x = 0 + 50 * (200 / 100) = 100. The arithmetic
             // is done in decimal so the ratio keeps its fraction before the final truncation to
-            // int. If MaxValue equals MinValue, the divisor is zero and decimal division throws
-            // DivideByZeroException during painting and hit testing.
-            int x = TrackBarBound.Left + (int)((decimal)(_Value - MinValue) * ((decimal)TrackBarBound.Width / (decimal)(MaxValue - MinValue)));
+            // int. If MaxValue equals MinValue, the value is placed on the left edge.
+            int x = TrackBarBound.Left + (MaxValue == MinValue ? 0 : (int)((decimal)(_Value - MinValue) * ((decimal)TrackBarBound.Width / (decimal)(MaxValue - MinValue))));
             // The cursor is always centred vertically in TrackBarBound, whatever the value.
             int y = TrackBarBound.Top + TrackBarBound.Height / 2;
             return new Point(x, y);
