@@ -18,6 +18,16 @@ namespace MiscCtrl
             this.InitializeComponent();
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                this.HideTimer.Stop();
+                this.HideTimer.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         private void InitializeComponent()
         {
             this.SetStyle(ControlStyles.AllPaintingInWmPaint, true);
@@ -682,7 +692,9 @@ namespace MiscCtrl
         {
             // Only BackColor is filled. With a transparent or semi-transparent BackColor, the
             // content underneath shows through.
-            e.Graphics.FillRectangle(new SolidBrush(this.BackColor), this.ClientRectangle);
+            using (SolidBrush brush = new SolidBrush(this.BackColor))
+                e.Graphics.FillRectangle(brush, this.ClientRectangle);
+            base.OnPaint(e);
         }
     }
 }
