@@ -129,7 +129,8 @@ namespace MiscCtrl
             if (WatermarkActive)
             {
                 WatermarkActive = false;
-                Text = "";
+                if (Text == WatermarkText)
+                    Text = "";
                 ForeColor = TextColor;
             }
         }
