@@ -196,25 +196,30 @@ namespace MiscCtrl
          // are used even with LinkActive set.
          MouseState = TMouseState.Press;
          this.Invalidate();
+         base.OnMouseDown(e);
       }
       protected override void OnMouseUp(MouseEventArgs e)
       {
          MouseState = TMouseState.Default;
          this.Invalidate();
+         base.OnMouseUp(e);
       }
       protected override void OnMouseMove(MouseEventArgs e)
       {
          this.Invalidate();
+         base.OnMouseMove(e);
       }
       protected override void OnMouseEnter(EventArgs e)
       {
          // Entering and leaving only change MouseState and do not invalidate. The hover look
          // therefore appears at the next repaint, which is triggered by OnMouseMove here.
          MouseState = TMouseState.Over;
+         base.OnMouseEnter(e);
       }
       protected override void OnMouseLeave(EventArgs e)
       {
          MouseState = TMouseState.Default;
+         base.OnMouseLeave(e);
       }
       #endregion
 
@@ -313,8 +318,10 @@ namespace MiscCtrl
          r.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
          r.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
          Rectangle tabRectangle = new Rectangle(0, 0, w, h);
-         GfxLib.Draw.FillRoundRectangle(r, tabRectangle, CornerAngle, new SolidBrush(TabColor), GfxLib.TPosition.Top);
-         GfxLib.Draw.RoundRectangle(r, tabRectangle, CornerAngle, new Pen(GfxLib.Misc.ChangeContrastColor(TabColor, -10)), GfxLib.TPosition.Top);
+         using (SolidBrush tabBrush = new SolidBrush(TabColor))
+            GfxLib.Draw.FillRoundRectangle(r, tabRectangle, CornerAngle, tabBrush, GfxLib.TPosition.Top);
+         using (Pen tabPen = new Pen(GfxLib.Misc.ChangeContrastColor(TabColor, -10)))
+            GfxLib.Draw.RoundRectangle(r, tabRectangle, CornerAngle, tabPen, GfxLib.TPosition.Top);
          SizeF textSize = r.MeasureString(Text, Font);
          // The text origin is centred by hand from MeasureString. For example, w=100 with a
          // measured width of 40 gives X = 50 - 20 = 30.
@@ -326,8 +333,14 @@ namespace MiscCtrl
          r.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAliasGridFit;
          // The shadow is drawn first, offset by one pixel right and down, so the foreground text
          // drawn next covers it. If the order is swapped, the shadow lands on top of the text.
-         r.DrawString(Text, GfxLib.Text.AdjustToNormalFontSize(r, Font), new SolidBrush(Color.FromArgb(100, GfxLib.Misc.ChangeContrastColor(TabColor, -60))), tab1.X + 1f, tab1.Y + 1f);
-         r.DrawString(Text, GfxLib.Text.AdjustToNormalFontSize(r, Font), new SolidBrush(ForeColor), tab1.X, tab1.Y);
+         Font adjustedFont = GfxLib.Text.AdjustToNormalFontSize(r, Font);
+         using (SolidBrush shadowBrush = new SolidBrush(Color.FromArgb(100, GfxLib.Misc.ChangeContrastColor(TabColor, -60))))
+            r.DrawString(Text, adjustedFont, shadowBrush, tab1.X + 1f, tab1.Y + 1f);
+         using (SolidBrush textBrush = new SolidBrush(ForeColor))
+            r.DrawString(Text, adjustedFont, textBrush, tab1.X, tab1.Y);
+         if (!ReferenceEquals(adjustedFont, Font))
+            adjustedFont.Dispose();
+         stringFormat2.Dispose();
          r.Flush();
          Image im = (Image)m_ImageTmp;
          // Rotate270FlipNone turns the horizontal drawing so the text reads bottom to top. Drawing
@@ -335,6 +348,8 @@ namespace MiscCtrl
          // left side.
          im.RotateFlip(RotateFlipType.Rotate270FlipNone);
          e.Graphics.DrawImage(im, 0, 0, Width, Height);
+         r.Dispose();
+         m_ImageTmp.Dispose();
          this.ResumeLayout(true);
       }
       #endregion
@@ -432,9 +447,9 @@ namespace MiscCtrl
       }
       public Point ImageLocation
       {
-         // The getter returns the location scaled by the screen factor, while the setter stores
-         // the raw value. Reading and writing the value back therefore compounds the scaling.
-         get { return GfxLib.Screen.Scale.Factor.ToPoint(_ImageLocation); }
+         // The getter and setter both use the raw value; scaling by the screen factor is applied
+         // when painting.
+         get { return _ImageLocation; }
          set
          {
             _ImageLocation = value;
@@ -550,11 +565,12 @@ namespace MiscCtrl
             }
             // Without stretching or centring, the image is drawn at its own size scaled by the
             // screen factor, at ImageLocation. Stretch takes precedence over centre.
-            Rectangle ri = new Rectangle(ImageLocation.X, ImageLocation.Y, GfxLib.Screen.Scale.Factor.ToInt(m.Width), GfxLib.Screen.Scale.Factor.ToInt(m.Height));
+            Point il = GfxLib.Screen.Scale.Factor.ToPoint(ImageLocation);
+            Rectangle ri = new Rectangle(il.X, il.Y, GfxLib.Screen.Scale.Factor.ToInt(m.Width), GfxLib.Screen.Scale.Factor.ToInt(m.Height));
             if (StretchImage == true)
                ri = new Rectangle(0, 0, this.Width, this.Height);
             else if (CenterImage == true)
-               ri = new Rectangle((this.Width - GfxLib.Screen.Scale.Factor.ToInt(m.Width)) / 2 + ImageLocation.X, (this.Height - GfxLib.Screen.Scale.Factor.ToInt(m.Height)) / 2 + ImageLocation.Y, GfxLib.Screen.Scale.Factor.ToInt(m.Width), GfxLib.Screen.Scale.Factor.ToInt(m.Height));
+               ri = new Rectangle((this.Width - GfxLib.Screen.Scale.Factor.ToInt(m.Width)) / 2 + il.X, (this.Height - GfxLib.Screen.Scale.Factor.ToInt(m.Height)) / 2 + il.Y, GfxLib.Screen.Scale.Factor.ToInt(m.Width), GfxLib.Screen.Scale.Factor.ToInt(m.Height));
             e.Graphics.DrawImage(m, ri);
          }
          this.ResumeLayout(true);
