@@ -35,12 +35,21 @@ namespace MiscCtrl
             {
                 _Mask = value;
                 // The mask is tested by formatting zero with it. If the result has no period or
-                // comma, only whole numbers are accepted. DigitsCount is never set back to a
-                // non-zero value.
+                // comma, only whole numbers are accepted; otherwise DigitsCount follows the
+                // decimals shown by the mask.
                 base.Text = 0.ToString(value);
                 SelectionStart = 0;
                 if (base.Text.IndexOf('.') == -1 && base.Text.IndexOf(',') == -1)
                     DigitsCount = 0;
+                else
+                {
+                    // Only the digits right after the separator count, so a suffix such as " €"
+                    // is not taken for decimals.
+                    int iSep = Math.Max(base.Text.IndexOf('.'), base.Text.IndexOf(','));
+                    DigitsCount = 0;
+                    while (iSep + 1 + DigitsCount < base.Text.Length && char.IsDigit(base.Text[iSep + 1 + DigitsCount]))
+                        DigitsCount++;
+                }
             }
         }
         public bool AcceptNegativeValue
@@ -144,6 +153,7 @@ namespace MiscCtrl
 
         protected override void OnGotFocus(EventArgs e)
         {
+            base.OnGotFocus(e);
             SelectAll();
         }
 
