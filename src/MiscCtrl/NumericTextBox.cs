@@ -66,9 +66,9 @@ namespace MiscCtrl
             set
             {
                 _ForceNegativeValue = value;
-                // Prefixes a minus sign every time the property is set, including when it is set
-                // to false or the text already has one.
-                Text = "-" + Text;
+                // Prefixes a minus sign when the property is set to true and the text has none.
+                if (value && Text.IndexOf('-') == -1)
+                    Text = "-" + Text;
             }
         }
         public decimal Maximum
@@ -199,6 +199,8 @@ namespace MiscCtrl
 
         protected override void OnKeyUp(KeyEventArgs e)
         {
+            if (_Text != Text) OnValueChanged(e);
+            _Text = Text;
             CheckMaxMin();
             base.OnKeyUp(e);
             OnAfterValueChanged(e);
@@ -254,6 +256,7 @@ namespace MiscCtrl
 
         protected override void OnGotFocus(EventArgs e)
         {
+            base.OnGotFocus(e);
             SelectAll();
         }
 
