@@ -383,8 +383,12 @@ namespace MiscCtrl
 			// the shadow strips. This is why the body and border colours hardly show.
 			Rectangle		LRectBox = new Rectangle(0,0,this.Width - ShadowSize,this.Height - ShadowSize);
 
-			LinearGradientBrush	LGradientBrush	= new LinearGradientBrush(LRectBox,GradientBackGoundColor1,GradientBackGoundColor2,GradientBackGoundMode); 
-			e.Graphics.FillRectangle(LGradientBrush,LRectBox);
+			if (LRectBox.Width > 0 && LRectBox.Height > 0)
+			{
+				LinearGradientBrush	LGradientBrush	= new LinearGradientBrush(LRectBox,GradientBackGoundColor1,GradientBackGoundColor2,GradientBackGoundMode); 
+				e.Graphics.FillRectangle(LGradientBrush,LRectBox);
+				LGradientBrush.Dispose();
+			}
 			
 			// The quality settings are set after the gradient fill, so they affect only the text
 			// and the image.
