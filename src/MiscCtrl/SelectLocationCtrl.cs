@@ -104,7 +104,8 @@ namespace MiscCtrl
 
         private void TextBox_Load(object sender, EventArgs e)
         {
-            this.Ed_Text.Text = "";
+            if (this.Id == -1)
+                this.Ed_Text.Text = "";
             this.Lab_Title.Height = 15;
             if (this.BackColor != Color.Transparent)
                 this.Lab_Title.BackColor = this.BackColor;
