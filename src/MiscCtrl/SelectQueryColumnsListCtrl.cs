@@ -311,7 +311,7 @@ namespace MiscCtrl
                         // DefaultSelectedValidityColumn is empty and SelectAllIfSelectedEmpty is
                         // true, or that column exists and its cell converts to true. This path
                         // does not apply the group filter.
-                        if ((AvailableValidityColumn == String.Empty || (ds.Tables["DATAFIELDS"].Rows[RowIndex][AvailableValidityColumn] != System.DBNull.Value && Convert.ToBoolean(ds.Tables["DATAFIELDS"].Rows[RowIndex][AvailableValidityColumn]))) && ((DefaultSelectedValidityColumn == String.Empty & SelectAllIfSelectedEmpty) || (ds.Tables["DATAFIELDS"].Columns.IndexOf(DefaultSelectedValidityColumn) != -1 && Convert.ToBoolean(ds.Tables["DATAFIELDS"].Rows[RowIndex][DefaultSelectedValidityColumn]))))
+                        if ((AvailableValidityColumn == String.Empty || (ds.Tables["DATAFIELDS"].Rows[RowIndex][AvailableValidityColumn] != System.DBNull.Value && Convert.ToBoolean(ds.Tables["DATAFIELDS"].Rows[RowIndex][AvailableValidityColumn]))) && ((DefaultSelectedValidityColumn == String.Empty & SelectAllIfSelectedEmpty) || (ds.Tables["DATAFIELDS"].Columns.IndexOf(DefaultSelectedValidityColumn) != -1 && ds.Tables["DATAFIELDS"].Rows[RowIndex][DefaultSelectedValidityColumn] != System.DBNull.Value && Convert.ToBoolean(ds.Tables["DATAFIELDS"].Rows[RowIndex][DefaultSelectedValidityColumn]))))
                         {
                             Lb_SelectedList.Items.Add(new FieldObject(ds.Tables["DATAFIELDS"].Rows[RowIndex]["Name"].ToString(), DataBaseLib.Sql.SQLite.ReplaceSqlExpression(ds.Tables["DATAFIELDS"].Rows[RowIndex]["Title"].ToString())));
                         }
