@@ -163,8 +163,9 @@ namespace MiscCtrl
                         LMode = LinearGradientMode.BackwardDiagonal;
                         break;
                 }
-                // A zero width or height here makes the gradient brush constructor throw.
-                e.Graphics.FillRectangle(new LinearGradientBrush(LRect, Color1, Color2, LMode), LRect);
+                // A zero width or height is skipped, since it makes the gradient brush constructor throw.
+                if (LRect.Width > 0 && LRect.Height > 0)
+                    e.Graphics.FillRectangle(new LinearGradientBrush(LRect, Color1, Color2, LMode), LRect);
             }
 
             this.ResumeLayout(true);
