@@ -93,7 +93,9 @@ namespace MiscCtrl
             // The size passed in is shrunk by ShadowWidth, and DrawShadow grows it back, so the
             // image matches the control. For example, 100×60 with width 5 draws a 95×55 outline
             // into a 100×60 image.
-            e.Graphics.DrawImage(DrawShadow(_ShadowColor, new Size(ShadowWidth, ShadowWidth), this.Width - ShadowWidth, this.Height - ShadowWidth), new Point(0, 0));
+            if (this.Width > ShadowWidth && this.Height > ShadowWidth)
+                using (Image shadow = DrawShadow(_ShadowColor, new Size(ShadowWidth, ShadowWidth), this.Width - ShadowWidth, this.Height - ShadowWidth))
+                    e.Graphics.DrawImage(shadow, new Point(0, 0));
             base.ResumeLayout(true);
         }
     }
