@@ -164,7 +164,7 @@ namespace MiscCtrl
         {
             // Starts a stroke from the press point, so the first move draws a segment from where
             // the button went down.
-            OldPos = new Point(e.X, e.Y);
+            OldPos = ToImagePoint(e.X, e.Y);
             MouseDown = true;
         }
         protected override void OnMouseUp(MouseEventArgs e)
@@ -175,7 +175,7 @@ namespace MiscCtrl
         {
             if (MouseDown)
             {
-                NewPos = new Point(e.X, e.Y);
+                NewPos = ToImagePoint(e.X, e.Y);
 
                 using (Graphics g = Graphics.FromImage(Image))
                 {
@@ -202,8 +202,15 @@ namespace MiscCtrl
                 this.Invalidate();
                 // The current point becomes the start of the next segment, which chains the moves
                 // into one continuous line.
-                OldPos = new Point(e.X, e.Y);
+                OldPos = ToImagePoint(e.X, e.Y);
             }
+        }
+
+        private Point ToImagePoint(int x, int y)
+        {
+            if (Image == null || this.Width <= 0 || this.Height <= 0)
+                return new Point(x, y);
+            return new Point(x * Image.Width / this.Width, y * Image.Height / this.Height);
         }
 
         private void GetImage()
