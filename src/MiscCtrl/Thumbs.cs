@@ -619,13 +619,13 @@ namespace MiscCtrl
 
         /// <summary>
         /// The file copied is the Tag path when it is non-empty, otherwise ImgFileName. File.Copy
-        /// throws if the chosen target already exists.
+        /// replaces the chosen target if it already exists.
         /// </summary>
         private void MenuStrip_Img_Save_Click(object sender, System.EventArgs e)
         {
             string FichierTemp = this.ImgFileName;
 
-            if (this.Img_Image.Tag.ToString().Length != 0) FichierTemp = this.Img_Image.Tag.ToString();
+            if (this.Img_Image.Tag != null && this.Img_Image.Tag.ToString().Length != 0) FichierTemp = this.Img_Image.Tag.ToString();
 
             // Si le fichier existe toujours
             if (File.Exists(FichierTemp))
@@ -635,7 +635,7 @@ namespace MiscCtrl
                 FichierName = CommonLib.Dialog.SaveImage(FichierName);
 
                 // Si un nom a bien été sélectionné
-                if (FichierName != "") File.Copy(FichierTemp, FichierName);
+                if (FichierName != "") File.Copy(FichierTemp, FichierName, true);
             }
             else MessageBox.Show("Le fichier '" + FichierTemp + "' a sans doute été supprimé manuellement et n'est plus accessible.", "IMPOSSIBLE D''ENREGISTRER L''IMAGE !", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
@@ -656,8 +656,6 @@ namespace MiscCtrl
                 this.OnBeforeRotation(e);
 
                 string FichierImage = this.ImgFileName;
-
-                MessageBox.Show(FichierImage + " - " + this.Img_Image.Tag.ToString());
 
                 if (this.Img_Image.Tag.ToString().Length != 0) FichierImage = this.Img_Image.Tag.ToString();
 
@@ -681,7 +679,7 @@ namespace MiscCtrl
         /// </summary>
         private void MenuStrip_Img_RightRotation_Click(object sender, System.EventArgs e)
         {
-            if (this.Image != null)
+            if (this._Image != null && this.Img_Image.Tag != null)
             {
                 // Rotation de l'image à l'écran
                 this._Image.RotateFlip(RotateFlipType.Rotate90FlipNone);
