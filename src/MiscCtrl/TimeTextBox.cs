@@ -111,9 +111,9 @@ namespace MiscCtrl
             this.SuspendLayout();
             this.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Name = "TimeTextBox";
-            // Initial text is "000:00" whatever HourSize is. A HourSize of 2 expects a two-digit
-            // hour field, so later substring offsets assume HourSize matches the text.
-            Text = RepeatString("0", 3) + ":00";
+            // Initial text has HourSize zero hour digits, for example "00:00" when HourSize is 2,
+            // so later substring offsets match the text.
+            Text = RepeatString("0", HourSize) + ":00";
             this.ResumeLayout(false);
         }
         
@@ -142,19 +142,19 @@ namespace MiscCtrl
                 ChangeSelection();
                 e.SuppressKeyPress = true;
             }
-            else if (e.KeyCode == Keys.Delete)
+            else if (e.KeyCode == Keys.Delete && !ReadOnly)
             {
                 Delete();
                 OnChange(new CtrlEventArgs(Hour, Minute) );
                 e.SuppressKeyPress = true;
             }
-            else if (e.KeyCode == Keys.Up)
+            else if (e.KeyCode == Keys.Up && !ReadOnly)
             {
                 Add(1);
                 OnChange(new CtrlEventArgs(Hour, Minute));
                 e.SuppressKeyPress = true;
             }
-            else if (e.KeyCode == Keys.Down)
+            else if (e.KeyCode == Keys.Down && !ReadOnly)
             {
                 Add(-1);
                 OnChange(new CtrlEventArgs(Hour, Minute));
@@ -206,8 +206,8 @@ namespace MiscCtrl
                             // In day time, a second digit that would push past 23 restarts the
                             // entry with only the new digit. For example, " 2" then 5 gives " 5",
                             // not 25.
-                            if (DayTime && (System.Convert.ToInt32(Text[1].ToString()) > 2 || (System.Convert.ToInt32(Text[1].ToString()) == 2 && System.Convert.ToInt32(e.KeyChar.ToString()) > 3)))
-                                Text = " " + e.KeyChar.ToString() + ":" + Text.Substring(HourSize + 1, 2);
+                            if (DayTime && (System.Convert.ToInt32(Text[HourSize - 1].ToString()) > 2 || (System.Convert.ToInt32(Text[HourSize - 1].ToString()) == 2 && System.Convert.ToInt32(e.KeyChar.ToString()) > 3)))
+                                Text = RepeatString(" ", HourSize - 1) + e.KeyChar.ToString() + ":" + Text.Substring(HourSize + 1, 2);
                             else
                             {
                                 string aHour = "";
