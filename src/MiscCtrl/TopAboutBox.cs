@@ -649,13 +649,16 @@ namespace MiscCtrl
             {
                // The middle image is drawn once per pixel column, stepping by 1 whatever its
                // width, so wide images overlap and the cost grows with the control width.
+               System.Drawing.Image TopTile = Shadow.TopIntensity != 0 ? GfxLib.Images.IntensityChange(Shadow.TopImage, Shadow.TopIntensity) : null;
                for (int i = StartWidth; i <= LastWidth; i++)
                {
-                  if (Shadow.TopIntensity != 0)
-                     g.DrawImage(GfxLib.Images.IntensityChange(Shadow.TopImage, Shadow.TopIntensity), new Rectangle(i, this.Top, Shadow.TopImage.Width, Shadow.TopImage.Height));
+                  if (TopTile != null)
+                     g.DrawImage(TopTile, new Rectangle(i, this.Top, Shadow.TopImage.Width, Shadow.TopImage.Height));
                   else
                      g.DrawImage(Shadow.TopImage, new Rectangle(i, this.Top, Shadow.TopImage.Width, Shadow.TopImage.Height));
                }
+               if (TopTile != null)
+                  TopTile.Dispose();
             }
          }
 
@@ -702,10 +705,10 @@ namespace MiscCtrl
             //Tracé de l'image du centre
             if (Shadow.BottomImage != null)
             {
+               ImageMiddleSize = new Size(Shadow.BottomImage.Width, GfxLib.Screen.Scale.Factor.ToInt(Shadow.BottomImage.Height));
                for (int i = StartWidth; i <= LastWidth; i++)
                {
-                  // The middle size is only set inside the back color block above; with a
-                  // transparent back color it stays zero and these tiles draw with no area.
+                  // The middle size is set from the image itself, whatever the back color.
                   g.DrawImage(Shadow.BottomImage, new Rectangle(i, this.Top + this.Height - ImageMiddleSize.Height,
                      ImageMiddleSize.Width, ImageMiddleSize.Height));
                }
