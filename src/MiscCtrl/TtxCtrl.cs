@@ -752,7 +752,7 @@ namespace MiscCtrl
                     int iEnd = ASelPos;
                     while (iEnd < ARTB.Text.Length && ARTB.Text[iEnd].ToString() != "\n" && ARTB.Text[iEnd].ToString() != " " && ARTB.Text[iEnd].ToString() != ">") iEnd++;
                     // Steps back so the closing space or newline is not part of the word.
-                    if (iEnd < ARTB.Text.Length) if (ARTB.Text[iEnd].ToString() == "\n" || ARTB.Text[iEnd].ToString() == " ") iEnd--;
+                    if (iEnd == ARTB.Text.Length || ARTB.Text[iEnd].ToString() == "\n" || ARTB.Text[iEnd].ToString() == " ") iEnd--;
                     int iCount = iEnd - iStart + 1;
                     if(iCount > 0)
                         sRetour = ARTB.Text.Substring(iStart, iCount);
