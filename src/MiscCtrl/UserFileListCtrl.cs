@@ -140,9 +140,12 @@ namespace MiscCtrl
         }
         public String GetTitle()
         {
-            // Throws when the hidden list view has no selected item, since index 0 of an empty
-            // SelectedIndices is read without a check.
-            return (DataString.GetValue(ListView_UserFile.Items[ListView_UserFile.SelectedIndices[0]].Text, 1));
+            // Follows the same selection as GetId and returns an empty string when nothing is
+            // selected.
+            Int32 Id = GetId();
+            int Index = UserFileList.FindIndex(x => x.Id == Id);
+            if (Index < 0 || Index >= ListView_UserFile.Items.Count) return String.Empty;
+            return (ListView_UserFile.Items[Index].Text);
 
         }
         public Int32 GetCount()
