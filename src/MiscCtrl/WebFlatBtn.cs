@@ -233,10 +233,8 @@ namespace MiscCtrl
 		
 		public int Image2TextSpacing
 		{
-			// Getters return values scaled for the display, while setters store them unscaled.
-			// Reading a value and writing it back therefore applies the scale twice whenever the
-			// factor is not 1.
-			get {return GfxLib.Screen.Scale.Factor.ToInt(this._Image2TextSpacing);}
+			// Getters and setters use unscaled values; the display scale is applied when painting.
+			get {return this._Image2TextSpacing;}
 			set { _Image2TextSpacing = value ; this.Invalidate();}
 		}
 		
@@ -298,7 +296,7 @@ namespace MiscCtrl
 		
 		public Point TextLocation
 		{
-			get {return GfxLib.Screen.Scale.Factor.ToPoint(_TextLocation);}
+			get {return _TextLocation;}
 			set {_TextLocation = value; this.Invalidate();}
 		}
 		
@@ -330,7 +328,7 @@ namespace MiscCtrl
 		
 		public Rectangle Text2Bound
 		{
-			get {return GfxLib.Screen.Scale.Factor.ToRectangle(_Text2Bound);}
+			get {return _Text2Bound;}
 			set {_Text2Bound = value; this.Invalidate();}
 		}
 		
@@ -342,7 +340,7 @@ namespace MiscCtrl
 		
 		public Font Text2Font
 		{
-			get {return GfxLib.Screen.Scale.Factor.ToFont(_Text2Font);}
+			get {return _Text2Font;}
 			set {_Text2Font = value; this.Invalidate();}
 		}
 		
@@ -382,13 +380,13 @@ namespace MiscCtrl
 		
 		public Point ImageLocation
 		{
-			get {return GfxLib.Screen.Scale.Factor.ToPoint(_ImageLocation);}
+			get {return _ImageLocation;}
 			set {_ImageLocation = value; this.Invalidate();}
 		}
 		
 		public Size ImageSize
 		{
-			get {return GfxLib.Screen.Scale.Factor.ToSize(_ImageSize);}
+			get {return _ImageSize;}
 			set {_ImageSize = value; this.Invalidate();}
 		}
 		
@@ -414,13 +412,13 @@ namespace MiscCtrl
 		
 		public Point OverImageLocation
 		{
-			get {return GfxLib.Screen.Scale.Factor.ToPoint(_OverImageLocation);}
+			get {return _OverImageLocation;}
 			set { _OverImageLocation = value; this.Invalidate();}
 		}
 		
 		public Size OverImageSize
 		{
-			get {return GfxLib.Screen.Scale.Factor.ToSize(_OverImageSize);}
+			get {return _OverImageSize;}
 			set {_OverImageSize = value; this.Invalidate();}
 		}
 
@@ -444,7 +442,7 @@ namespace MiscCtrl
 		
 		public Point OverTextLocation
 		{
-			get {return GfxLib.Screen.Scale.Factor.ToPoint(_OverTextLocation);}
+			get {return _OverTextLocation;}
 			set {_OverTextLocation = value; this.Invalidate();}
 		}
 
@@ -475,13 +473,13 @@ namespace MiscCtrl
 		
 		public Point ClickImageLocation
 		{
-			get {return GfxLib.Screen.Scale.Factor.ToPoint(_ClickImageLocation);}
+			get {return _ClickImageLocation;}
 			set { _ClickImageLocation = value; this.Invalidate();}
 		}
 		
 		public Size ClickImageSize
 		{
-			get {return GfxLib.Screen.Scale.Factor.ToSize(_ClickImageSize);}
+			get {return _ClickImageSize;}
 			set {_ClickImageSize = value; this.Invalidate();}
 		}
 
@@ -505,7 +503,7 @@ namespace MiscCtrl
 
 		public Point ClickTextLocation
 		{
-			get {return GfxLib.Screen.Scale.Factor.ToPoint(_ClickTextLocation);}
+			get {return _ClickTextLocation;}
 			set { _ClickTextLocation = value; this.Invalidate();}
 		}
 		
@@ -607,13 +605,12 @@ namespace MiscCtrl
 			if (this.Image != null)
 			{
 				// The bitmap's own size is scaled for the display. An explicit size replaces it
-				// and is already scaled by its getter. Width -1 is the sentinel for "use the
+				// and is scaled here as well. Width -1 is the sentinel for "use the
 				// bitmap size", and only Width is tested.
 				imageSize = GfxLib.Screen.Scale.Factor.ToSize(this.Image.Size);
 				if (ImageSize.Width != -1)
 				{
-					imageSize.Height = ImageSize.Height;
-					imageSize.Width = ImageSize.Width;
+					imageSize = GfxLib.Screen.Scale.Factor.ToSize(ImageSize);
 				}
 			}
 			// The hover and click images replace the normal image size only when they are set.
@@ -624,8 +621,7 @@ namespace MiscCtrl
 				imageSize = GfxLib.Screen.Scale.Factor.ToSize(this.OverImage.Size);
 				if (OverImageSize.Width != -1)
 				{
-					imageSize.Height = OverImageSize.Height;
-					imageSize.Width = OverImageSize.Width;
+					imageSize = GfxLib.Screen.Scale.Factor.ToSize(OverImageSize);
 					}
 			}
 			if (MouseState == CtrlMouseState.Click && ClickImage != null)
@@ -633,8 +629,7 @@ namespace MiscCtrl
 				imageSize = GfxLib.Screen.Scale.Factor.ToSize(this.ClickImage.Size);
 				if (ClickImageSize.Width != -1)
 				{
-					imageSize.Height = ClickImageSize.Height;
-					imageSize.Width = ClickImageSize.Width;
+					imageSize = GfxLib.Screen.Scale.Factor.ToSize(ClickImageSize);
 					}
 			}
 
@@ -652,15 +647,15 @@ namespace MiscCtrl
 
 			// initialisation font
 			Font tFont = this.Font;
-			// The hover or click font is only used to measure the text. Drawing later uses the
-			// scaled normal font, so a state font of a different size changes the layout but not
-			// the glyphs.
+			// The hover or click font replaces the normal font when set, and the chosen font is
+			// scaled before the text is measured and drawn.
 			if (MouseState == CtrlMouseState.Over && OverTextFont != null) tFont = OverTextFont;
 			else if (MouseState == CtrlMouseState.Click && ClickTextFont != null) tFont = ClickTextFont;
+			// repasse sur une fontimension virtuelle
+			tFont = GfxLib.Screen.Scale.Factor.ToFont(tFont);
 			// calcul taille du texte :
 			SizeF textSize = e.Graphics.MeasureString(this.Text, tFont);
-			// repasse sur une fontimension virtuelle
-			tFont = GfxLib.Screen.Scale.Factor.ToFont(this.Font);
+			int spacing = GfxLib.Screen.Scale.Factor.ToInt(this.Image2TextSpacing);
 			
 			// calcul des objets à afficher dans le rectangle de dessin
 			
@@ -673,7 +668,7 @@ namespace MiscCtrl
 			if (TextImageRelation == TextImageRelation.TextAboveImage || TextImageRelation == TextImageRelation.ImageAboveText)
 			{
 				// hauteur
-				dObjectSize.Height = imageSize.Height + this.Image2TextSpacing + textSize.Height;
+				dObjectSize.Height = imageSize.Height + spacing + textSize.Height;
 				// largeure
 				if (imageSize.Width > textSize.Width) dObjectSize.Width = imageSize.Width;
 				else dObjectSize.Width = textSize.Width;
@@ -682,7 +677,7 @@ namespace MiscCtrl
 			{
 				// Side-by-side layouts add the widths, with one extra pixel. Image 16x16, spacing
 				// 4, text 30.4x12 gives a width of 51.4 and a height of 16, the taller of the two.
-				dObjectSize.Width  = imageSize.Width  + this.Image2TextSpacing + textSize.Width + 1.0f;
+				dObjectSize.Width  = imageSize.Width  + spacing + textSize.Width + 1.0f;
 				if (imageSize.Height > textSize.Height) dObjectSize.Height = imageSize.Height;
 				else dObjectSize.Height = textSize.Height;
 			}
@@ -727,11 +722,11 @@ namespace MiscCtrl
 					case (TextImageRelation.ImageBeforeText):
 						// calcul des coordonnées de l'image par rapport au rectangle de dessin de l'objet
 						iObjectOffset.X = dObjectOffset.X;
-						tObjectOffset.X = iObjectOffset.X + imageSize.Width  + Image2TextSpacing;
+						tObjectOffset.X = iObjectOffset.X + imageSize.Width  + spacing;
 						break;
 					case (TextImageRelation.TextBeforeImage):
 						tObjectOffset.X = dObjectOffset.X;
-						iObjectOffset.X = tObjectOffset.X + textSize.Width  + Image2TextSpacing;
+						iObjectOffset.X = tObjectOffset.X + textSize.Width  + spacing;
 						break;
            		}
 				iObjectOffset.Y = dObjectOffset.Y + (int)((dObjectSize.Height - imageSize.Height) / 2);
@@ -741,7 +736,7 @@ namespace MiscCtrl
 				tObjectBounds.Y = (int)tObjectOffset.Y;
 				// The text rectangle takes the width left after the image and the spacing. This
 				// also includes the extra pixel added to the block width.
-				tObjectBounds.Width = (int)dObjectSize.Width - (imageSize.Width + this.Image2TextSpacing);
+				tObjectBounds.Width = (int)dObjectSize.Width - (imageSize.Width + spacing);
 				tObjectBounds.Height = (int)textSize.Height;
 			}
 			
@@ -753,11 +748,11 @@ namespace MiscCtrl
 					case (TextImageRelation.ImageAboveText):
 						// calcul des coordonnées de l'image par rapport au rectangle de dessin de l'objet
 						iObjectOffset.Y = dObjectOffset.Y;
-						tObjectOffset.Y = iObjectOffset.Y + imageSize.Height + Image2TextSpacing;
+						tObjectOffset.Y = iObjectOffset.Y + imageSize.Height + spacing;
 						break;
 					case (TextImageRelation.TextAboveImage):
 						tObjectOffset.Y = dObjectOffset.Y;
-						iObjectOffset.Y = tObjectOffset.Y + textSize.Height + Image2TextSpacing;
+						iObjectOffset.Y = tObjectOffset.Y + textSize.Height + spacing;
 						break;
        			}
 				// In stacked layouts the text rectangle spans the whole control width, and the
@@ -795,17 +790,17 @@ namespace MiscCtrl
 				e.Graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.None;
 				// seclection de l'image
 				System.Drawing.Image img = GfxLib.Images.Opacity(Image, ImageOpacity);
-				if (!this.Enabled) img = GfxLib.Images.ConvertToGrayScale(img, DisabledImageGrayScale);
-				else if (!BlinkHideImage && BlinkImage && BlinkState == CtrlBlinkState.Hide) img = GfxLib.Images.ConvertToGrayScale(img, -50);
+				if (!this.Enabled) img = SwapImage(img, GfxLib.Images.ConvertToGrayScale(img, DisabledImageGrayScale));
+				else if (!BlinkHideImage && BlinkImage && BlinkState == CtrlBlinkState.Hide) img = SwapImage(img, GfxLib.Images.ConvertToGrayScale(img, -50));
 				else
 				{
 					if (MouseState == CtrlMouseState.Over && OverImage != null)
 					{
-						img = GfxLib.Images.Opacity(OverImage, OverImageOpacity);
+						img = SwapImage(img, GfxLib.Images.Opacity(OverImage, OverImageOpacity));
 					}
 					if (MouseState == CtrlMouseState.Click && ClickImage != null)
 					{
-						img = GfxLib.Images.Opacity(ClickImage, ClickImageOpacity);
+						img = SwapImage(img, GfxLib.Images.Opacity(ClickImage, ClickImageOpacity));
 					}
 				}
 				// calcul de l'offset de l'image en fonction de la taille du controle
@@ -814,16 +809,16 @@ namespace MiscCtrl
 					// Per-state location offsets are added after centering, so they shift the
 					// image away from its computed position rather than placing it absolutely.
 					case (CtrlMouseState.None):
-						iObjectOffset.X = iObjectOffset.X + ImageLocation.X;
-						iObjectOffset.Y = iObjectOffset.Y + ImageLocation.Y;
+						iObjectOffset.X = iObjectOffset.X + GfxLib.Screen.Scale.Factor.ToPoint(ImageLocation).X;
+						iObjectOffset.Y = iObjectOffset.Y + GfxLib.Screen.Scale.Factor.ToPoint(ImageLocation).Y;
 						break;
 					case (CtrlMouseState.Over):
-						iObjectOffset.X = iObjectOffset.X + OverImageLocation.X;
-						iObjectOffset.Y = iObjectOffset.Y + OverImageLocation.Y;
+						iObjectOffset.X = iObjectOffset.X + GfxLib.Screen.Scale.Factor.ToPoint(OverImageLocation).X;
+						iObjectOffset.Y = iObjectOffset.Y + GfxLib.Screen.Scale.Factor.ToPoint(OverImageLocation).Y;
 						break;
 					case (CtrlMouseState.Click):
-						iObjectOffset.X = iObjectOffset.X + ClickImageLocation.X;
-						iObjectOffset.Y = iObjectOffset.Y + ClickImageLocation.Y;
+						iObjectOffset.X = iObjectOffset.X + GfxLib.Screen.Scale.Factor.ToPoint(ClickImageLocation).X;
+						iObjectOffset.Y = iObjectOffset.Y + GfxLib.Screen.Scale.Factor.ToPoint(ClickImageLocation).Y;
 						break;
            		}
 
@@ -832,6 +827,7 @@ namespace MiscCtrl
 				{
 					e.Graphics.DrawImage(img, new Rectangle((int)iObjectOffset.X, (int)iObjectOffset.Y, imageSize.Width, imageSize.Height));
 				}
+				SwapImage(img, null);
 				e.Graphics.SmoothingMode = SmoothingMode;
 			}
 			
@@ -855,21 +851,21 @@ namespace MiscCtrl
 			switch (MouseState)
 			{
 				case (CtrlMouseState.None):
-					tObjectBounds =  new Rectangle(tObjectBounds.Left + TextLocation.X, tObjectBounds.Top + TextLocation.Y, tObjectBounds.Width, tObjectBounds.Height);
+					tObjectBounds =  new Rectangle(tObjectBounds.Left + GfxLib.Screen.Scale.Factor.ToPoint(TextLocation).X, tObjectBounds.Top + GfxLib.Screen.Scale.Factor.ToPoint(TextLocation).Y, tObjectBounds.Width, tObjectBounds.Height);
 					break;
 				case (CtrlMouseState.Over):
-					tObjectBounds =  new Rectangle(tObjectBounds.Left + OverTextLocation.X, tObjectBounds.Top + OverTextLocation.Y, tObjectBounds.Width, tObjectBounds.Height);
+					tObjectBounds =  new Rectangle(tObjectBounds.Left + GfxLib.Screen.Scale.Factor.ToPoint(OverTextLocation).X, tObjectBounds.Top + GfxLib.Screen.Scale.Factor.ToPoint(OverTextLocation).Y, tObjectBounds.Width, tObjectBounds.Height);
 					break;
 				case (CtrlMouseState.Click):
-					tObjectBounds =  new Rectangle(tObjectBounds.Left + ClickTextLocation.X, tObjectBounds.Top + ClickTextLocation.Y, tObjectBounds.Width, tObjectBounds.Height);
+					tObjectBounds =  new Rectangle(tObjectBounds.Left + GfxLib.Screen.Scale.Factor.ToPoint(ClickTextLocation).X, tObjectBounds.Top + GfxLib.Screen.Scale.Factor.ToPoint(ClickTextLocation).Y, tObjectBounds.Width, tObjectBounds.Height);
 					break;
            	}
 
 			// Shadows are drawn only while enabled; the depth is forced to 0 when disabled.
 			GfxLib.Draw.TextRectWithShadow(e.Graphics, Text, tFont, tColor, TextShadowColor, (Enabled ? this.TextShadowDepth : 0), tObjectBounds, loAlignment, TextRendering, StringTrimming.EllipsisCharacter);
 			// Text2 ignores the mouse state and the image layout. It is always drawn in
-			// Text2Bound, which its getter scales.
-			GfxLib.Draw.TextRectWithShadow(e.Graphics, Text2, this.Text2Font, (this.Enabled ? this.Text2Color : System.Drawing.Color.FromArgb(this.DisabledTextOpacity, this.Text2Color)), this.Text2ShadowColor, (Enabled ? this.Text2ShadowDepth : 0), this.Text2Bound, this.Text2Alignment, this.Text2Rendering, StringTrimming.EllipsisCharacter);
+			// Text2Bound, scaled for the display.
+			GfxLib.Draw.TextRectWithShadow(e.Graphics, Text2, GfxLib.Screen.Scale.Factor.ToFont(this.Text2Font), (this.Enabled ? this.Text2Color : System.Drawing.Color.FromArgb(this.DisabledTextOpacity, this.Text2Color)), this.Text2ShadowColor, (Enabled ? this.Text2ShadowDepth : 0), GfxLib.Screen.Scale.Factor.ToRectangle(this.Text2Bound), this.Text2Alignment, this.Text2Rendering, StringTrimming.EllipsisCharacter);
 
 			// dessine les bords
 			
@@ -942,6 +938,7 @@ namespace MiscCtrl
 		{
 			MouseState = CtrlMouseState.Click;
 			this.Invalidate();
+			base.OnMouseDown(e);
 		}
 
 
@@ -949,23 +946,27 @@ namespace MiscCtrl
 		{
 			MouseState = CtrlMouseState.None;
 			this.Invalidate();
+			base.OnMouseUp(e);
 		}
 		
 		protected override void OnMouseMove(MouseEventArgs e)
 		{
 			this.Invalidate();
+			base.OnMouseMove(e);
 		}
 		
 		protected override void OnMouseEnter(EventArgs e)
 		{
 			MouseState = CtrlMouseState.Over;
 			this.Invalidate();
+			base.OnMouseEnter(e);
 		}
 
 		protected override void OnMouseLeave(EventArgs e)
 		{
 			MouseState = CtrlMouseState.None;
 			this.Invalidate();
+			base.OnMouseLeave(e);
 		}
 		
 		/// <summary>
@@ -976,6 +977,12 @@ namespace MiscCtrl
 			if (this.BlinkState == CtrlBlinkState.Show) this.BlinkState = CtrlBlinkState.Hide;
 			else this.BlinkState = CtrlBlinkState.Show;
 			this.Invalidate();
+		}
+
+		private System.Drawing.Image SwapImage(System.Drawing.Image current, System.Drawing.Image next)
+		{
+			if (current != null && current != next && current != _Image && current != _OverImage && current != _ClickImage) current.Dispose();
+			return next;
 		}
 	}
 }
