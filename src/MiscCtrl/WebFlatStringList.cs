@@ -364,6 +364,10 @@ namespace MiscCtrl
                 case Style.RightLine:
                     GfxLib.Draw.Rectangle(g, new Rectangle(_Bound.X + _Bound.Width - SelectionLineWidth, _Bound.Y, SelectionLineWidth, _Bound.Height), new SolidBrush(_Color), _Color, 0);
                     break;
+                case Style.LeftRightLines:
+                    GfxLib.Draw.Rectangle(g, new Rectangle(_Bound.X, _Bound.Y, SelectionLineWidth, _Bound.Height), new SolidBrush(_Color), _Color, 0);
+                    GfxLib.Draw.Rectangle(g, new Rectangle(_Bound.X + _Bound.Width - SelectionLineWidth, _Bound.Y, SelectionLineWidth, _Bound.Height), new SolidBrush(_Color), _Color, 0);
+                    break;
             }
             g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
         }
@@ -494,14 +498,14 @@ namespace MiscCtrl
                         if (Items[i].ProgressBarValue > Items[i].ProgressBarMinimun && Items[i].ProgressBarValue <= Items[i].ProgressBarMaximum)
                         {
                             // The fill width is the inner width (border excluded, hence -2) times
-                            // Value / (Maximum - Minimum), computed in decimal so the ratio is not
+                            // (Value - Minimum) / (Maximum - Minimum), computed in decimal so the ratio is not
                             // cut to 0 by integer division. Example: width 100, Value 50, range
                             // 0..100 gives 98 * 0.5 = 49 px.
                             GfxLib.Draw.Rectangle(e.Graphics,
                                 new Rectangle
                                 (
                                     ProgressBarBound.X + 1, ProgressBarBound.Y + 1,
-                                    (int)((decimal)(ProgressBarBound.Width - 2) * ((decimal)Items[i].ProgressBarValue / (decimal)(Items[i].ProgressBarMaximum - Items[i].ProgressBarMinimun))),
+                                    (int)((decimal)(ProgressBarBound.Width - 2) * ((decimal)(Items[i].ProgressBarValue - Items[i].ProgressBarMinimun) / (decimal)(Items[i].ProgressBarMaximum - Items[i].ProgressBarMinimun))),
                                     ProgressBarBound.Height - 2
                                 ),
                             new SolidBrush(ProgressBarColor), ProgressBarColor, 0);
@@ -573,6 +577,7 @@ namespace MiscCtrl
 
         protected override void OnMouseDown(MouseEventArgs e)
         {
+            base.OnMouseDown(e);
             // The press position and first visible row are kept as the anchor for drag scrolling
             // in OnMouseMove.
             this.MouseDownPosition = new Point(e.X, e.Y);
@@ -595,11 +600,13 @@ namespace MiscCtrl
 
         protected override void OnMouseUp(MouseEventArgs e)
         {
+            base.OnMouseUp(e);
            
         }
 
         protected override void OnMouseMove(MouseEventArgs e)
         {
+            base.OnMouseMove(e);
            bool NeedRepaint = false;
            
             int v = CheckIndex(this.IndexFromPixel(new Point(e.X, e.Y)));
@@ -660,6 +667,7 @@ namespace MiscCtrl
 
         protected override void OnMouseEnter(EventArgs e)
         {
+            base.OnMouseEnter(e);
             // Taking focus on hover lets the wheel and arrow keys reach the control without a
             // click first.
             this.Focus();
@@ -668,6 +676,7 @@ namespace MiscCtrl
 
         protected override void OnMouseLeave(EventArgs e)
         {
+            base.OnMouseLeave(e);
             // Clearing both hover indexes removes the hover highlight and the scroll preview once
             // the pointer leaves.
             MouseIndex = -1;
@@ -776,7 +785,7 @@ namespace MiscCtrl
                 {
                     // When there is no new row to select, the view is set to the last scroll bar
                     // preview row.
-                    FirstIndexVisible = ScrollMouseIndex;
+                    if (ScrollMouseIndex != -1) FirstIndexVisible = ScrollMouseIndex;
                 }
             }
         }
@@ -834,7 +843,7 @@ namespace MiscCtrl
             int v = -1;
             // Points outside the item area, including the scroll bar strip while scrolling, return
             // -1.
-            if (GfxLib.Misc.PointIsInRectangle(_Point, new Rectangle(0, 0, this.Width - (this.AsScrolling() ? 5 : 0), this.Height)))
+            if (GfxLib.Misc.PointIsInRectangle(_Point, new Rectangle(0, 0, this.Width - (this.AsScrolling() ? ScrollBarWidth : 0), this.Height)))
             {
                 if (Items.Count > 0)
                 {
@@ -990,8 +999,8 @@ namespace MiscCtrl
                         // the top row, or down so the selection is near the bottom.
                         if (SelectedIndex < FirstIndexVisible)
                             FirstIndexVisible = SelectedIndex;
-                        else if (SelectedIndex > FirstIndexVisible + GetTotalyVisibleLinesCount())
-                            FirstIndexVisible = SelectedIndex - GetTotalyVisibleLinesCount();
+                        else if (SelectedIndex >= FirstIndexVisible + GetTotalyVisibleLinesCount())
+                            FirstIndexVisible = SelectedIndex - GetTotalyVisibleLinesCount() + 1;
                     }
                 }
             }
@@ -1138,7 +1147,7 @@ namespace MiscCtrl
             {
                 // Near the end of the list, the first visible row is pulled back so the view does
                 // not run past the last item.
-                if (_Index + GetTotalyVisibleLinesCount() > this.Count) FirstIndexVisible = this.Count - GetTotalyVisibleLinesCount() - 1;
+                if (_Index + GetTotalyVisibleLinesCount() > this.Count) FirstIndexVisible = this.Count - GetTotalyVisibleLinesCount();
                 else FirstIndexVisible = _Index;
             }
             this.Invalidate();
