@@ -294,6 +294,7 @@ namespace MiscCtrl
                 // hidden-None offset gives the enum. The field is written directly so the Value
                 // setter does not run again from inside this handler.
                 _Value = (CommonType.Logical.Item)(Cb_List.SelectedIndex + (_ShowNone ? 0 : 1));
+                Ed_ReadOnly.Text = Cb_List.Text;
             }
             // Both events fire on every text change, including those caused by setting Value or by
             // RefreshComboBox clearing the list, so handlers must tolerate programmatic changes.
@@ -304,13 +305,14 @@ namespace MiscCtrl
         private void RefreshComboBox()
         {
             // The items are rebuilt from scratch, so the list position of Yes and No depends on
-            // ShowNone at this moment. Value is not reapplied here.
+            // ShowNone at this moment. Value is reapplied afterwards.
             Cb_List.Items.Clear();
             // An empty custom text falls back to the standard label for that state, so an empty
             // string cannot be used as a visible label.
             if (_ShowNone) Cb_List.Items.Add((CustomNoneText != "" ? CustomNoneText : CommonType.Logical.ToString(CommonType.Logical.Item.None)));
             Cb_List.Items.Add((CustomYesText != "" ? CustomYesText : CommonType.Logical.ToString(CommonType.Logical.Item.Yes)));
             Cb_List.Items.Add((CustomNoText != "" ? CustomNoText : CommonType.Logical.ToString(CommonType.Logical.Item.No)));
+            Value = _Value;
         }
 
         public event ChangeHandler Change;
