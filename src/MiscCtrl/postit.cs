@@ -184,7 +184,7 @@ namespace MiscCtrl
 
 		private void DrawNotePin(Graphics g)
 		{
-			Bitmap pin = GetPinImage(PinIndex);
+			using (Bitmap pin = GetPinImage(PinIndex))
 			if (pin != null)
 			{
 				Rectangle pinBound = new Rectangle(PinLocation.X, PinLocation.Y, PinSize.Width, PinSize.Height);
@@ -199,7 +199,7 @@ namespace MiscCtrl
 		/// </summary>
 		private void DrawNoteBackground(Graphics g)
 		{
-			Bitmap background = GetBackgroundImage(BackGroundIndex);
+			using (Bitmap background = GetBackgroundImage(BackGroundIndex))
 			
 			if (background != null)
 			{
@@ -287,10 +287,15 @@ namespace MiscCtrl
 						g.DrawImage(_BGSource, new RectangleF(0, 0, _BGSize.Width, _BGSize.Height), new RectangleF(_Left, _Top, _BGSize.Width, _BGSize.Height), GraphicsUnit.Pixel);
 					}
 					
+					_BGSource.Dispose();
 					return _BGBitmap;
 				}
 				else
+				{
+					_BGSource.Dispose();
+					_BGBitmap.Dispose();
 					return null;
+				}
 			}
 			else
 				return null;
@@ -327,10 +332,15 @@ namespace MiscCtrl
 						g.DrawImage(_BGSource, new RectangleF(0, 0, _BGSize.Width, _BGSize.Height), new RectangleF(_Left, _Top, _BGSize.Width, _BGSize.Height), GraphicsUnit.Pixel);
 					}
 					
+					_BGSource.Dispose();
 					return _BGBitmap;
 				}
 				else
+				{
+					_BGSource.Dispose();
+					_BGBitmap.Dispose();
 					return null;
+				}
 			}
 			else
 				return null;
