@@ -304,12 +304,14 @@ namespace MiscCtrl
 			{
 				// Tiles one copy of the edge image at every x, so each copy overlaps the previous
 				// one and only the leftmost column of each shows fully. A wide edge image costs
-				// one draw per pixel. With intensity on, each draw calls IntensityChange again.
+				// one draw per pixel. With intensity on, IntensityChange is called once per paint.
+				Image _TopImage = (ShadowTopIntensity != 0) ? GfxLib.Images.IntensityChange(ShadowTopImage, ShadowTopIntensity) : ShadowTopImage;
 				for (int i = _Left; i <= _Right; i++)
 				{
 					Rectangle rect = new Rectangle(i, 0, ShadowTopImage.Width, ShadowTopImage.Height);
-					if (ShadowTopIntensity != 0) e.Graphics.DrawImage(GfxLib.Images.IntensityChange(ShadowTopImage, ShadowTopIntensity), rect); else e.Graphics.DrawImage(ShadowTopImage, rect);
+					e.Graphics.DrawImage(_TopImage, rect);
 				}
+				if (ShadowTopIntensity != 0) _TopImage.Dispose();
 			}
 
 			_Left = this.Padding.Left;
