@@ -90,17 +90,16 @@ namespace PdfLib
                 // wide and 842 high.
                 if (item.ImageSize.Height >= item.ImageSize.Width)
                 {
-                  vIEFFileHeight = vPageHeight;
-                  vIEFFileWidth = vPageHeight * item.Ratio;
+                  vIEFFileHeight = Math.Min(vPageHeight, vPageWidth / item.Ratio);
+                  vIEFFileWidth = vIEFFileHeight * item.Ratio;
                 }
                 else
                 {
-                  vIEFFileWidth = vPageWidth;
-                  vIEFFileHeight = vPageWidth * item.Ratio;
+                  vIEFFileWidth = Math.Min(vPageWidth, vPageHeight / item.Ratio);
+                  vIEFFileHeight = vIEFFileWidth * item.Ratio;
                 }
 
-                // The offsets centre the image and become negative when the scaled width or height
-                // exceeds the page size.
+                // The offsets centre the image on the page.
                 double vXPos = (vPageWidth - vIEFFileWidth) / 2;
                 double vYPos = (vPageHeight - vIEFFileHeight) / 2;
 
@@ -219,10 +218,8 @@ namespace PdfLib
                 System.Drawing.Imaging.ImageCodecInfo myImageCodecInfo = GetEncoder(System.Drawing.Imaging.ImageFormat.Jpeg);
                 System.Drawing.Imaging.Encoder myEncoder = System.Drawing.Imaging.Encoder.Quality;
                 System.Drawing.Imaging.EncoderParameters myEncoderParameters = new System.Drawing.Imaging.EncoderParameters(1);
-                // Quality 100 is passed as a byte. A byte does not match any EncoderParameter
-                // overload that takes a single long, so check which constructor this call resolves
-                // to before changing the value.
-                System.Drawing.Imaging.EncoderParameter myEncoderParameter = new System.Drawing.Imaging.EncoderParameter(myEncoder, (byte)100);
+                // Quality 100 is passed as a long, the value type the JPEG encoder expects.
+                System.Drawing.Imaging.EncoderParameter myEncoderParameter = new System.Drawing.Imaging.EncoderParameter(myEncoder, (long)100);
                 myEncoderParameters.Param[0] = myEncoderParameter;
 
                 System.IO.MemoryStream aMemoryStream = new System.IO.MemoryStream();
@@ -277,7 +274,8 @@ namespace PdfLib
         (long)(ScannerLib.Config.AppScannerSettings.JpegQuality<80?ScannerLib.Config.AppScannerSettings.JpegQuality:80));
 
       // The source image is loaded a second time from the file and redrawn at the reduced size.
-      using (var aBitmap = new System.Drawing.Bitmap(System.Drawing.Image.FromFile(_ImageFileName), 
+      using (var aSourceImage = System.Drawing.Image.FromFile(_ImageFileName))
+      using (var aBitmap = new System.Drawing.Bitmap(aSourceImage, 
         new System.Drawing.Size(vImageWidth, vImageHeight)))
       {
         using (var aMemoryStream = new System.IO.MemoryStream())
@@ -302,17 +300,17 @@ namespace PdfLib
               double vXWidth = aPage.Width;
               double vYHeight = aPage.Height;
 
-              // Either the height or the width is fitted to the page, depending on orientation.
-              // Wide images fill the page width and are centred vertically.
+              // Either the height or the width is fitted to the page, whichever keeps the whole image on it.
+              // The image is then centred on the page.
               if (vImageHeight >= vImageWidth)
               {
-                vYHeight = aPage.Height;
-                vXWidth = aPage.Height * ((double)vImageWidth / (double)vImageHeight);
+                vYHeight = Math.Min(aPage.Height, aPage.Width * ((double)vImageHeight / (double)vImageWidth));
+                vXWidth = vYHeight * ((double)vImageWidth / (double)vImageHeight);
               }
               else
               {
-                vXWidth = aPage.Width;
-                vYHeight = aPage.Width * ((double)vImageHeight / (double)vImageWidth);
+                vXWidth = Math.Min(aPage.Width, aPage.Height * ((double)vImageWidth / (double)vImageHeight));
+                vYHeight = vXWidth * ((double)vImageHeight / (double)vImageWidth);
               }
 
               vXPos = (aPage.Width - vXWidth) / 2;
