@@ -137,16 +137,17 @@ namespace ReportLib
     {
       bool Result = false;
 
+      MailMessage TMail = null;
       try
       {
-        MailMessage TMail = new MailMessage();
+        TMail = new MailMessage();
         // An empty sender leaves From unset, so the sender then comes from the SmtpClient or
         // configuration defaults.
         if (AFrom != String.Empty) TMail.From = new MailAddress(Email.ReplaceIllegalChar(AFrom, ""));
         if (ATo != String.Empty) 
         {
           //Envoi pour plusieurs adresses fournies dans le champ de bas
-          foreach (string at in ATo.Split(';'))
+          foreach (string at in ATo.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
             TMail.To.Add(new MailAddress(Email.ReplaceIllegalChar(at, "")));
         }
         // The configured forward address is added as a visible To recipient.
@@ -174,9 +175,6 @@ namespace ReportLib
         TSmtpClient.EnableSsl = ASmtpSsl;
         TSmtpClient.Credentials = new System.Net.NetworkCredential(ASmtpUserName, ASmtpPassWord);
         TSmtpClient.Send(TMail);
-        // Disposing the message releases the attachment file handles. Otherwise the files stay
-        // locked until collection, and the later deletion can fail.
-        TMail.Dispose();
         Result = true;
       }
       catch (Exception TException)
@@ -220,6 +218,9 @@ namespace ReportLib
       }
       finally
       {
+        // Disposing the message releases the attachment file handles. Otherwise the files stay
+        // locked until collection, and the later deletion can fail.
+        if (TMail != null) TMail.Dispose();
       }
       return Result;
     }
