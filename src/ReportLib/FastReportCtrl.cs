@@ -49,6 +49,13 @@ namespace ReportLib
             }
 
 
+            private static string XPathLiteral(string AValue)
+            {
+                if (!AValue.Contains("'")) return "'" + AValue + "'";
+                if (!AValue.Contains("\"")) return "\"" + AValue + "\"";
+                return "concat('" + AValue.Replace("'", "', \"'\", '") + "')";
+            }
+
             public static string[] GetNodeNameList(XmlDocument AObjXml, string APath)
             {
                 string result = string.Empty;
@@ -100,7 +107,7 @@ namespace ReportLib
                     string[] listFolder = GetNodeNameList(objXml, "ReportsTree/Folder");
                     foreach (string folderName in listFolder ?? new string[0])
                     {
-                        string[] listReport = GetNodeNameList(objXml, "Folder[@name='" + folderName + "']/Report");
+                        string[] listReport = GetNodeNameList(objXml, "Folder[@name=" + XPathLiteral(folderName) + "]/Report");
                         foreach (string reportName in listReport ?? new string[0])
                         {
                             if (reportName.ToUpper() == AReportName.ToUpper()) result = true;
@@ -333,7 +340,7 @@ namespace ReportLib
                     objDataSet3.ReadXml(txtReader);
 
                     for (int i = 0; i <= objDataSet3.Tables.Count - 1; i++)
-                        FReport.RegisterData(objDataSet3.Tables[i], objDataSet3.Tables[i].TableName);
+                        AReport.RegisterData(objDataSet3.Tables[i], objDataSet3.Tables[i].TableName);
 
                     objDataSet3.Dispose();
                     }
@@ -354,6 +361,7 @@ namespace ReportLib
                         }
                         for (int i = 0; i <= XmlParameter.Length - 1; i++)
                         {
+                            if (AReport.Parameters.FindByName(XmlParameter[i].Name) == null) continue;
                             if (XmlParameter[i].Value.ToUpper() == "TRUE" || XmlParameter[i].Value.ToUpper() == "FALSE")
                             {
                                 AReport.Parameters.FindByName(XmlParameter[i].Name).Value = Convert.ToBoolean(XmlParameter[i].Value);
@@ -376,6 +384,7 @@ namespace ReportLib
 
                 AReport.TextQuality = FastReport.TextQuality.ClearType;
 
+                FReport = AReport;
                 SetImageFileName(false);
 
                 AReport.ReportInfo.Name = GetNodeAttribut(MainReportName.ToLower(), "ReportName", "name");
@@ -886,9 +895,9 @@ namespace ReportLib
             objSaveFileDialog.RestoreDirectory = true;
             
             objSaveFileDialog.InitialDirectory = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
-            if (_SaveDialog) objSaveFileDialog.ShowDialog();
+            bool doExport = !_SaveDialog || objSaveFileDialog.ShowDialog() == DialogResult.OK;
 
-            if (objSaveFileDialog.FileName != string.Empty && System.IO.Directory.Exists(System.IO.Path.GetDirectoryName(objSaveFileDialog.FileName)))
+            if (doExport && objSaveFileDialog.FileName != string.Empty && System.IO.Directory.Exists(System.IO.Path.GetDirectoryName(objSaveFileDialog.FileName)))
                 objReportPreview.Report(_XmlReportName, _XmlDataExchangeString, objSaveFileDialog.FileName, _XmlDataString, _Format, false, "");
 
             objReportPreview.Dispose();
