@@ -178,8 +178,10 @@ namespace SmartTabsControls
         public void Remove(PageTab Pan)
         {
             this.List.Remove(Pan);
-            // Only the back-reference is cleared here; Parent is left as it was.
+            // The back-reference and the Parent are both cleared so the page leaves the container.
             Pan.Control = null;
+            Pan.Parent = null;
+            Control.Invalidate();
         }
         public void MoveTo(int Index, int NewIndex)
         {
@@ -189,7 +191,7 @@ namespace SmartTabsControls
                 // Inserting first shifts every item at or after NewIndex up by one, so when moving
                 // backwards the original sits at Index + 1. Example: [A,B,C,D] with MoveTo(3,1)
                 // becomes [A,D,B,C,D] and then [A,D,B,C].
-                this.List.Insert(NewIndex, this.List[Index]);
+                this.List.Insert(NewIndex < Index ? NewIndex : NewIndex + 1, this.List[Index]);
                 if (NewIndex < Index)
                     this.List.RemoveAt(Index + 1);
                 else
