@@ -1163,6 +1163,9 @@ namespace SmartTabsControls
                             break;
                     }
                     break;
+                case TTabsAlignment.Left:
+                    Index = _Point.X / ((this.Height - EmptySpaceWidth) / GetVisibleTabsCount());
+                    break;
                 case TTabsAlignment.Right:
                     Index = _Point.Y / (( this.Height - EmptySpaceWidth) / GetVisibleTabsCount());
                     break;
@@ -1192,8 +1195,8 @@ namespace SmartTabsControls
         void SlideTransitionTimer_Tick(object sender, EventArgs e)
         {
             // The slide eases out: once the page's left edge is under 50 pixels, each tick lowers
-            // the step by one, never below 1. The step is never reset to 50 here, so the next
-            // slide starts at whatever value the last one ended with.
+            // the step by one, never below 1. The step is reset to 50 when a slide ends, so the
+            // next slide starts at full speed.
             if (_PagesTabs[PageIndex].Left < 50)
             {
                 if (AnimSpeed > 1) AnimSpeed--;
@@ -1208,6 +1211,7 @@ namespace SmartTabsControls
             else
             {
                 SlideTransitionTimer.Stop();
+                AnimSpeed = 50;
                 _PagesTabs[PageIndex].Left = 0;
 
                 // The other pages are hidden only after the slide ends, so the outgoing page stays
@@ -1239,10 +1243,11 @@ namespace SmartTabsControls
         }
         /// <summary>
         /// Hit-tests on every move so the flat look can highlight the hovered tab, then repaints.
-        /// base.OnMouseMove is not called here, so subscribers to MouseMove are not raised.
+        /// base.OnMouseMove is called first, so subscribers to MouseMove are raised.
         /// </summary>
         protected override void OnMouseMove(MouseEventArgs e)
         {
+            base.OnMouseMove(e);
             MouseXPos = e.X;
             MouseYPos = e.Y;
             MousePosition = new Point(e.X, e.Y);
@@ -1251,6 +1256,7 @@ namespace SmartTabsControls
         }
         protected override void OnMouseEnter(EventArgs e)
         {
+            base.OnMouseEnter(e);
             // Entering and leaving both clear the hover, so no tab stays highlighted until the
             // first move.
             MousePosition = new Point(0, 0);
@@ -1259,6 +1265,7 @@ namespace SmartTabsControls
         }
         protected override void OnMouseLeave(EventArgs e)
         {
+            base.OnMouseLeave(e);
             MousePosition = new Point(0, 0);
             MouseIndex = -1;
             Invalidate();
