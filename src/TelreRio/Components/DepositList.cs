@@ -769,8 +769,8 @@ namespace TelreRio.Components
                             propertyFormatString + "\r\n" +
                             ownerFormatString;
 
-                        decimal Refund = Convert.ToDecimal(Query_List.DataSet.Tables[0].Rows[i]["RefundAmount"]);
-                        DateTime RefundDate = Convert.ToDateTime(Query_List.DataSet.Tables[0].Rows[i]["RefundDate"]);
+                        decimal Refund = Query_List.DataSet.Tables[0].Rows[i]["RefundAmount"] is DBNull ? 0 : Convert.ToDecimal(Query_List.DataSet.Tables[0].Rows[i]["RefundAmount"]);
+                        DateTime RefundDate = Query_List.DataSet.Tables[0].Rows[i]["RefundDate"] is DBNull ? DateTime.MinValue : Convert.ToDateTime(Query_List.DataSet.Tables[0].Rows[i]["RefundDate"]);
 
                         // No refund text is written when the refund amount is zero.
                         if (Refund != 0)
