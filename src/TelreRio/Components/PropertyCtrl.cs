@@ -319,7 +319,7 @@ namespace TelreRio.Components
             this.ToolTip_Std.SetToolTip(this.Btn_Delete, "Désélectionner");
             this.Btn_Delete.TopColor1 = System.Drawing.Color.White;
             this.Btn_Delete.TopColor2 = System.Drawing.Color.Gainsboro;
-            this.Btn_Delete.Visible = false;
+            this.Btn_Delete.Visible = true;
             this.Btn_Delete.Click += new System.EventHandler(this.Btn_Delete_Click);
             // 
             // Lab_BalanceAmount
