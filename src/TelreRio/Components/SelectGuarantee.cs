@@ -38,8 +38,8 @@ namespace TelreRio.Components
             {
                 _ReadOnly = value;
                 ControlsState();
-                // ControlsState must run first because ControlsResize reads the buttons' Visible
-                // state, and read-only mode hides them.
+                // ControlsState runs first so the buttons' visibility follows read-only mode, which
+                // hides them, before the layout is recalculated.
                 ControlsResize();
             }
         }
@@ -190,6 +190,8 @@ namespace TelreRio.Components
         private void ControlsResize()
         {
             // Recalcule des parametres suivants les options
+            bool WAddVisible = !_ReadOnly && _ShowAddBtn;
+            bool WEditVisible = !_ReadOnly && _ShowEditBtn;
             Cb_Select.Width = Width;
 
             if (!_ShowGroupBox)
@@ -214,7 +216,7 @@ namespace TelreRio.Components
                 Btn_Edit.Left = Width - Btn_Edit.Width; 
                 // Edit is shifted left of Add only while Add is visible. With both buttons and the
                 // image shown, Edit sits at 350-25-10-25 = 290 and Add at 315.
-                if (Btn_Add.Visible) Btn_Edit.Left = Btn_Edit.Left - Btn_Add.Width;
+                if (WAddVisible) Btn_Edit.Left = Btn_Edit.Left - Btn_Add.Width;
                 Btn_Add.Left = Width - Btn_Add.Width;
                 if (_ShowGroupBox)
                 { Btn_Add.Left = Btn_Add.Left - 10; Btn_Edit.Left = Btn_Edit.Left - 10; }
@@ -222,22 +224,22 @@ namespace TelreRio.Components
             else
             {
                 Btn_Edit.Left = Img_Image.Left - Btn_Edit.Width - 10;
-                if (Btn_Add.Visible) Btn_Edit.Left = Btn_Edit.Left - Btn_Add.Width;
+                if (WAddVisible) Btn_Edit.Left = Btn_Edit.Left - Btn_Add.Width;
                 Btn_Add.Left = Img_Image.Left - Btn_Add.Width - 10;
                 Cb_Select.Width = Cb_Select.Width - Img_Image.Width - 10;
             }
 
-            if (Btn_Add.Visible)
+            if (WAddVisible)
             {
                 Cb_Select.Width = Cb_Select.Width - Btn_Add.Width;
             }
 
-            if (Btn_Edit.Visible)
+            if (WEditVisible)
             {
                 Cb_Select.Width = Cb_Select.Width - Btn_Edit.Width;
             }
 
-            if (Btn_Add.Visible || Btn_Edit.Visible)
+            if (WAddVisible || WEditVisible)
             {
                 // A 5-pixel gap separates the combo from the buttons.
                 Cb_Select.Width = Cb_Select.Width - 5;
@@ -247,9 +249,9 @@ namespace TelreRio.Components
             
             // The detail box spans the combo plus the gap and buttons, so it reaches the right
             // edge of the buttons.
-            if (Btn_Add.Visible || Btn_Edit.Visible) Ed_Detail.Width = Ed_Detail.Width + 5;
-            if (Btn_Add.Visible) Ed_Detail.Width = Ed_Detail.Width + Btn_Add.Width;
-            if (Btn_Edit.Visible) Ed_Detail.Width = Ed_Detail.Width + Btn_Edit.Width;
+            if (WAddVisible || WEditVisible) Ed_Detail.Width = Ed_Detail.Width + 5;
+            if (WAddVisible) Ed_Detail.Width = Ed_Detail.Width + Btn_Add.Width;
+            if (WEditVisible) Ed_Detail.Width = Ed_Detail.Width + Btn_Edit.Width;
         }
         public void SetIndex(int AId)
         {
