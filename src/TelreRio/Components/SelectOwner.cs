@@ -23,8 +23,8 @@ namespace TelreRio.Components
             get { return this._ReadOnly; }
             set 
             {
-                // ControlsState must run before ControlsResize, because it sets the button
-                // visibility that the layout reads.
+                // ControlsState shows or hides the buttons for read-only mode, and ControlsResize
+                // lays them out from the same flags.
                 this._ReadOnly = value;
                 this.ControlsState();
                 this.ControlsResize();
@@ -201,6 +201,8 @@ namespace TelreRio.Components
         /// </summary>
         private void ControlsResize()
         {
+            bool addShown  = !this._ReadOnly && this._ShowAddBtn;
+            bool editShown = !this._ReadOnly && this._ShowEditBtn;
             this.Cb_Select.Width = this.Width;
             if (!_ShowGroupBox)
             {
@@ -222,7 +224,7 @@ namespace TelreRio.Components
             if (!_ShowImage)
             {
                 Btn_Edit.Left    = this.Width - Btn_Edit.Width;
-                if(Btn_Add.Visible)
+                if(addShown)
                     Btn_Edit.Left = Btn_Edit.Left - Btn_Add.Width;
                 
                 Btn_Add.Left     = this.Width - Btn_Add.Width;
@@ -236,7 +238,7 @@ namespace TelreRio.Components
             else
             {
                 Btn_Edit.Left       = Img_Image.Left - Btn_Edit.Width - 10;
-                if (Btn_Add.Visible)
+                if (addShown)
                     Btn_Edit.Left    = Btn_Edit.Left - Btn_Add.Width;
 
                 Btn_Add.Left        = Img_Image.Left - Btn_Add.Width - 10;
@@ -244,27 +246,27 @@ namespace TelreRio.Components
                 Cb_Select.Width     = Cb_Select.Width - Img_Image.Width - 10;
             }
 
-            if (Btn_Add.Visible)
+            if (addShown)
             {
                 Btn_Add.Height      = Cb_Select.Height;
                 Cb_Select.Width     = Cb_Select.Width - Btn_Add.Width;
             }
-            if (Btn_Edit.Visible)
+            if (editShown)
             {
                 Btn_Edit.Height     = Cb_Select.Height;
                 Cb_Select.Width     = Cb_Select.Width - Btn_Edit.Width;
             }
-            if (Btn_Add.Visible || Btn_Edit.Visible)
+            if (addShown || editShown)
             {
                 Cb_Select.Width     = Cb_Select.Width - 5;
             }
 
             Ed_Detail.Width = Cb_Select.Width;
-            if (Btn_Add.Visible || Btn_Edit.Visible)             
+            if (addShown || editShown)
                 Ed_Detail.Width = Ed_Detail.Width + 5;
-            if (Btn_Add.Visible)
+            if (addShown)
                 Ed_Detail.Width = Ed_Detail.Width + Btn_Add.Width;
-            if (Btn_Edit.Visible)
+            if (editShown)
                 Ed_Detail.Width = Ed_Detail.Width + Btn_Edit.Width;
 
             Ed_ReadOnly.Left  = Cb_Select.Left;
