@@ -15,8 +15,8 @@ namespace TelreRio.Components
       get { return _ReadOnly; }
       set
       {
-        // ControlsState runs before ControlsResize because the layout reads the button visibility
-        // that ControlsState sets.
+        // ControlsState shows or hides the buttons for read-only mode, and ControlsResize lays
+        // them out from the same flags.
         _ReadOnly = value;
         ControlsState();
         ControlsResize();
@@ -146,13 +146,16 @@ namespace TelreRio.Components
     }
 
     /// <summary>
-    /// Order matters: Btn_Edit is placed from Btn_Add's Visible flag, so ControlsState must have
-    /// set that flag first. With Width 480, group box, image at Left 350 and both 25-wide buttons:
+    /// The buttons count as shown from ShowAddBtn, ShowEditBtn and ReadOnly, not from their Visible
+    /// flag, which stays false while a parent is hidden. With Width 480, group box, image at Left
+    /// 350 and both 25-wide buttons:
     /// combo 480-20-120-10-25-25-5 = 275, detail 330, Btn_Add.Left 315, Btn_Edit.Left 290.
     /// </summary>
     private void ControlsResize()
     {
       Cb_Select.Width = this.Width;
+      bool addVisible = _ShowAddBtn && !_ReadOnly;
+      bool editVisible = _ShowEditBtn && !_ReadOnly;
 
       if (!_ShowGroupBox)
       {
@@ -172,7 +175,7 @@ namespace TelreRio.Components
       if (!_ShowImage)
       {
         Btn_Edit.Left = this.Width - Btn_Edit.Width;
-        if (Btn_Add.Visible) Btn_Edit.Left = Btn_Edit.Left - Btn_Add.Width;
+        if (addVisible) Btn_Edit.Left = Btn_Edit.Left - Btn_Add.Width;
         Btn_Add.Left = this.Width - Btn_Add.Width;
         if (_ShowGroupBox)
         {
@@ -183,19 +186,19 @@ namespace TelreRio.Components
       else
       {
         Btn_Edit.Left = Img_Image.Left - Btn_Edit.Width - 10;
-        if (Btn_Add.Visible) Btn_Edit.Left = Btn_Edit.Left - Btn_Add.Width;
+        if (addVisible) Btn_Edit.Left = Btn_Edit.Left - Btn_Add.Width;
         Btn_Add.Left = Img_Image.Left - Btn_Add.Width - 10;
         Cb_Select.Width = Cb_Select.Width - Img_Image.Width - 10;
       }
-      if (Btn_Add.Visible)
+      if (addVisible)
       {
         Cb_Select.Width = Cb_Select.Width - Btn_Add.Width;
       }
-      if (Btn_Edit.Visible)
+      if (editVisible)
       {
         Cb_Select.Width = Cb_Select.Width - Btn_Edit.Width;
       }
-      if (Btn_Add.Visible || Btn_Edit.Visible)
+      if (addVisible || editVisible)
       {
         Cb_Select.Width = Cb_Select.Width - 5;
       }
@@ -203,9 +206,9 @@ namespace TelreRio.Components
       // The detail box spans the combo plus the buttons and their 5-pixel gap, so it ends where
       // the last button ends.
       Ed_Detail.Width = Cb_Select.Width;
-      if (Btn_Add.Visible || Btn_Edit.Visible) Ed_Detail.Width = Ed_Detail.Width + 5;
-      if (Btn_Add.Visible) Ed_Detail.Width = Ed_Detail.Width + Btn_Add.Width;
-      if (Btn_Edit.Visible) Ed_Detail.Width = Ed_Detail.Width + Btn_Edit.Width;
+      if (addVisible || editVisible) Ed_Detail.Width = Ed_Detail.Width + 5;
+      if (addVisible) Ed_Detail.Width = Ed_Detail.Width + Btn_Add.Width;
+      if (editVisible) Ed_Detail.Width = Ed_Detail.Width + Btn_Edit.Width;
     }
 
     public void SetIndex(int AId)
