@@ -127,7 +127,7 @@ namespace TelreRio.Components
                     // The year is read between "trimestre " (10 characters) and " (" when the
                     // index is shown, otherwise up to the end; a text ending in "trimestre 2015
                     // (Indice 125,3)" gives 2015. This must match the text built by ItemString.
-                    if (ShowIndex) S2 = sItem.Substring(sItem.IndexOf("trimestre ") + 10, (sItem.IndexOf(" (") - (sItem.IndexOf("trimestre ") + 10)));
+                    if (ShowIndex && sItem.IndexOf(" (") >= 0) S2 = sItem.Substring(sItem.IndexOf("trimestre ") + 10, (sItem.IndexOf(" (") - (sItem.IndexOf("trimestre ") + 10)));
                     else           S2 = sItem.Substring(sItem.IndexOf("trimestre ") + 10, (sItem.Length - (sItem.IndexOf("trimestre ") + 10)));
                     if (Strings.IsNumeric(S2)) _Year = Convert.ToInt32(S2);
                 }
@@ -177,7 +177,7 @@ namespace TelreRio.Components
             var FYear = Date.Year;
             if (Date > FirstDate)
             {
-                if ((FYear != FirstDate.Year) && (FQuarter != DatesTimes.GetQuarter(FirstDate)))
+                if ((FYear != FirstDate.Year) || (FQuarter >= DatesTimes.GetQuarter(FirstDate)))
                 {
                     if ((IndexValidOnly == false) || ((IndexValidOnly == true) && (Index.GetValue(FQuarter, FYear, Index.Type.Item.IRL) > 0)))
                         Cb_List.Items.Add(ItemString(FQuarter, FYear));
