@@ -57,6 +57,7 @@ namespace TelreRio
 			Value.Write(AppData.SoftwareRegKey+"\\Config\\MainForm","Maximized",MainFormMaximized);
 			Value.Write(AppData.SoftwareRegKey+"\\Config\\MainForm","Height",MainFormHeight);
 			Value.Write(AppData.SoftwareRegKey+"\\Config\\MainForm","Width",MainFormWidth);
+			Value.Write(AppData.SoftwareRegKey+"\\Config\\MainForm","SavePosition",SaveMainFormPosition);
 
 		}
 	}
