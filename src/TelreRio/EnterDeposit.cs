@@ -104,8 +104,6 @@ namespace TelreRio {
 			else {
 				Btn_Ok.Enabled = true;
 			}
-
-			this.Text = Ed_Title.Text + "|" + SelectLease.Id.ToString() + "|" + Ed_Amount.Value.ToString();
 		}
 
 		private void Ed_TextChanged( object sender, EventArgs e ) {
