@@ -138,6 +138,7 @@ namespace TelreRio
         {
             // Both the year and date radio buttons use this handler, so switching mode refreshes
             // the list twice.
+            ControlsState();
             AffectFilter();
         }
 
