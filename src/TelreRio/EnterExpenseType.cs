@@ -91,9 +91,9 @@ namespace TelreRio {
 			}
 
 			if (this.Id_ExpenseType == -1) {
-				this.Btn_Delete.Enabled = true;
-			} else {
 				this.Btn_Delete.Enabled = false;
+			} else {
+				this.Btn_Delete.Enabled = true;
 			}
 		}
 		private void Ed_TextChanged(object sender, EventArgs e) {
@@ -151,6 +151,7 @@ namespace TelreRio {
 		}
 		private void Btn_Add_Click(object sender, EventArgs e) {
 			Ed_Code.Focus();
+			SaveData(Id_ExpenseType);
 			// Set to -1 before clearing, because each cleared field raises Ed_TextChanged, which
 			// marks the form modified and refreshes the buttons.
 			this.Id_ExpenseType = -1;
