@@ -305,7 +305,7 @@ namespace TelreRio
 		{
 			// l'enreg a été insérer mais ops en cours d'enreg on redécine sur quitter,
 			// indispensable pour supprimer l'enreg vide qui vient d'être ajouté
-			if  (DialogResult != DialogResult.Cancel)
+			if  (DialogResult != DialogResult.OK)
 			{
 				if  (Add) Lease.Delete(Id_Lease);
 		    }
