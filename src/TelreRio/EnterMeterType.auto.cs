@@ -202,6 +202,7 @@ namespace TelreRio {
         
         private void Btn_Add_Click(object sender, System.EventArgs e) {
             Ed_Title.Focus();
+            SaveData(Id_MeterType);
             // Set before the fields are cleared, so any ControlsState call raised by those changes
             // already sees a new record and disables Delete.
             Id_MeterType = -1;
