@@ -274,7 +274,7 @@ namespace TelreRio
 			PaymentListCtrl.Reference = Ed_Reference.Text ;
 			PaymentListCtrl.TenantId = SelectTenantCtrl.GetIndex();
 			PaymentListCtrl.Type = PaymentTypeCtrl.Value ;
-			// RefreshYearTabs reads this field, so it must be set before the tabs are rebuilt.
+			// RefreshYearTabs reads this field too; Filter_Changed sets it before rebuilding the tabs.
 			PaymentType = PaymentTypeCtrl.Value ;
          PaymentListCtrl.RefreshList(-1);
 		}
@@ -286,10 +286,11 @@ namespace TelreRio
 		{
 			if(!Loading)
 			{
-				AffectFilter();
-				// Called after AffectFilter because the year range depends on the payment type
-				// just stored.
+				// The type is stored first because the year range depends on it, and the filters
+				// are applied after the rebuild so the list follows the selected tab.
+				PaymentType = PaymentTypeCtrl.Value ;
 				RefreshYearTabs();
+				AffectFilter();
 			}
 		}
 
