@@ -209,8 +209,12 @@ namespace TelreRio
         {
             if (!Loading)
             {
-                AffectFilter();
+                int _Index = TabsCtrl_Year.TabsIndex;
+                string _TabText = (_Index > -1 && _Index < TabsCtrl_Year.Tabs.Count) ? TabsCtrl_Year.Tabs[_Index].TabText : null;
                 RefreshYearTabs();
+                if (_TabText != null && TabsCtrl_Year.FindTabText(_TabText) != -1)
+                    TabsCtrl_Year.TabsIndex = TabsCtrl_Year.FindTabText(_TabText);
+                AffectFilter();
             }
         }
 
