@@ -143,9 +143,10 @@ namespace TelreRio
 			AmountRent = Rent.GetTotalAmount(AId, ADetailType, Detail.Category.Type.Item.None);
 			AmountExpenses = Rent.GetTotalAmount(AId, ADetailType, Detail.Category.Type.Item.Expense);
 			// The result is the expense share of the total. Example: 120 of expenses in a 600
-			// total gives 0.2. A total of 0 throws DivideByZeroException, because decimal division
+			// total gives 0.2. A total of 0 gives a ratio of 0, because decimal division
 			// does not return infinity.
-			result = AmountExpenses / AmountRent;
+			if (AmountRent != 0)
+				result = AmountExpenses / AmountRent;
 			return result;
 		}
 
