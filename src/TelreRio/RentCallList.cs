@@ -128,7 +128,13 @@ namespace TelreRio
                     // A year with no tab yet rebuilds the tabs. Because they run up to the later
                     // of the last call and the current year, the year is then found.
                     if (TabsCtrl_Year.FindTabText(Year.ToString()) == -1) RefreshYearTabs();
-                    TabsCtrl_Year.TabsIndex = TabsCtrl_Year.FindTabText(Year.ToString());
+                    int Index = TabsCtrl_Year.FindTabText(Year.ToString());
+                    if (Index == TabsCtrl_Year.TabsIndex)
+                    {
+                        RentCallListCtrl.Year = GetTabYear(Index);
+                        RentCallListCtrl.RefreshList(-1);
+                    }
+                    else TabsCtrl_Year.TabsIndex = Index;
                     RentCallListCtrl.SetId(e.Id);
                 }
             }
