@@ -85,9 +85,12 @@ namespace XmlLib
             _objXml.Load(aXmlStrucFileName);
 
             string[] _nodeNameList = Struc.GetNodeNameList(_objXml, aPath);
+            if (_nodeNameList == null) return null;
+            bool _first = true;
             foreach (string _nodename in _nodeNameList)
             {
-                if (_list != string.Empty) _list += "\n";
+                if (!_first) _list += "\n";
+                _first = false;
 
                 // Each name builds a path such as aPath[@name='Price']/aAttributeName. The child's
                 // content is read for every node in list order.
@@ -108,6 +111,7 @@ namespace XmlLib
             _objXml.Load(aXmlStrucFileName);
 
             string[] _nodeNameList = Struc.GetNodeNameList(_objXml, aPath);
+            if (_nodeNameList == null) return _name;
             foreach (string _nodename in _nodeNameList)
             {
                 // The loop does not stop, so the last node with equal content wins. An empty
