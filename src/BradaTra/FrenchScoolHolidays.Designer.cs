@@ -643,7 +643,7 @@ namespace BradaTra {
             this.FrenchScoolHolidaysZoneBCtrl.Name = "FrenchScoolHolidaysZoneBCtrl";
             this.FrenchScoolHolidaysZoneBCtrl.Size = new System.Drawing.Size(216, 268);
             this.FrenchScoolHolidaysZoneBCtrl.TabIndex = 212;
-            this.FrenchScoolHolidaysZoneBCtrl.Title = "ZONE A";
+            this.FrenchScoolHolidaysZoneBCtrl.Title = "ZONE B";
             this.FrenchScoolHolidaysZoneBCtrl.VisibleColumns = new string[] {
         "Title% %",
         "BeginZB%Début%",
