@@ -372,8 +372,8 @@ namespace AgendaCtrl
             get
             {
                 return new Size(
-                    Misc.GetTextWidth(DatesTimes.GetMonthStr(Date.Month, -1), MonthTextFont),
-                    Misc.GetTextHeight(DatesTimes.GetMonthStr(Date.Month, -1), MonthTextFont));
+                    Misc.GetTextWidth(DatesTimes.GetMonthStr(Date.Month, -1), Screen.Scale.Factor.ToFont(MonthTextFont)),
+                    Misc.GetTextHeight(DatesTimes.GetMonthStr(Date.Month, -1), Screen.Scale.Factor.ToFont(MonthTextFont)));
             }
         }
 
@@ -445,8 +445,6 @@ namespace AgendaCtrl
             if (MonthTextVisible)
             {
                 PositionY += MonthTextMargin.Top;
-                // Month font is scaled only when drawn; MonthTextSize measures the unscaled font,
-                // so the band height and the drawn text can differ when the scale factor is not 1.
                 Draw.TextRectWithShadow(e.Graphics, DatesTimes.GetMonthStr(Date.Month, -1), Screen.Scale.Factor.ToFont(MonthTextFont), MonthTextColor, MonthTextShadowColor, MonthTextShadowDepth, new Rectangle(0, PositionY, DrawSize.Width, MonthTextSize.Height), MonthTextAlignment, MonthTextRendering, StringTrimming.None);
                 PositionY += MonthTextSize.Height + MonthTextMargin.Bottom;
             }
