@@ -254,7 +254,7 @@ namespace TelreRio
 		private static int SelectedId(DataGridView AGrid, DataTable ATable)
 		{
 			if (AGrid.CurrentRow != null && AGrid.CurrentRow.Index < ATable.Rows.Count)
-				return Convert.ToInt32(ATable.Rows[AGrid.CurrentRow.Index]["Id"]);
+				return Convert.ToInt32(((DataRowView)AGrid.CurrentRow.DataBoundItem)["Id"]);
 			return -1;
 		}
 
