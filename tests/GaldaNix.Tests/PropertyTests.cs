@@ -226,6 +226,31 @@ namespace GaldaNix.Tests
       });
     }
 
+    [Fact]
+    public void KeyDelete_AfterSortingTheKeyList_DeletesTheKeyShownSelected()
+    {
+      App.Run(() =>
+      {
+        int property = Records.Add("PROPERTY", "Title", "Studio rue des Lilas");
+        int badge = Records.Add("PROPERTYDESCKEY", "Id_Property", property, "Title", "Badge");
+        int cave = Records.Add("PROPERTYDESCKEY", "Id_Property", property, "Title", "Cave");
+        Ui.WhenOpened<EnterProperty>(f =>
+        {
+          // Sorted by designation, last first: Cave is now the first row.
+          DataGridView grid = Ui.Field<DataGridView>(f, "Grid_Key");
+          grid.Sort(grid.Columns["Désignation"], System.ComponentModel.ListSortDirection.Descending);
+          grid.CurrentCell = grid.Rows[0].Cells["Désignation"];
+          Ui.AnswerMessage(DialogResult.Yes);
+          Ui.Press(f, "Btn_Key_Delete");
+          Ui.Press(f, "Btn_Cancel");
+        });
+        Property.EditDlg(ref property);
+
+        Assert.Equal(-1, DB.Command.GetId("PROPERTYDESCKEY", "Id=" + cave));
+        Assert.Equal(badge, DB.Command.GetId("PROPERTYDESCKEY", "Id=" + badge));
+      });
+    }
+
     private static void SelectId(ComboBox ACombo, int AId)
     {
       for (int i = 0; i < ACombo.Items.Count; i++)
