@@ -165,6 +165,65 @@ namespace GaldaNix.Tests
     }
 
     [Fact]
+    public void EditingTheSeriesParent_FromACopysDayColumn_OpensIt_WithoutFailing()
+    {
+      App.Run(() =>
+      {
+        DateTime day = DateTime.Today;
+        int parent = NewEvent("Relevé mensuel des compteurs", day.AddDays(-7).AddHours(11), 30, false, 15);
+        int copy = NewEvent("Relevé mensuel des compteurs", day.AddHours(11), 30, false, 15);
+        DB.Direct.SetField("AGENDA", "Id_Event", copy, parent);
+        bool opened = false;
+        InWeek(week =>
+        {
+          AgendaDaysEventsCtrl ctrl = DayCtrl(week, day);
+          Rectangle r = EventRect(ctrl, copy);
+          Point p = new Point(r.Left + r.Width / 2, r.Top + r.Height / 2);
+          Mouse(ctrl, "OnMouseMove", p, MouseButtons.None);
+          Mouse(ctrl, "OnMouseDown", p, MouseButtons.Left);
+          Mouse(ctrl, "OnMouseUp", p, MouseButtons.Left);
+
+          // "Ouvrir l'évènement parent", then OK in the parent's dialog.
+          UntilDone(active =>
+          {
+            Ui.When(f => active() && f is CommonForm.MultiChoiceMsg, f =>
+            {
+              Ui.Field<RadioButton>(f, "RadioButton_2").Checked = true;
+              Ui.Field<Button>(f, "Btn_Ok").PerformClick();
+            });
+            Ui.When(f => active() && f is EnterAgenda, f =>
+            {
+              opened = Ui.Field<int>(f, "Id_Agenda") == parent;
+              Ui.Call(f, "Btn_Ok_Click", Ui.Field<Control>(f, "Btn_Ok"), EventArgs.Empty);
+            });
+          }, () => Ui.Call(ctrl, "Menu_Edit_Click", ctrl, EventArgs.Empty), () => opened);
+        });
+        Assert.True(opened);
+      });
+    }
+
+    [Fact]
+    public void Anniversaries_AddingAnotherEntry_SavesTheOneBeingTyped()
+    {
+      App.Run(() =>
+      {
+        Ui.WhenOpened<AgendaAnniversary>(f =>
+        {
+          Ui.Call(f, "Btn_Add_Click", null, EventArgs.Empty);
+          Ui.Field<TextBox>(f, "Ed_Name").Text = "Lefèvre";
+          Ui.Field<TextBox>(f, "Ed_ForeName").Text = "Julie";
+          Ui.Call(f, "Btn_Add_Click", null, EventArgs.Empty);
+          f.Close();
+        });
+        Dialog.AgendaAnniversary.Show();
+
+        int person = DB.Command.GetId("ADDRESS", "Name='Lefèvre' AND ForeName='Julie'");
+        Assert.NotEqual(-1, person);
+        Assert.NotEqual(-1, DB.Command.GetId("ADDRESSEVENTS", "Id_Address=" + person));
+      });
+    }
+
+    [Fact]
     public void AnAlarmComingDue_ShowsOnTheAlarmButton_ListsTheEvent_AndCanBeDismissed()
     {
       App.Run(() =>
