@@ -556,8 +556,9 @@ namespace MiscCtrl
           int nodeLvl = -1;
           // Stored levels are one lower than tree levels because the tree adds a root node at
           // level 0; a stored 0 becomes 1 here and SaveTree writes Node.Level-1 back. A NULL level
-          // stays -1 and matches no branch but the less-than one.
+          // stays -1 and the row is skipped, since climbing for it would pass the root.
           if(DataReader["NodeLevel"]!=DBNull.Value) nodeLvl = Convert.ToInt32(DataReader["NodeLevel"])+1;
+          if(nodeLvl<1) continue;
           // NodeImageIndexes
           int chldNodeIndex = ImgList_Icon.Images.IndexOfKey("node");
           int selNodeIndex = ImgList_Icon.Images.IndexOfKey("selected");
