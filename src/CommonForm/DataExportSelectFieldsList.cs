@@ -298,10 +298,10 @@ namespace CommonForm
                         foreach (string fieldName in ColumnsList)
                         {
                             if (fieldName != ColumnsList[0]) s += DataBaseLib.IO.Text.GetSeparator(Cb_Separator.Text);
-                            // Embedded CRLF pairs become spaces so each record stays on one line;
-                            // a lone CR or LF, or a value containing the separator, is written
+                            // Embedded CRLF pairs and lone CR or LF become spaces so each record
+                            // stays on one line; a value containing the separator is written
                             // unchanged.
-                            s += dataSet.GetField(fieldName).ToString().Replace("\r\n", " ");
+                            s += dataSet.GetField(fieldName).ToString().Replace("\r\n", " ").Replace('\r', ' ').Replace('\n', ' ');
                         }
 
                         // Save
