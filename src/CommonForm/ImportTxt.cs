@@ -189,7 +189,7 @@ namespace CommonForm
             Ds.Tables.Add(new System.Data.DataTable());
 
             //On crée les colonnes de la première ligne
-            string[] Colonnes = ImportText.Lines[0].Split(DataBaseLib.IO.Text.GetSeparator(Cb_Separator.Text).ToCharArray());
+            string[] Colonnes = ImportText.Lines.Count > 0 ? ImportText.Lines[0].Split(DataBaseLib.IO.Text.GetSeparator(Cb_Separator.Text).ToCharArray()) : new string[0];
             foreach (string S in Colonnes)
             {
                 System.Data.DataColumn Col = new System.Data.DataColumn();
