@@ -509,14 +509,14 @@ namespace CommonForm
 	                case TImageFormat.Mini:
 
                         // If the image is larger than the panel in both directions, it is zoomed
-                        // to fill. If smaller in both, it is centred at its own size. In the mixed
+                        // to fill. If larger in neither, it is centred at its own size. In the mixed
                         // case, it is scaled on its oversized side.
                         if ((Img_Full.Image.Width > Pan_Image.Width) && (Img_Full.Image.Height > Pan_Image.Height))    // l'image est plus grande que le panel
                         {
                             Img_Full.Dock = DockStyle.Fill;
                             Img_Full.SizeMode = PictureBoxSizeMode.Zoom;
                         }
-                        else if ((Img_Full.Image.Width < Pan_Image.Width) && (Img_Full.Image.Height < Pan_Image.Height))    // l'image est plus petite que le panel
+                        else if ((Img_Full.Image.Width <= Pan_Image.Width) && (Img_Full.Image.Height <= Pan_Image.Height))    // l'image est plus petite que le panel
                         {
                             Img_Full.Dock = DockStyle.Fill;
                             Img_Full.SizeMode = PictureBoxSizeMode.CenterImage;
