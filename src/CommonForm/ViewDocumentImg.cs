@@ -115,6 +115,12 @@ namespace CommonForm
             // id of the current entry in DataDoc.
             if (!String.IsNullOrEmpty(FileName)) DataImgFileName = FileName;
             else DataImgFileName = DBImage.GetImageFileName(GetId(), "Doc");
+            // The title follows the entry shown, for the label, the save name and the print title.
+            if (String.IsNullOrEmpty(FileName) && GetId() != -1)
+            {
+                Title = DataString.GetValue(DataDoc[Index], 1);
+                this.ToolStrip_Label_Title.Text = this.Title + ".jpg";
+            }
             if (File.Exists(DataImgFileName))
             {
                 // Mono: GDI+ opens the file natively, where backslashes are no separators.
