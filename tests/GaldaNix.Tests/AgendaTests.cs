@@ -366,6 +366,26 @@ namespace GaldaNix.Tests
     }
 
     [Fact]
+    public void Categories_ATypedCategory_IsSavedWhenAnotherIsAdded()
+    {
+      App.Run(() =>
+      {
+        Ui.WhenOpened<CommonForm.ItemsListManager>(f =>
+        {
+          Ui.Press(f, "Btn_Add");
+          Ui.Field<TextBox>(f, "Ed_Title").Text = "Etat des lieux d'entrée";
+          Ui.Press(f, "Btn_Add");
+          Ui.Field<TextBox>(f, "Ed_Title").Text = "Etat des lieux de sortie";
+          Ui.Press(f, "Btn_Ok");
+        });
+        CommonForm.Dialog.ItemsListManager.Show("AGENDACATEGORIESLIST", "AGENDA", "Id_Category", CommonForm.Types.ItemsListManager.UpdateLinkedData.Forbidden, "", "Catégories", "Liste", "Edition", true, true);
+
+        Assert.Equal(1, DB.Command.RecordCount("AGENDACATEGORIESLIST", "Title='Etat des lieux d''entrée'"));
+        Assert.Equal(1, DB.Command.RecordCount("AGENDACATEGORIESLIST", "Title='Etat des lieux de sortie'"));
+      });
+    }
+
+    [Fact]
     public void FirstEventTimeInWeek_IsMidnightForAnEmptyWeek_AndTheEarliestHourOfTheWeekOtherwise()
     {
       App.Run(() =>
