@@ -213,6 +213,39 @@ namespace GaldaNix.Tests
     }
 
     [Fact]
+    public void ImageViewer_SteppedToTheNextImage_ShowsItsTitle_AndSavesItOverAnExistingFile()
+    {
+      string target = Path.Combine(Path.GetTempPath(), "galdanix-viewer-" + Guid.NewGuid().ToString("N") + ".jpg");
+      File.WriteAllText(target, "ancienne image");
+      App.Run(() =>
+      {
+        var docs = new System.Collections.Specialized.StringCollection();
+        string stored = null, shown = null;
+        foreach (string title in new[] { "Cuisine", "Salon" })
+        {
+          int id = Records.Add("DOCUMENTIMG", "Title", title);
+          stored = DataBaseLib.DBImage.GetImageFileName(id, "Doc").Replace('\\', '/');
+          using (var bmp = new System.Drawing.Bitmap(40, 30)) bmp.Save(stored, System.Drawing.Imaging.ImageFormat.Jpeg);
+          docs.Add(id + "%-1-%" + title + "%-2-%");
+        }
+        Ui.WhenOpened<CommonForm.ViewDocumentImg>(v =>
+        {
+          Ui.Press(v, "Btn_Next");
+          shown = Ui.Field<ToolStripStatusLabel>(v, "ToolStrip_Label_Title").Text;
+          // The save dialog asks before replacing the file, and the user agrees.
+          Ui.AnswerFileDialog(target);
+          Ui.AnswerMessage(DialogResult.OK);
+          Ui.Press(v, "Btn_Save");
+          v.Close();
+        });
+        CommonForm.Dialog.ViewDocumentImg.Show("Cuisine", 0, docs);
+
+        Assert.Equal("Salon.jpg", shown);
+        Assert.Equal(File.ReadAllBytes(stored), File.ReadAllBytes(target));
+      });
+    }
+
+    [Fact]
     public void AgendaEventDocuments_ScannedPage_IsAddedAsAPdfDocument()
     {
       App.Run(() =>
