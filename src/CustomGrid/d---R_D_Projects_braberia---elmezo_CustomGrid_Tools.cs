@@ -384,8 +384,11 @@ namespace CustomGrid
                     for (int xx = X; xx <= MaxX; xx++)
                     {
                         if (_DataGridView.Shadow.BottomIntensity != 0)
-                            g.DrawImage(GfxLib.Images.IntensityChange(_DataGridView.Shadow.BottomImage,
-                                _DataGridView.Shadow.BottomIntensity), new Rectangle(xx, Y, _DataGridView.Shadow.BottomImage.Width, _DataGridView.Shadow.BottomImage.Height));
+                        {
+                            using (Image lBottomImage = GfxLib.Images.IntensityChange(_DataGridView.Shadow.BottomImage,
+                                _DataGridView.Shadow.BottomIntensity))
+                                g.DrawImage(lBottomImage, new Rectangle(xx, Y, _DataGridView.Shadow.BottomImage.Width, _DataGridView.Shadow.BottomImage.Height));
+                        }
                         else
                             g.DrawImage(_DataGridView.Shadow.BottomImage, new Rectangle(xx, Y, _DataGridView.Shadow.BottomImage.Width, _DataGridView.Shadow.BottomImage.Height));
                     }
