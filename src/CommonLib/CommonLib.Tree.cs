@@ -347,11 +347,11 @@ public class Tree
 		TreeNode Result = null;
 		for( int i = 0; i <= aTreeView.Nodes.Count - 1; i++)
 		{
-			if( aTreeView.Nodes[i].Tag != null )
+			if( aTreeView.Nodes[i] != null )
 			{
 				// A top-level node is returned only when both its Tag and its Name match, as
-				// children need both.
-				if( aTreeView.Nodes[i].Tag.ToString() != aTag || aTreeView.Nodes[i].Name != aName )
+				// children need both; without a Tag it never matches, but its children are searched.
+				if( aTreeView.Nodes[i].Tag == null || aTreeView.Nodes[i].Tag.ToString() != aTag || aTreeView.Nodes[i].Name != aName )
 				{
 					if( aTreeView.Nodes[i].Nodes.Count > 0 & aSearchInChild )
 					{
