@@ -247,14 +247,14 @@ namespace DataBaseLib
             //
             if ((IntId == -1) && _SaveIfNotExist)
             {
-                // Saving calls _DefaultValue.ToString(), so a null default cannot be saved here.
+                // A null default is saved as NULL.
                 // Quotes in the default are doubled by DoubleQuote.
                 IntId = DB.Tools.AddNewEmptyRecord("[OBJECT_VAL_STRING]");
                 //
                 DB.Command.UpdateRecord("[OBJECT_VAL_STRING]", "[Id_File]=" + _FileId.ToString() + ", " +
                     "[Id_Class]=" + IntIdObjClass.ToString() + ", " +
                     "[Id_Attribute]=" + IntIdObjAttribute.ToString() + ", " +
-                    "[Value]='" + CommonLib.Strings.DoubleQuote(_DefaultValue.ToString()) + "'", "[Id]=" + IntId.ToString());
+                    "[Value]=" + (_DefaultValue == null ? "NULL" : "'" + CommonLib.Strings.DoubleQuote(_DefaultValue.ToString()) + "'"), "[Id]=" + IntId.ToString());
             }
             //
             string Value = _DefaultValue;
