@@ -92,6 +92,31 @@ namespace GaldaNix.Tests
       });
     }
 
+    // The update script left in the data folder runs once, as at start: a guard that does not
+    // hold skips its block up to END, an indented guard too.
+    [Fact]
+    public void UpdateScript_SkipsTheBlockOfEachGuardThatDoesNotHold()
+    {
+      App.Run(() =>
+      {
+        int tenant = Records.Add("TENANT", "Name1", "avant");
+        Func<string, string> add = AText => "SqlExe{UPDATE [TENANT] SET [Name1]=[Name1] || ' " + AText + "' WHERE [Id]=" + tenant + "}";
+        string script = AppLib.Path.Data().Replace('\\', '/') + "dbUpdateScript.dat";
+        File.WriteAllLines(script, new[]
+        {
+          "    NotTableExist(TENANT)", add("table existante"), "END",
+          "TableExist(ABSENTE)", add("table absente"), "END",
+          "FieldExist(TENANT.Absent)", add("champ absent"), "END",
+          add("fin"),
+        });
+
+        UpDate.Execute();
+
+        Assert.Equal("avant fin", DB.Direct.GetField("TENANT", "Name1", tenant).ToString());
+        Assert.False(File.Exists(script));
+      });
+    }
+
     [Fact]
     public void IsDemoDataBase_AnswersFromTheFirstOwner()
     {
