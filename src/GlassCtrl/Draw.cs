@@ -898,8 +898,8 @@ namespace GlassCtrl
             #endregion
 
             #region Measure Point for Overlay
-            // Overlay leaves the render rectangle empty, so the caption is drawn into a zero-sized
-            // rectangle at the origin while the subtitle uses the text point.
+            // Overlay centres image and text in the block; the caption is drawn into the text
+            // rectangle at the text point, where the subtitle also starts.
             if (ATextImageRelation == TextImageRelation.Overlay)
             {
                 aImagePoint.X = aSizePoint.X + (int)((aSizeSize.Width - aImageSize.Width) / 2);
@@ -907,6 +907,11 @@ namespace GlassCtrl
 
                 aImagePoint.Y = aSizePoint.Y + (int)((aSizeSize.Height - aImageSize.Height) / 2);
                 aTextPoint.Y = aSizePoint.Y + (int)((aSizeSize.Height - aTextSize.Height) / 2);
+
+                aRenderRegion.X = (int)aTextPoint.X;
+                aRenderRegion.Y = (int)aTextPoint.Y;
+                aRenderRegion.Width = (int)Math.Ceiling(aTextSize.Width);
+                aRenderRegion.Height = (int)aTextSize.Height;
             }
             #endregion
 
