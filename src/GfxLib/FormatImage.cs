@@ -26,9 +26,9 @@ namespace GfxLib
                 if (AImageWidth > AImageHeight)
                 {
                     WImageWidth = AWidth;
-                    // The box height, not the box width, is scaled by the image's height-to-width
-                    // ratio. For a 300x200 box and an 800x400 image this gives 300x100 at (0,50).
-                    WImageHeight = Convert.ToInt32(((float)AHeight * (float)AImageHeight / (float)AImageWidth));
+                    // The box width is scaled by the image's height-to-width ratio. For a 300x200
+                    // box and an 800x400 image this gives 300x150 at (0,25).
+                    WImageHeight = Convert.ToInt32(((float)AWidth * (float)AImageHeight / (float)AImageWidth));
                 }
                 else
                     if (AImageHeight > AImageWidth)
@@ -144,7 +144,7 @@ namespace GfxLib
                     {
                         // This cast truncates, while the other branches round with
                         // Convert.ToInt32.
-                        WWidth = (int)((float)aWidth * ((float)aBitMap.Width / (float)aBitMap.Height));
+                        WWidth = (int)((float)aHeight * ((float)aBitMap.Width / (float)aBitMap.Height));
                         WHeight = aHeight;
                     }
                     else
@@ -199,7 +199,7 @@ namespace GfxLib
                     else
                         if (aImageHeight > aImageWidth)
                     {
-                        aImageWidth = Convert.ToInt32(((float)aImage.Width * (float)aBitMap.Width / (float)aBitMap.Height));
+                        aImageWidth = Convert.ToInt32(((float)aImage.Height * (float)aBitMap.Width / (float)aBitMap.Height));
                         aImageHeight = aImage.Height;
                     }
                     else
@@ -242,12 +242,12 @@ namespace GfxLib
                     if (aImageWidth > aImageHeight)
                     {
                         aImageWidth = aImage.Width;
-                        aImageHeight = Convert.ToInt32(((float)aImage.Height * (float)aBitMap.Height / (float)aBitMap.Width));
+                        aImageHeight = Convert.ToInt32(((float)aImage.Width * (float)aBitMap.Height / (float)aBitMap.Width));
                     }
                     else
                         if (aImageHeight > aImageWidth)
                     {
-                        aImageWidth = Convert.ToInt32(((float)aImage.Width * (float)aBitMap.Width / (float)aBitMap.Height));
+                        aImageWidth = Convert.ToInt32(((float)aImage.Height * (float)aBitMap.Width / (float)aBitMap.Height));
                         aImageHeight = aImage.Height;
                     }
                     else
@@ -293,12 +293,12 @@ namespace GfxLib
                     if (aImageWidth > aImageHeight)
                     {
                         aImageWidth = aImageSize.Width;
-                        aImageHeight = Convert.ToInt32(((float)aImageSize.Height * (float)aBitMap.Height / (float)aBitMap.Width));
+                        aImageHeight = Convert.ToInt32(((float)aImageSize.Width * (float)aBitMap.Height / (float)aBitMap.Width));
                     }
                     else
                         if (aImageHeight > aImageWidth)
                     {
-                        aImageWidth = Convert.ToInt32(((float)aImageSize.Width * (float)aBitMap.Width / (float)aBitMap.Height));
+                        aImageWidth = Convert.ToInt32(((float)aImageSize.Height * (float)aBitMap.Width / (float)aBitMap.Height));
                         aImageHeight = aImageSize.Height;
                     }
                     else
@@ -381,7 +381,7 @@ namespace GfxLib
                     else
                         if (WHeight > WWidth)
                     {
-                        WWidth = Convert.ToInt32(((float)WImageMax.Width * (float)WMBitMap.Width / (float)WMBitMap.Height));
+                        WWidth = Convert.ToInt32(((float)WImageMax.Height * (float)WMBitMap.Width / (float)WMBitMap.Height));
                         WHeight = WImageMax.Height;
                     }
                     else
