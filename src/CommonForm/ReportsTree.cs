@@ -234,12 +234,11 @@ namespace CommonForm
                 TempNode = AddNode(TreeView.Nodes, "", CategoryName, "-", 0);
 
                 // This XPath is relative to the document node, while the title lookup below uses
-                // the full "ReportsTree/Folder" path. A category or report name containing an
-                // apostrophe breaks both quoted predicates.
-                string[] ProductNameList = ReportLib.FastReportCtrl.ReportsTree.GetNodeNameList(XmlDoc, "Folder[@name='" + CategoryName + "']/Report");
+                // the full "ReportsTree/Folder" path.
+                string[] ProductNameList = ReportLib.FastReportCtrl.ReportsTree.GetNodeNameList(XmlDoc, "Folder[@name=" + ReportLib.FastReportCtrl.ReportsTree.XPathLiteral(CategoryName) + "]/Report");
                 foreach (string ProductName in ProductNameList)
                 {
-                    string Title = ReportLib.FastReportCtrl.ReportsTree.GetNodeContent(XmlDoc, "ReportsTree/Folder[@name='" + CategoryName + "']/Report[@name='" + ProductName + "']/Title");
+                    string Title = ReportLib.FastReportCtrl.ReportsTree.GetNodeContent(XmlDoc, "ReportsTree/Folder[@name=" + ReportLib.FastReportCtrl.ReportsTree.XPathLiteral(CategoryName) + "]/Report[@name=" + ReportLib.FastReportCtrl.ReportsTree.XPathLiteral(ProductName) + "]/Title");
                     // The report key is the bare file name without extension: the designer loads,
                     // and restore copies, "<key>.frx".
                     AddNode(TempNode.Nodes, ProductName, Title, "-", 1);

@@ -49,7 +49,7 @@ namespace ReportLib
             }
 
 
-            private static string XPathLiteral(string AValue)
+            internal static string XPathLiteral(string AValue)
             {
                 if (!AValue.Contains("'")) return "'" + AValue + "'";
                 if (!AValue.Contains("\"")) return "\"" + AValue + "\"";
