@@ -226,7 +226,7 @@ namespace CommonForm
             XmlDoc.Load(AppLib.Path.ReportsResources() + ReportLib.Data.ReportsTreeFileName);
 
             string[] CategoryNameList = ReportLib.FastReportCtrl.ReportsTree.GetNodeNameList(XmlDoc, "ReportsTree/Folder");
-            foreach (string CategoryName in CategoryNameList)
+            foreach (string CategoryName in CategoryNameList ?? new string[0])
             {
                 // Category nodes get an empty key, and that empty Name is what RefreshDesigner and
                 // the context menu test to tell a category from a report. Report nodes must
@@ -236,7 +236,7 @@ namespace CommonForm
                 // This XPath is relative to the document node, while the title lookup below uses
                 // the full "ReportsTree/Folder" path.
                 string[] ProductNameList = ReportLib.FastReportCtrl.ReportsTree.GetNodeNameList(XmlDoc, "Folder[@name=" + ReportLib.FastReportCtrl.ReportsTree.XPathLiteral(CategoryName) + "]/Report");
-                foreach (string ProductName in ProductNameList)
+                foreach (string ProductName in ProductNameList ?? new string[0])
                 {
                     string Title = ReportLib.FastReportCtrl.ReportsTree.GetNodeContent(XmlDoc, "ReportsTree/Folder[@name=" + ReportLib.FastReportCtrl.ReportsTree.XPathLiteral(CategoryName) + "]/Report[@name=" + ReportLib.FastReportCtrl.ReportsTree.XPathLiteral(ProductName) + "]/Title");
                     // The report key is the bare file name without extension: the designer loads,
