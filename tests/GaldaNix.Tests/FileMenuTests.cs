@@ -1,6 +1,7 @@
 using System;
 using System.Drawing.Printing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -279,6 +280,30 @@ namespace GaldaNix.Tests
         Assert.True(pdfId > 0);
         Assert.True(stored);
         Assert.Equal(1, listed);
+      });
+    }
+
+    [Fact]
+    public void ImageFileMadeIntoAPdfDocument_KeepsTheWholePictureOnItsPage()
+    {
+      App.Run(() =>
+      {
+        // A 4:3 photo, as a PDF document is made of an image file: fitting its width to the
+        // landscape page would make it taller than the page.
+        string jpg = Path.Combine(Path.GetTempPath(), "galdanix-photo-" + Guid.NewGuid().ToString("N") + ".jpg");
+        string pdf = Path.ChangeExtension(jpg, ".pdf");
+        using (var photo = new System.Drawing.Bitmap(400, 300)) photo.Save(jpg, System.Drawing.Imaging.ImageFormat.Jpeg);
+        PdfLib.Images.ToPdf(jpg, pdf);
+
+        using (var doc = PdfSharp.Pdf.IO.PdfReader.Open(pdf, PdfSharp.Pdf.IO.PdfDocumentOpenMode.Import))
+        {
+          PdfSharp.Pdf.PdfPage page = doc.Pages[0];
+          // The picture's size on the page: the matrix "w 0 0 h x y cm" that draws it.
+          var size = PdfSharp.Pdf.Content.ContentReader.ReadContent(page).OfType<PdfSharp.Pdf.Content.Objects.COperator>()
+            .Last(o => o.OpCode.Name == "cm").Operands.Select(o => double.Parse(o.ToString(), System.Globalization.CultureInfo.InvariantCulture)).ToArray();
+          Assert.True(size[0] <= page.Width.Point && size[3] <= page.Height.Point, "Picture " + size[0] + " x " + size[3] + " on a page " + page.Width.Point + " x " + page.Height.Point);
+          Assert.Equal(4.0 / 3.0, size[0] / size[3], 2);
+        }
       });
     }
   }
