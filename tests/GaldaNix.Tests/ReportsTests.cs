@@ -303,6 +303,19 @@ namespace GaldaNix.Tests
     }
 
     [Fact]
+    public void EmailSend_ToAListEndingWithASemicolon_SendsToItsAddress()
+    {
+      var smtp = new SmtpListener();
+      bool sent = false;
+      string error = "";
+      App.Run(() => sent = ReportLib.Email.Send("paul@example.org", "anne@example.org;", "", "", false, System.Net.Mail.MailPriority.Normal,
+        "Etat des lieux", "Bonjour", new string[0], "127.0.0.1", smtp.Port, "user", "secret", false, ref error));
+
+      Assert.True(sent, error);
+      Assert.Contains("RCPT TO:<anne@example.org>", smtp.Received());
+    }
+
+    [Fact]
     public void InspectionEmail_WithoutSmtpServer_SendsNothingAndOffersTheSettings()
     {
       App.Run(() =>
