@@ -45,7 +45,7 @@ namespace TelreRio {
 			}
 			// The refund section shows when the caller asks for it or a refund is already
 			// recorded.
-			if ( Refund || Convert.ToDecimal( Query_Deposit.GetField( "RefundAmount" ) ) > 0 ) {
+			if ( Refund || Query_Deposit.GetField( "RefundAmount" ) != DBNull.Value && Convert.ToDecimal( Query_Deposit.GetField( "RefundAmount" ) ) > 0 ) {
 				GroupBox_Refund.Visible = true;
 			}
 			else { Height = Height - GroupBox_Refund.Height - 10; }
@@ -120,7 +120,7 @@ namespace TelreRio {
 			if ( Query_Deposit.GetField( "RefundDate" ) != DBNull.Value ) DateTime_RefundDate.Value = Convert.ToDateTime( Query_Deposit.GetField( "RefundDate" ) );
 			else DateTime_RefundDate.Value = DateTime.Now;
 			Ed_RefundDate.Text = DateTime_RefundDate.Value.ToString( "d MMM yyyy" );
-			Ed_RefundAmount.Value = Convert.ToDecimal( Query_Deposit.GetField( "RefundAmount" ) );
+			if ( Query_Deposit.GetField( "RefundAmount" ) != DBNull.Value ) Ed_RefundAmount.Value = Convert.ToDecimal( Query_Deposit.GetField( "RefundAmount" ) );
 			Ed_RefundComment.Text = Query_Deposit.GetField( "RefundComment" ).ToString();
 		}
 
