@@ -35,8 +35,8 @@ namespace TelreRio.Components
             get { return _ReadOnly; }
             set
             {
-                // ControlsState must run before ControlsResize, because the resize reads the
-                // button visibility that ControlsState sets.
+                // ControlsState shows or hides the buttons for read-only mode, and ControlsResize
+                // lays them out from the same flags.
                 _ReadOnly = value;
                 ControlsState();
                 ControlsResize();
@@ -191,6 +191,8 @@ namespace TelreRio.Components
         /// </summary>
         private void ControlsResize()
         {
+            bool addVisible = _ShowAddBtn && !_ReadOnly;
+            bool editVisible = _ShowEditBtn && !_ReadOnly;
             Cb_Select.Width = this.Width;
             if (!_ShowGroupBox)
             {
@@ -211,7 +213,7 @@ namespace TelreRio.Components
             if (!_ShowImage)
             {
                 Btn_Edit.Left = this.Width - Btn_Edit.Width;
-                if (Btn_Add.Visible) Btn_Edit.Left = Btn_Edit.Left - Btn_Add.Width;
+                if (addVisible) Btn_Edit.Left = Btn_Edit.Left - Btn_Add.Width;
                 Btn_Add.Left = this.Width - Btn_Add.Width;
                 if (_ShowGroupBox)
                 {
@@ -224,27 +226,27 @@ namespace TelreRio.Components
                 // Buttons sit 10 px left of the image, Add rightmost. With the image at 350:
                 // Add.Left = 315, Edit.Left = 315 - 25 = 290.
                 Btn_Edit.Left = Img_Image.Left - Btn_Edit.Width - 10;
-                if (Btn_Add.Visible) Btn_Edit.Left = Btn_Edit.Left - Btn_Add.Width;
+                if (addVisible) Btn_Edit.Left = Btn_Edit.Left - Btn_Add.Width;
                 Btn_Add.Left = Img_Image.Left - Btn_Add.Width - 10;
                 Cb_Select.Width = Cb_Select.Width - Img_Image.Width - 10;
             }
 
-            if (Btn_Add.Visible)
+            if (addVisible)
             {
                 Cb_Select.Width = Cb_Select.Width - Btn_Add.Width;
             }
-            if (Btn_Edit.Visible)
+            if (editVisible)
             {
                 Cb_Select.Width = Cb_Select.Width - Btn_Edit.Width;
             }
-            if (Btn_Add.Visible || Btn_Edit.Visible)
+            if (addVisible || editVisible)
             {
                 Cb_Select.Width = Cb_Select.Width - 5;
             }
             Ed_Detail.Width = Cb_Select.Width;
-            if (Btn_Add.Visible || Btn_Edit.Visible) Ed_Detail.Width = Ed_Detail.Width + 5;
-            if (Btn_Add.Visible) Ed_Detail.Width = Ed_Detail.Width + Btn_Add.Width;
-            if (Btn_Edit.Visible) Ed_Detail.Width = Ed_Detail.Width + Btn_Edit.Width;
+            if (addVisible || editVisible) Ed_Detail.Width = Ed_Detail.Width + 5;
+            if (addVisible) Ed_Detail.Width = Ed_Detail.Width + Btn_Add.Width;
+            if (editVisible) Ed_Detail.Width = Ed_Detail.Width + Btn_Edit.Width;
         }
 
         public void SetIndex(int AId)
