@@ -149,7 +149,14 @@ namespace TelreRio
                // Tabs are rebuilt only when the payment's year has no tab yet.
                if(TabsCtrl_Year.FindTabText(D.Year.ToString()) == -1)
                   RefreshYearTabs() ;
-               TabsCtrl_Year.TabsIndex = TabsCtrl_Year.FindTabText(D.Year.ToString()) ;
+               int Index = TabsCtrl_Year.FindTabText(D.Year.ToString()) ;
+               // The rebuild may already have selected that tab without reloading the list.
+               if(Index == TabsCtrl_Year.TabsIndex)
+               {
+                  PaymentListCtrl.Year = GetTabYear(Index) ;
+                  PaymentListCtrl.RefreshList(-1);
+               }
+               else TabsCtrl_Year.TabsIndex = Index ;
                PaymentListCtrl.SetId(e.Id) ;
             }
 			}
