@@ -83,7 +83,14 @@ namespace TelreRio
 			if (aYear.ToString() != TabsCtrl_Year.Tabs[TabsCtrl_Year.TabsIndex].TabText)
 			{
 				if (TabsCtrl_Year.FindTabText(aYear.ToString()) == -1) RefreshYearTabs();
-				TabsCtrl_Year.TabsIndex = TabsCtrl_Year.FindTabText(aYear.ToString());
+				int aTabIndex = TabsCtrl_Year.FindTabText(aYear.ToString());
+				// The rebuild may already have selected that tab without reloading the list.
+				if (aTabIndex == TabsCtrl_Year.TabsIndex)
+				{
+					DepositListCtrl.Year = GetTabYear(aTabIndex);
+					DepositListCtrl.RefreshList(-1);
+				}
+				else TabsCtrl_Year.TabsIndex = aTabIndex;
 				DepositListCtrl.SetId(e.Id);
 			}
 		}
@@ -190,8 +197,8 @@ namespace TelreRio
 		{
 			if (!Loading)
 			{
-				AffectFilter();
 				RefreshYearTabs();
+				AffectFilter();
 			}
 		}
 
