@@ -100,7 +100,14 @@ namespace TelreRio
         {
           if (TabsCtrl_Year.FindTabText(aYear.ToString()) == -1)
             RefreshYearTabs();
-          TabsCtrl_Year.TabsIndex = TabsCtrl_Year.FindTabText(aYear.ToString());
+          int aIndex = TabsCtrl_Year.FindTabText(aYear.ToString());
+          // The rebuild may already have selected that tab without reloading the list.
+          if (aIndex == TabsCtrl_Year.TabsIndex)
+          {
+            this.RevaluationJournalListCtrl.Year = GetTabYear(aIndex);
+            this.RevaluationJournalListCtrl.RefreshList(-1);
+          }
+          else TabsCtrl_Year.TabsIndex = aIndex;
           this.RevaluationJournalListCtrl.SetId(e.Id);
         }
       }
@@ -202,8 +209,8 @@ namespace TelreRio
     {
       if (!this.Loading)
       {
-        AffectFilter();
         RefreshYearTabs();
+        AffectFilter();
       }
     }
     /// <summary>
