@@ -251,6 +251,25 @@ namespace GaldaNix.Tests
       });
     }
 
+    [Fact]
+    public void MeterTypeDialog_SavesTheEditedTypeWhenAnotherIsAdded()
+    {
+      App.Run(() =>
+      {
+        int id = Records.Add("PROPERTYDESCMETERTYPE", "Title", "Fuel", "Unit", "l", "DigitCount", 2);
+        Ui.WhenOpened<EnterMeterType>(f =>
+        {
+          Ui.Field<TextBox>(f, "Ed_Title").Text = "Fioul";
+          Ui.Press(f, "Btn_Add");
+          Ui.Press(f, "Btn_Cancel");
+        });
+        Property.Description.Meter.Type.EditDlg(id);
+
+        Assert.Equal("Fioul (l)", Property.Description.Meter.Type.GetBDFormatString(id));
+        Property.Description.Meter.Type.Delete(id);
+      });
+    }
+
     private static void SelectId(ComboBox ACombo, int AId)
     {
       for (int i = 0; i < ACombo.Items.Count; i++)
