@@ -73,7 +73,7 @@ namespace MiscCtrl
 
         private void TextBox_Load(object sender, EventArgs e)
         {
-            Ed_Text.Text = "";
+            if (Id == -1) Ed_Text.Text = "";
             Lab_Title.Height = 15;
             if (BackColor != Color.Transparent) Lab_Title.BackColor = BackColor; else Lab_Title.BackColor = Color.WhiteSmoke;
             Lab_Title.Height = GfxLib.Screen.Scale.Factor.ToInt(Lab_Title.Height);
