@@ -226,10 +226,10 @@ namespace MiscCtrl
 				for(int i= 0;i <= dsFields.Tables["DATAFIELDS"].Rows.Count -1;i++)
 				{
 					// An empty AvailableValidityColumn lists every row; otherwise the row's value
-					// in that column must convert to true, and a missing column or non-boolean
-					// value throws.
+					// in that column must convert to true. An empty cell leaves the row out, and a
+					// missing column or non-boolean value throws.
 					if(AvailableValidityColumn == string.Empty 
-						|| Convert.ToBoolean(dsFields.Tables["DATAFIELDS"].Rows[i][AvailableValidityColumn]))
+						|| (dsFields.Tables["DATAFIELDS"].Rows[i][AvailableValidityColumn] != System.DBNull.Value && Convert.ToBoolean(dsFields.Tables["DATAFIELDS"].Rows[i][AvailableValidityColumn])))
 					{
 						Lb_AvailableList.Items.Add(new FieldObject(dsFields.Tables["DATAFIELDS"].Rows[i]["Name"].ToString(),ReplaceSqlExpressionInTitle(dsFields.Tables["DATAFIELDS"].Rows[i]["Title"].ToString()),""));
 					}
