@@ -220,8 +220,8 @@ namespace MiscCtrl
         if (Cb_List.Items.Count > (_Value - _MinValue))
           Cb_List.SelectedIndex = _Value - _MinValue;
 
-        // The read-only text is refreshed only here, so it can lag after a rebuild that does not
-        // go through this setter.
+        // The read-only text is refreshed here and when an item is picked in the list, so it can
+        // lag after a rebuild that does not go through this setter.
         Ed_ReadOnly.Text = Cb_List.Text;
       }
     }
@@ -505,6 +505,7 @@ namespace MiscCtrl
         // Index-to-value mapping matching RefreshComboBox. Both assume one item per integer from
         // MinValue.
         _Value = Cb_List.SelectedIndex + _MinValue;
+        Ed_ReadOnly.Text = Cb_List.Text;
       }
 
       OnChange(e);
