@@ -37,7 +37,7 @@ namespace TelreRio.Components
             set                 {
                 _ReadOnly = value;
 
-                // Ed_ReadOnly shows the text copied by the Value setter.
+                // Ed_ReadOnly shows the text copied by the Value setter or by a pick in the list.
                 if (value == true)
                 {
                     this.Cb_List.Visible = false;
@@ -87,7 +87,10 @@ namespace TelreRio.Components
             // This reverses the Value mapping. With no selected item, the stored value is kept,
             // but Change still fires.
             if (this.Cb_List.SelectedItem != null)
+            {
                 this._Value = (Rent.Detail.Category.Type.Item)(this.Cb_List.SelectedIndex + (this._ShowNone == true ? 0 : 1));
+                this.Ed_ReadOnly.Text = this.Cb_List.Text;
+            }
 
             this.OnChange(e);
         }
