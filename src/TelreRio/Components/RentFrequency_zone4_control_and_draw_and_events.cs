@@ -126,6 +126,7 @@ namespace TelreRio.Components
                 // This reverses the Value setter's mapping. With no selected item, _Value is kept,
                 // but Change is still raised.
                 _Value = (Rent.Frequency.Type.Item)(Cb_List.SelectedIndex + (_ShowNone ? 0 : 1));
+                Ed_ReadOnly.Text = Cb_List.Text;
             }
             OnChange(e);
         }
