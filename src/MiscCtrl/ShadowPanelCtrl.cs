@@ -194,11 +194,12 @@ namespace MiscCtrl
                 {
                     Y = TopShadows - ShadowTopImage.Height;
                     // The loop starts a tile at every pixel, not at every image width, so each
-                    // column is overdrawn by up to Width tiles. With intensity set, it also calls
-                    // IntensityChange once per column. From X 15 to rX 175 that is 161 draws.
+                    // column is overdrawn by up to Width tiles. With intensity set, IntensityChange
+                    // runs once per paint. From X 15 to rX 175 that is 161 draws.
+                    System.Drawing.Image _TopImage = (ShadowTopIntensity != 0) ? Images.IntensityChange(ShadowTopImage, ShadowTopIntensity) : ShadowTopImage;
                     for (int i = X; i <= rX; i++)
-                        if (ShadowTopIntensity != 0) e.Graphics.DrawImage(Images.IntensityChange(ShadowTopImage, ShadowTopIntensity), new Rectangle(i, Y, ShadowTopImage.Width, ShadowTopImage.Height));
-                        else e.Graphics.DrawImage(ShadowTopImage, new Rectangle(i, Y, ShadowTopImage.Width, ShadowTopImage.Height));
+                        e.Graphics.DrawImage(_TopImage, new Rectangle(i, Y, ShadowTopImage.Width, ShadowTopImage.Height));
+                    if (ShadowTopIntensity != 0) _TopImage.Dispose();
                 }
             }
             #endregion
@@ -229,9 +230,10 @@ namespace MiscCtrl
                 }
                 if (ShadowBottomImage != null)
                 {
+                    System.Drawing.Image _BottomImage = (ShadowBottomIntensity != 0) ? Images.IntensityChange(ShadowBottomImage, ShadowBottomIntensity) : ShadowBottomImage;
                     for (int i = X; i <= rX; i++)
-                        if (ShadowBottomIntensity != 0) e.Graphics.DrawImage(Images.IntensityChange(ShadowBottomImage, ShadowBottomIntensity), new Rectangle(i, Y, ShadowBottomImage.Width, ShadowBottomImage.Height));
-                        else e.Graphics.DrawImage(ShadowBottomImage, new Rectangle(i, Y, ShadowBottomImage.Width, ShadowBottomImage.Height));
+                        e.Graphics.DrawImage(_BottomImage, new Rectangle(i, Y, ShadowBottomImage.Width, ShadowBottomImage.Height));
+                    if (ShadowBottomIntensity != 0) _BottomImage.Dispose();
                 }
             }
             #endregion
@@ -267,9 +269,10 @@ namespace MiscCtrl
             {
                 X = LeftShadows - ShadowLeftImage.Width;
                 // As on the top edge, a tile is drawn at every pixel row, not every image height.
+                System.Drawing.Image _LeftImage = (ShadowLeftIntensity != 0) ? Images.IntensityChange(ShadowLeftImage, ShadowLeftIntensity) : ShadowLeftImage;
                 for (int i = Y; i <= rY; i++)
-                    if (ShadowLeftIntensity != 0) e.Graphics.DrawImage(Images.IntensityChange(ShadowLeftImage, ShadowLeftIntensity), new Rectangle(X, i, ShadowLeftImage.Width, ShadowLeftImage.Height));
-                    else e.Graphics.DrawImage(ShadowLeftImage, new Rectangle(X, i, ShadowLeftImage.Width, ShadowLeftImage.Height));
+                    e.Graphics.DrawImage(_LeftImage, new Rectangle(X, i, ShadowLeftImage.Width, ShadowLeftImage.Height));
+                if (ShadowLeftIntensity != 0) _LeftImage.Dispose();
             }
             #endregion
 
@@ -297,9 +300,10 @@ namespace MiscCtrl
             }
             if (ShadowRightImage != null)
             {
+                System.Drawing.Image _RightImage = (ShadowRightIntensity != 0) ? Images.IntensityChange(ShadowRightImage, ShadowRightIntensity) : ShadowRightImage;
                 for (int i = Y; i <= rY; i++)
-                    if (ShadowRightIntensity != 0) e.Graphics.DrawImage(Images.IntensityChange(ShadowRightImage, ShadowRightIntensity), new Rectangle(X, i, ShadowRightImage.Width, ShadowRightImage.Height));
-                    else e.Graphics.DrawImage(ShadowRightImage, new Rectangle(X, i, ShadowRightImage.Width, ShadowRightImage.Height));
+                    e.Graphics.DrawImage(_RightImage, new Rectangle(X, i, ShadowRightImage.Width, ShadowRightImage.Height));
+                if (ShadowRightIntensity != 0) _RightImage.Dispose();
             }
             #endregion
             #region RecShape
