@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 using DataBaseLib;
 using Xunit;
@@ -111,6 +112,33 @@ namespace GaldaNix.Tests
         Assert.Equal("Premier bailleur", shownComment);
         Assert.Equal("Claire-Anne", DB.Direct.GetField("OWNER", "ForeName", id).ToString());
         Assert.Equal("Bailleur unique", DB.Direct.GetField("OWNER", "Comment", id).ToString());
+      });
+    }
+
+    [Fact]
+    public void Photo_SavedOverAnExistingFile_ReplacesIt()
+    {
+      App.Run(() =>
+      {
+        string photo = Path.Combine(App.DataDir, "photo-bailleur.jpg");
+        string copy = Path.Combine(App.DataDir, "copie-photo.jpg");
+        using (var bmp = new Bitmap(40, 20)) bmp.Save(photo, System.Drawing.Imaging.ImageFormat.Jpeg);
+        byte[] shot = File.ReadAllBytes(photo);
+        File.WriteAllText(copy, "ancienne copie");
+        int id = -1;
+        Ui.WhenOpened<TelreRio.EnterOwner>(f =>
+        {
+          var thumbs = Ui.Field<MiscCtrl.Thumbs>(f, "Thumbs_Image");
+          Ui.AnswerFileDialog(photo);
+          Ui.Call(thumbs, "MenuStrip_Img_Open_Click", null, EventArgs.Empty);
+          // Enregistrer l'image sous a file that exists: the dialog asks, the user replaces it.
+          Ui.AnswerFileDialog(copy);
+          Ui.AnswerMessage(DialogResult.OK);
+          Ui.Call(thumbs, "MenuStrip_Img_Save_Click", null, EventArgs.Empty);
+          f.Close();
+        });
+        TelreRio.Owner.EditDlg(ref id);
+        Assert.Equal(shot, File.ReadAllBytes(copy));
       });
     }
   }
