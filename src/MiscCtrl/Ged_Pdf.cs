@@ -1015,13 +1015,12 @@ namespace MiscCtrl
                 {
                     if (File.Exists(DestPath))
                     {
-                        // The UI thread waits until the viewer closes; when the shell hands the
-                        // file to an instance that is already running, Start can return null and
-                        // the wait is skipped.
+                        // The viewer is not waited on, so the method returns at once. Start can
+                        // return null when the shell hands the file to an instance that is
+                        // already running.
                         System.Diagnostics.Process process = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(DestPath));
                         if (process != null)
-                            if (process.HasExited == false)
-                                process.WaitForExit();
+                            process.Dispose();
                     }
                 }
                 catch (Exception ex)
