@@ -414,6 +414,7 @@ namespace MiscCtrl
             //Dessin de la forme
             this.DrawShape(e.Graphics);
             this.ResumeLayout(true);
+            base.OnPaint(e);
         }
 
         /// <summary>
