@@ -1048,7 +1048,7 @@ namespace MiscCtrl {
 		}
 		private int RowFromIndex(int _Value) {
 			int iRes = -1;
-			if(_Value >= 0 && _Value < Items.Count) {
+			if(_Value >= 0 && _Value < Items.Count && ColumnsCount > 0) {
 				iRes = (int)((decimal)(_Value + 1) / (decimal)ColumnsCount);
 				if(CommonLib.Numeric.IsFrac((decimal)(_Value + 1) / (decimal)ColumnsCount)) iRes++;
 			}
