@@ -247,6 +247,68 @@ namespace GaldaNix.Tests
     }
 
     [Fact]
+    public void TenantImage_SavedUnderAnExistingFileName_ReplacesThatFile()
+    {
+      string target = Path.Combine(Path.GetTempPath(), "galdanix-releve.jpg");
+      File.WriteAllText(target, "ancienne image");
+      App.Run(() =>
+      {
+        ScannerLib.Config.AppScannerSettings.TwainSourceName = VirtualScanner;
+        long stored = -1, saved = -2;
+        Ui.WhenOpened<TelreRio.EnterTenant>(t =>
+        {
+          var images = Ui.Field<MiscCtrl.Ged_Images>(t, "Ged_Images");
+          Ui.WhenOpened<CommonForm.SelectImage>(s =>
+          {
+            Ui.Press(s, "Btn_Scan");
+            s.Ed_Title.Text = "Relevé";
+            Ui.Press(s, "Btn_Ok");
+          });
+          Ui.Press(images, "Btn_Add");
+          int imageId = DataBaseLib.DB.Command.GetId("DOCUMENTIMG", "Id_Ref=" + t.Id_Tenant + " AND Title='Relevé'");
+          stored = new FileInfo(DataBaseLib.DBImage.GetImageFileName(imageId, "Doc")).Length;
+          // The save dialog asks before replacing the file that is already there.
+          Ui.AnswerFileDialog(target);
+          Ui.AnswerMessage(DialogResult.OK);
+          Ui.Press(images, "Btn_Save");
+          saved = new FileInfo(target).Length;
+          Ui.AnswerMessage(DialogResult.Yes);
+          Ui.Press(images, "Btn_Delete");
+          t.Close();
+        });
+        int id = -1;
+        TelreRio.Tenant.EditDlg(ref id);
+
+        Assert.Equal(stored, saved);
+      });
+    }
+
+    [Fact]
+    public void ScanToPdf_DeletingTheOnlyScannedPage_LeavesNoPageToDelete()
+    {
+      App.Run(() =>
+      {
+        ScannerLib.Config.AppScannerSettings.TwainSourceName = VirtualScanner;
+        bool deletable = true;
+        // The scan window scans one page as it opens, then asks whether to scan another.
+        Ui.AnswerMessage(DialogResult.No);
+        Ui.WhenOpened<CommonForm.ScanToPdf>(s =>
+        {
+          Ui.Field<MiscCtrl.ImagesListViewer>(s, "ImagesListViewerCtrl").SelectedIndex = 0;
+          Ui.AnswerMessage(DialogResult.Yes);
+          Ui.Call(s, "Menu_Delete_Click", null, EventArgs.Empty);
+          // The list's menu opens again on the now empty list.
+          Ui.Call(s, "ContextMenu_Opening", null, new System.ComponentModel.CancelEventArgs());
+          deletable = Ui.Field<ToolStripMenuItem>(s, "Menu_Delete").Enabled;
+          Ui.Press(s, "Btn_Cancel");
+        });
+        CommonForm.Dialog.ScanToPdf.Show();
+
+        Assert.False(deletable);
+      });
+    }
+
+    [Fact]
     public void AgendaEventDocuments_ScannedPage_IsAddedAsAPdfDocument()
     {
       App.Run(() =>
