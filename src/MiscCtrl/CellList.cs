@@ -1101,7 +1101,7 @@ namespace MiscCtrl
             int _Return = -1;
 
             //Si le point est dans le cotntrol
-            if (GfxLib.Misc.PointIsInRectangle(_Point, new System.Drawing.Rectangle(0, 0, Width - (AsScrolling() ? 5 : 0), Height)))
+            if (GfxLib.Misc.PointIsInRectangle(_Point, new System.Drawing.Rectangle(0, 0, Width - (AsScrolling() ? ScrollBarWidth : 0), Height)))
             {
                 //Si il y a des items
                 if (Items.Count > 0)
