@@ -74,8 +74,8 @@ namespace ReportLib
 
       CommonForm.ReportToEmail objDialog = new CommonForm.ReportToEmail();
       // Centres the dialog on the caller's bounds, so it needs tfrm to be non-null at this point.
-      objDialog.Left = tfrm.Left + (int)(tfrm.Width - objDialog.Width) / 2;
-      objDialog.Top = tfrm.Top + (int)(tfrm.Height - objDialog.Height) / 2;
+      objDialog.Left = tfrm.Left + (tfrm.Width - objDialog.Width) / 2;
+      objDialog.Top = tfrm.Top + (tfrm.Height - objDialog.Height) / 2;
       objDialog.From = _From;
       objDialog.To = _To;
       objDialog.CC = _CC;
