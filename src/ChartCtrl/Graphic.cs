@@ -165,11 +165,11 @@ namespace ChartCtrl
               Point[] p = new Point[5];
 
               // The fifth point repeats the first so that AddLines closes the outline.
-              p.SetValue(new Point((int)(AAxisRect.Left + APercent3D), (int)(AAxisRect.Bottom - APercent3D)), 0);
-              p.SetValue(new Point((int)(AAxisRect.Left + APercent3D), (int)(AAxisRect.Top)), 1);
-              p.SetValue(new Point((int)(AAxisRect.Right), (int)(AAxisRect.Top)), 2);
-              p.SetValue(new Point((int)(AAxisRect.Right), (int)(AAxisRect.Bottom - APercent3D)), 3);
-              p.SetValue(new Point((int)(AAxisRect.Left + APercent3D), (int)(AAxisRect.Bottom - APercent3D)), 4);
+              p.SetValue(new Point(AAxisRect.Left + APercent3D, AAxisRect.Bottom - APercent3D), 0);
+              p.SetValue(new Point(AAxisRect.Left + APercent3D, AAxisRect.Top), 1);
+              p.SetValue(new Point(AAxisRect.Right, AAxisRect.Top), 2);
+              p.SetValue(new Point(AAxisRect.Right, AAxisRect.Bottom - APercent3D), 3);
+              p.SetValue(new Point(AAxisRect.Left + APercent3D, AAxisRect.Bottom - APercent3D), 4);
 
               path.Reset();
               path.AddLines(p);
@@ -191,18 +191,18 @@ namespace ChartCtrl
                 GraphicsPath path = new System.Drawing.Drawing2D.GraphicsPath();
                 Point[] p = new Point[5];
 
-                p.SetValue(new Point((int)(AAxisRect.Left), (int)(AAxisRect.Bottom)), 0);
-                p.SetValue(new Point((int)(AAxisRect.Right - APercent3D), (int)(AAxisRect.Bottom)), 1);
-                p.SetValue(new Point((int)(AAxisRect.Right), (int)(AAxisRect.Bottom - APercent3D)), 2);
-                p.SetValue(new Point((int)(AAxisRect.Left + APercent3D), (int)(AAxisRect.Bottom - APercent3D)), 3);
-                p.SetValue(new Point((int)(AAxisRect.Left), (int)(AAxisRect.Bottom)), 4);
+                p.SetValue(new Point(AAxisRect.Left, AAxisRect.Bottom), 0);
+                p.SetValue(new Point(AAxisRect.Right - APercent3D, AAxisRect.Bottom), 1);
+                p.SetValue(new Point(AAxisRect.Right, AAxisRect.Bottom - APercent3D), 2);
+                p.SetValue(new Point(AAxisRect.Left + APercent3D, AAxisRect.Bottom - APercent3D), 3);
+                p.SetValue(new Point(AAxisRect.Left, AAxisRect.Bottom), 4);
 
                 path.Reset();
                 path.AddLines(p);
 
                 // The gradient rectangle takes Right and Bottom as its width and height, so it is
                 // larger than the strip. Only the path limits what gets filled.
-                e.FillPath(new System.Drawing.Drawing2D.LinearGradientBrush(new Rectangle((int)(AAxisRect.Left), (int)(AAxisRect.Bottom - APercent3D), (int)(AAxisRect.Right), (int)(AAxisRect.Bottom)), Color.FromArgb(119, 119, 255), Color.White, LinearGradientMode.Vertical), path);
+                e.FillPath(new System.Drawing.Drawing2D.LinearGradientBrush(new Rectangle(AAxisRect.Left, AAxisRect.Bottom - APercent3D, AAxisRect.Right, AAxisRect.Bottom), Color.FromArgb(119, 119, 255), Color.White, LinearGradientMode.Vertical), path);
                 e.DrawPath(new System.Drawing.Pen(Color.FromArgb(90, 90, 255), 1), path);
 
                 if (AXAxis.Title.Visible)
@@ -214,7 +214,7 @@ namespace ChartCtrl
                                                   AXAxis.Title.TextColor,
                                                   AXAxis.Title.ShadowColor, 
                                                   AXAxis.Title.ShadowDepth * AZoom, 
-                                                  new Point(AAxisRect.Left + (int)(AAxisRect.Width / 2), AGraphRect.Bottom - (int)AXAxisTitleTextSize.Height),
+                                                  new Point(AAxisRect.Left + AAxisRect.Width / 2, AGraphRect.Bottom - (int)AXAxisTitleTextSize.Height),
                                                   AXAxis.Title.Aligment,
                                                   AXAxis.TextRendering,
                                                   AXAxis.TextTrimming);
@@ -303,9 +303,9 @@ namespace ChartCtrl
 
                   if (AXAxis.Scale.LinesVisible)
                   {
-                    e.DrawLine(new Pen(Color.Black, 1), new Point(LLeft, (int)(AAxisRect.Bottom)), new Point(LLeft, (int)(AAxisRect.Bottom) + 3 * AZoom));
-                    e.DrawLine(LLinesPen, new Point(LLeft, (int)(AAxisRect.Bottom)), new Point(LLeft + APercent3D, (int)(AAxisRect.Bottom) - APercent3D));
-                    e.DrawLine(LLinesPen, new Point(LLeft + APercent3D, (int)(AAxisRect.Bottom) - APercent3D), new Point(LLeft + APercent3D, (int)(AAxisRect.Top)));
+                    e.DrawLine(new Pen(Color.Black, 1), new Point(LLeft, AAxisRect.Bottom), new Point(LLeft, AAxisRect.Bottom + 3 * AZoom));
+                    e.DrawLine(LLinesPen, new Point(LLeft, AAxisRect.Bottom), new Point(LLeft + APercent3D, AAxisRect.Bottom - APercent3D));
+                    e.DrawLine(LLinesPen, new Point(LLeft + APercent3D, AAxisRect.Bottom - APercent3D), new Point(LLeft + APercent3D, AAxisRect.Top));
                   }
 
                   if (AXAxis.Scale.Visible)
@@ -315,7 +315,7 @@ namespace ChartCtrl
                     // each crowded group.
                     if (LTextPosition < LLeft - (int)(AXAxisScaleTextSize.Width / 2))
                     {                      
-                      GfxLib.Draw.TextWithShadow(e, LScaleText, new Font(AXAxis.Scale.Font.Name, AXAxis.Scale.Font.Size * AZoom, AXAxis.Scale.Font.Style), AXAxis.Scale.TextColor, AXAxis.Scale.ShadowColor, AXAxis.Scale.ShadowDepth * AZoom, new Rectangle(LLeft - (int)(AXAxisScaleTextSize.Width / 2), (int)(AAxisRect.Bottom) + 5 * AZoom, (int)(AXAxisScaleTextSize.Width) + 1 + AXAxis.Scale.ShadowDepth * AZoom, (int)(AXAxisScaleTextSize.Height) + AXAxis.Scale.ShadowDepth * AZoom), GfxLib.TTextAligment.Center, AXAxis.TextRendering, AXAxis.TextTrimming);
+                      GfxLib.Draw.TextWithShadow(e, LScaleText, new Font(AXAxis.Scale.Font.Name, AXAxis.Scale.Font.Size * AZoom, AXAxis.Scale.Font.Style), AXAxis.Scale.TextColor, AXAxis.Scale.ShadowColor, AXAxis.Scale.ShadowDepth * AZoom, new Rectangle(LLeft - (int)(AXAxisScaleTextSize.Width / 2), AAxisRect.Bottom + 5 * AZoom, (int)(AXAxisScaleTextSize.Width) + 1 + AXAxis.Scale.ShadowDepth * AZoom, (int)(AXAxisScaleTextSize.Height) + AXAxis.Scale.ShadowDepth * AZoom), GfxLib.TTextAligment.Center, AXAxis.TextRendering, AXAxis.TextTrimming);
                       LTextPosition = LLeft + (int)(AXAxisScaleTextSize.Width / 2);
                     }
                   }
@@ -337,16 +337,16 @@ namespace ChartCtrl
                 GraphicsPath LPath = new System.Drawing.Drawing2D.GraphicsPath();
                 Point[] p = new Point[5];
 
-                p.SetValue(new Point((int)(AAxisRect.Left), (int)(AAxisRect.Bottom)), 0);
-                p.SetValue(new Point((int)(AAxisRect.Left), (int)(AAxisRect.Top + APercent3D)), 1);
-                p.SetValue(new Point((int)(AAxisRect.Left + APercent3D), (int)(AAxisRect.Top)), 2);
-                p.SetValue(new Point((int)(AAxisRect.Left + APercent3D), (int)(AAxisRect.Bottom - APercent3D)), 3);
-                p.SetValue(new Point((int)(AAxisRect.Left), (int)(AAxisRect.Bottom)), 4);
+                p.SetValue(new Point(AAxisRect.Left, AAxisRect.Bottom), 0);
+                p.SetValue(new Point(AAxisRect.Left, AAxisRect.Top + APercent3D), 1);
+                p.SetValue(new Point(AAxisRect.Left + APercent3D, AAxisRect.Top), 2);
+                p.SetValue(new Point(AAxisRect.Left + APercent3D, AAxisRect.Bottom - APercent3D), 3);
+                p.SetValue(new Point(AAxisRect.Left, AAxisRect.Bottom), 4);
 
                 LPath.Reset();
                 LPath.AddLines(p);
 
-                e.FillPath(new System.Drawing.Drawing2D.LinearGradientBrush(new Rectangle((int)(AAxisRect.Left), (int)(AAxisRect.Top), (int)(AAxisRect.Left + APercent3D), (int)(AAxisRect.Bottom)), Color.FromArgb(119, 119, 255), Color.White, LinearGradientMode.Horizontal), LPath);
+                e.FillPath(new System.Drawing.Drawing2D.LinearGradientBrush(new Rectangle(AAxisRect.Left, AAxisRect.Top, AAxisRect.Left + APercent3D, AAxisRect.Bottom), Color.FromArgb(119, 119, 255), Color.White, LinearGradientMode.Horizontal), LPath);
                 e.DrawPath(new System.Drawing.Pen(Color.FromArgb(90, 90, 255), 1), LPath);
 
                 if (AYAxis.Title.Visible)
@@ -358,7 +358,7 @@ namespace ChartCtrl
                                           AYAxis.Title.TextColor, 
                                           AYAxis.Title.ShadowColor, 
                                           AYAxis.Title.ShadowDepth * AZoom, 
-                                          new Point(AGraphRect.Left, AAxisRect.Top + (int)(AAxisRect.Height / 2)), 
+                                          new Point(AGraphRect.Left, AAxisRect.Top + AAxisRect.Height / 2), 
                                           AYAxis.Title.Aligment, 
                                           AYAxis.TextRendering, 
                                           AYAxis.TextTrimming);
@@ -369,25 +369,25 @@ namespace ChartCtrl
             public static void DrawLine(Graphics e, double AValue, Rectangle AAxisRect, int APercent3D, float AYAxisScale, AxisProperties AYAxis, int AZoom)
             {
               // Pixel y = axis bottom - (value - Min) × scale. Larger values are drawn higher.
-              int LBottom = (int)(AAxisRect.Bottom) - (int)(AValue * AYAxisScale) + (int)(AYAxis.Min * AYAxisScale);
+              int LBottom = AAxisRect.Bottom - (int)(AValue * AYAxisScale) + (int)(AYAxis.Min * AYAxisScale);
               Pen LLinesPen = new Pen(Color.Black, 1);
 
               // This short solid tick sits outside the axis. The pen then becomes a faint dashed
               // line running along the 3D depth and across the back wall.
-              e.DrawLine(LLinesPen, new Point((int)(AAxisRect.Left) - 3 * AZoom, LBottom), new Point((int)(AAxisRect.Left), LBottom));
+              e.DrawLine(LLinesPen, new Point(AAxisRect.Left - 3 * AZoom, LBottom), new Point(AAxisRect.Left, LBottom));
 
               LLinesPen.Color = Color.FromArgb(50, Color.Black);
               LLinesPen.DashStyle = DashStyle.Dash;
 
-              e.DrawLine(LLinesPen, new Point((int)(AAxisRect.Left), LBottom), new Point((int)(AAxisRect.Left + APercent3D), LBottom - APercent3D));
-              e.DrawLine(LLinesPen, new Point((int)(AAxisRect.Left + APercent3D), LBottom - APercent3D), new Point((int)(AAxisRect.Right), LBottom - APercent3D));
+              e.DrawLine(LLinesPen, new Point(AAxisRect.Left, LBottom), new Point(AAxisRect.Left + APercent3D, LBottom - APercent3D));
+              e.DrawLine(LLinesPen, new Point(AAxisRect.Left + APercent3D, LBottom - APercent3D), new Point(AAxisRect.Right, LBottom - APercent3D));
             }
 
             public static void DrawValue(Graphics e, double AValue, Rectangle AAxisRect, int APercent3D, float AYAxisScale, AxisProperties AYAxis, SizeF AYAxisScaleTextSize, int AZoom)
             {
-              int LBottom = (int)(AAxisRect.Bottom) - (int)(AValue * AYAxisScale) + (int)(AYAxis.Min * AYAxisScale);
+              int LBottom = AAxisRect.Bottom - (int)(AValue * AYAxisScale) + (int)(AYAxis.Min * AYAxisScale);
               
-              GfxLib.Draw.TextWithShadow(e, AValue.ToString(AYAxis.Format), new Font(AYAxis.Scale.Font.Name, AYAxis.Scale.Font.Size * AZoom, AYAxis.Scale.Font.Style), AYAxis.Scale.TextColor, AYAxis.Scale.ShadowColor, AYAxis.Scale.ShadowDepth * AZoom, new Rectangle((int)(AAxisRect.Left) - (int)(AYAxisScaleTextSize.Width) - 5 * AZoom, (int)(LBottom) - (int)(AYAxisScaleTextSize.Height / 2), (int)(AYAxisScaleTextSize.Width) + AYAxis.Scale.ShadowDepth * AZoom + 1, (int)(AYAxisScaleTextSize.Height) + AYAxis.Scale.ShadowDepth * AZoom), GfxLib.TTextAligment.Right, AYAxis.TextRendering, AYAxis.TextTrimming);
+              GfxLib.Draw.TextWithShadow(e, AValue.ToString(AYAxis.Format), new Font(AYAxis.Scale.Font.Name, AYAxis.Scale.Font.Size * AZoom, AYAxis.Scale.Font.Style), AYAxis.Scale.TextColor, AYAxis.Scale.ShadowColor, AYAxis.Scale.ShadowDepth * AZoom, new Rectangle(AAxisRect.Left - (int)(AYAxisScaleTextSize.Width) - 5 * AZoom, LBottom - (int)(AYAxisScaleTextSize.Height / 2), (int)(AYAxisScaleTextSize.Width) + AYAxis.Scale.ShadowDepth * AZoom + 1, (int)(AYAxisScaleTextSize.Height) + AYAxis.Scale.ShadowDepth * AZoom), GfxLib.TTextAligment.Right, AYAxis.TextRendering, AYAxis.TextTrimming);
             }
 
             public static void DrawScale(Graphics e, Rectangle AAxisRect, int APercent3D, float AYAxisScale, AxisProperties AYAxis, ref SizeF AYAxisScaleTextSize, int AZoom)
@@ -469,13 +469,13 @@ namespace ChartCtrl
 
                 for (int CurrentPoint = 0; CurrentPoint < CurrentSerie.Values.Count; CurrentPoint++)
                 {
-                  int bottom = (int)(AAxisRect.Bottom) - (int)(CurrentSerie.Values[CurrentPoint].Y * AYAxisScale) + (int)(AYAxis.Min * AYAxisScale);
-                  int left = (int)(AAxisRect.Left) + (int)(CurrentSerie.Values[CurrentPoint].X * AXAxisScale) - (int)(AXAxis.Min * AXAxisScale);
+                  int bottom = AAxisRect.Bottom - (int)(CurrentSerie.Values[CurrentPoint].Y * AYAxisScale) + (int)(AYAxis.Min * AYAxisScale);
+                  int left = AAxisRect.Left + (int)(CurrentSerie.Values[CurrentPoint].X * AXAxisScale) - (int)(AXAxis.Min * AXAxisScale);
 
                   // Points are moved by half the 3D depth so the line sits midway between the
                   // floor front and the back wall.
-                  points[CurrentPoint].X = left + (int)(APercent3D / 2);
-                  points[CurrentPoint].Y = bottom - (int)(APercent3D / 2);
+                  points[CurrentPoint].X = left + APercent3D / 2;
+                  points[CurrentPoint].Y = bottom - APercent3D / 2;
                 }
 
                 Point[] points2 = new Point[points.Length];
