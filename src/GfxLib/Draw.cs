@@ -155,7 +155,7 @@ namespace GfxLib
 					break;
 			}
 
-			int BL = 0;
+			int TR1 = 0;
 			int BR = 0;
 			switch (_EllipseCorners)
 			{
@@ -167,7 +167,7 @@ namespace GfxLib
 				case Corners.NoTopLeft:
 				case Corners.NoBottomRight:
 				case Corners.NoBottomLeft:
-					BL = _Angle;
+					TR1 = _Angle;
 					break;
 			}
 			switch (_EllipseCorners)
@@ -183,9 +183,8 @@ namespace GfxLib
 					BR = _Angle;
 					break;
 			}
-			// BL follows the top-right corner and BR the bottom-right corner, whatever their names
-			// say.
-			p.AddLine(_Rect.Right - 1, _Rect.Top + BL, _Rect.Right - 1, _Rect.Bottom - 1 - BR);
+			// TR1 follows the top-right corner and BR the bottom-right corner.
+			p.AddLine(_Rect.Right - 1, _Rect.Top + TR1, _Rect.Right - 1, _Rect.Bottom - 1 - BR);
 			switch (_EllipseCorners)
 			{
 				case Corners.All:
@@ -245,8 +244,8 @@ namespace GfxLib
 					break;
 			}
 
-			int RR = 0;
-			int BR2 = 0;
+			int TL1 = 0;
+			int BL2 = 0;
 			switch (_EllipseCorners)
 			{
 				case Corners.All:
@@ -257,7 +256,7 @@ namespace GfxLib
 				case Corners.NoTopRight:
 				case Corners.NoBottomRight:
 				case Corners.NoBottomLeft:
-					RR = _Angle;
+					TL1 = _Angle;
 					break;
 			}
 
@@ -271,11 +270,11 @@ namespace GfxLib
 				case Corners.NoTopLeft:
 				case Corners.NoTopRight:
 				case Corners.NoBottomRight:
-					BR2 = _Angle;
+					BL2 = _Angle;
 					break;
 			}
-			// BR2 follows the bottom-left corner and RR the top-left corner.
-			p.AddLine(_Rect.Left, _Rect.Bottom - 1 - BR2, _Rect.Left, _Rect.Top + RR);
+			// BL2 follows the bottom-left corner and TL1 the top-left corner.
+			p.AddLine(_Rect.Left, _Rect.Bottom - 1 - BL2, _Rect.Left, _Rect.Top + TL1);
 
 			switch (_EllipseCorners)
 			{
