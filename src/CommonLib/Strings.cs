@@ -201,13 +201,11 @@ namespace CommonLib
 		{
 			string accentList = "ÀÁÂÃÄÅàáâãäåÒÓÔÕÖØòóôõöøÈÉÊËèéêëÌÍÎÏìíîïÙÚÛÜùúûüÿÑñÇç";
 			string accentRepList = "AAAAAAaaaaaaOOOOOOooooooEEEEeeeeIIIIiiiiUUUUuuuuyNnCc";
-			// These two arrays are cross-named: the first holds plain letters, the second the
-			// accented ones.
-			char[] accentListChar = accentRepList.ToCharArray();
-			char[] accentRepListChar = accentList.ToCharArray();
+			char[] accentRepListChar = accentRepList.ToCharArray();
+			char[] accentListChar = accentList.ToCharArray();
 			for (int i = 0; i < accentList.Length; i++)
 			{
-				chaine = chaine.Replace(accentRepListChar[ i].ToString(), accentListChar[ i].ToString());
+				chaine = chaine.Replace(accentListChar[ i].ToString(), accentRepListChar[ i].ToString());
 			}
 
 			return chaine;
