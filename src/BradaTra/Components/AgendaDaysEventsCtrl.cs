@@ -2607,14 +2607,14 @@ namespace BradaTra.Components
         /// <summary>
         /// Détermine si l'évènement dont l'index est passé en paramètre est visible dans le contrôle.
         /// </summary>
-        /// <param name="aId"></param>
+        /// <param name="aEventIndx"></param>
         //--------------------------------------------------------------------------
-        private bool IsVisibleEvent(int aId)
+        private bool IsVisibleEvent(int aEventIndx)
         {
             bool Ret = false;
-            // Takes a list index despite the parameter name. The bounds are strict, so an event
-            // starting exactly at the top edge counts as not visible.
-            if (EventList[aId].StartTime.Minutes > FirstVisibleTimeSlot.Minutes && EventList[aId].StartTime.Minutes < LastVisibleTimeSlot.Minutes) Ret = true;
+            // The bounds are strict, so an event starting exactly at the top edge counts as not
+            // visible.
+            if (EventList[aEventIndx].StartTime.Minutes > FirstVisibleTimeSlot.Minutes && EventList[aEventIndx].StartTime.Minutes < LastVisibleTimeSlot.Minutes) Ret = true;
             return Ret;
         }
 
