@@ -1229,17 +1229,16 @@ namespace BradaTra.Components
 
         /// <summary>
         /// Top and bottom edges are filled the same way. The corner images are placed first, then
-        /// the edge image is drawn at every pixel between them. Note that res_height holds a
-        /// horizontal limit, the right end.
+        /// the edge image is drawn at every pixel between them.
         /// </summary>
         private void DrawShadows(System.Drawing.Graphics g)
         {
             int   i;
             int   res_width;
-            int   res_height;
+            int   res_right;
             int   arr_width;
             res_width = 0;
-            res_height = this.Width;
+            res_right = this.Width;
             if (ShadowTopLeftImage != null)
             {
                 g.DrawImage(ShadowTopLeftImage, new Rectangle(0,
@@ -1250,19 +1249,19 @@ namespace BradaTra.Components
             }
             if (ShadowTopRightImage != null)
             {
-                g.DrawImage(ShadowTopRightImage, new Rectangle(res_height - ShadowTopRightImage.Width, 
+                g.DrawImage(ShadowTopRightImage, new Rectangle(res_right - ShadowTopRightImage.Width, 
                                                                 TopShadowPos, 
                                                                 ShadowTopRightImage.Width, 
                                                                 ShadowTopRightImage.Height));
                 // The extra 1 pixel keeps the strip from being drawn under the right corner.
-                res_height -= ShadowTopRightImage.Width + 1;
+                res_right -= ShadowTopRightImage.Width + 1;
             }
             if (ShadowTopImage != null)
             {
                 i = res_width;
                 // The loop steps by one pixel, not by the image width. A 1-pixel-wide strip image
                 // tiles with no gaps, and a wider one just overdraws.
-                while (i <= res_height)
+                while (i <= res_right)
                 {
                     g.DrawImage(ShadowTopImage, new Rectangle(i, 
                                                                 TopShadowPos, 
@@ -1272,7 +1271,7 @@ namespace BradaTra.Components
                 }
             }
             res_width = 0;
-            res_height = this.Width;
+            res_right = this.Width;
             if (ShadowBottomLeftImage != null)
             {
                 g.DrawImage(ShadowBottomLeftImage, new Rectangle(0, 
@@ -1283,16 +1282,16 @@ namespace BradaTra.Components
             }
             if (ShadowBottomRightImage != null)
             {
-                g.DrawImage(ShadowBottomRightImage, new Rectangle(res_height - ShadowBottomRightImage.Width, 
+                g.DrawImage(ShadowBottomRightImage, new Rectangle(res_right - ShadowBottomRightImage.Width, 
                                                                     this.Height - ShadowBottomRightImage.Height, 
                                                                     ShadowBottomRightImage.Width, 
                                                                     ShadowBottomRightImage.Height));
-                res_height -= ShadowBottomRightImage.Width + 1;
+                res_right -= ShadowBottomRightImage.Width + 1;
             }
             if (ShadowBottomImage != null)
             {
                 i = res_width;
-                while (i <= res_height)
+                while (i <= res_right)
                 {
                     g.DrawImage(ShadowBottomImage, new Rectangle(i, 
                                                                     this.Height - ShadowBottomImage.Height, 
