@@ -123,7 +123,7 @@ namespace DataBaseLib
             }
             // Mixed line endings are normalised to "\n" before splitting; with no rows this
             // returns a one-item array holding an empty string.
-            return r.Replace("\r\n", "\n").Split((char)'\n');
+            return r.Replace("\r\n", "\n").Split('\n');
         }
 
         /// <summary>
@@ -151,7 +151,7 @@ namespace DataBaseLib
                 MessageBox.Show("Erreur: " + e.Message) ;
             }
             // Duplicates inside the stored text are removed after splitting.
-            return StringsArray.RemoveDuplicatedItems(r.Replace("\r\n", "\n").Split((char)'\n'));
+            return StringsArray.RemoveDuplicatedItems(r.Replace("\r\n", "\n").Split('\n'));
         }
 
         /// <summary>
