@@ -8,7 +8,7 @@ using Xunit;
 
 namespace GaldaNix.Tests
 {
-  // Contracts (job 5) and inspections (job 6), and the rules they rest on.
+  // Contracts and inspections, and the rules they rest on.
   [Collection("App")]
   public class ContractInventoryTests
   {

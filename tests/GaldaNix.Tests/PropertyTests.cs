@@ -6,7 +6,7 @@ using Xunit;
 
 namespace GaldaNix.Tests
 {
-  // Job 4 (Paramètres > Biens) and job 7 (Etats des lieux > Définitions type, Types de compteurs).
+  // Paramètres > Biens, and Etats des lieux > Définitions type, Types de compteurs.
   [Collection("App")]
   public class PropertyTests
   {

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace GaldaNix.Tests
 {
-  // Reports (job 8): the lists, an inspection's report in the preview and the main window, the
+  // Reports: the lists, an inspection's report in the preview and the main window, the
   // custom reports tree, the PDF export and the inspection sent by e-mail.
   [Collection("App")]
   public class ReportsTests
