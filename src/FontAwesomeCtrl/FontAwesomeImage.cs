@@ -83,7 +83,7 @@ namespace FontAwesomeCtrl
             InitializeComponent();
         }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public Ctrls.Properties.Border Borders { get { return _Borders; } set { _Borders = value; if (this.DesignMode) ((FontAwesomeImage)this).Invalidate(); } }
+        public Ctrls.Properties.Border Borders { get { return _Borders; } set { _Borders = value; if (this.DesignMode) Invalidate(); } }
 
         public FontAwesome.Sharp.IconChar IconChar { get { return _IconChar; } set { _IconChar = value; Invalidate(); } }
         public System.Drawing.Color IconColor { get { return _IconColor; } set { _IconColor = value; Invalidate(); } }
@@ -101,7 +101,7 @@ namespace FontAwesomeCtrl
         public int IconSize { get { return GfxLib.Screen.Scale.Factor.ToInt(_IconSize); } set { _IconSize = value; Invalidate(); } }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public Ctrls.Properties.Border ClickBorders { get { return _ClickBorders; } set { _ClickBorders = value; if (this.DesignMode) ((FontAwesomeImage)this).Invalidate(); } }
+        public Ctrls.Properties.Border ClickBorders { get { return _ClickBorders; } set { _ClickBorders = value; if (this.DesignMode) Invalidate(); } }
         public System.Drawing.Color ClickBackColor { get { return _ClickBackColor; } set { _ClickBackColor = value; Invalidate(); } }
 
         /// <summary>

@@ -716,7 +716,7 @@ namespace SmartTabsControls
                     // A non-zero intensity rebuilds the adjusted bitmap through GfxLib on every
                     // drawn copy. Zero draws the bitmap as it is.
                     if (Shadow.TopIntensity != 0)   //modif 22/07/09 => intensité de l'ombre
-                        g.DrawImage(GfxLib.Images.IntensityChange((Bitmap)this.Shadow.TopLeftImage, Shadow.TopIntensity), new Rectangle(TabsBound.Left, TabsBound.Top, Shadow.TopLeftImage.Width, Shadow.TopLeftImage.Height));
+                        g.DrawImage(GfxLib.Images.IntensityChange(this.Shadow.TopLeftImage, Shadow.TopIntensity), new Rectangle(TabsBound.Left, TabsBound.Top, Shadow.TopLeftImage.Width, Shadow.TopLeftImage.Height));
                     else
                         g.DrawImage(Shadow.TopLeftImage, new Rectangle(TabsBound.Left, TabsBound.Top, Shadow.TopLeftImage.Width, Shadow.TopLeftImage.Height));
                     // Corner widths move the start and end of the tiled edge. Example: bound width
@@ -727,7 +727,7 @@ namespace SmartTabsControls
                 if (Shadow.TopRightImage != null)
                 {
                     if (Shadow.TopIntensity != 0)   //modif 22/07/09 => intensité de l'ombre
-                        g.DrawImage(GfxLib.Images.IntensityChange((Bitmap)this.Shadow.TopRightImage, Shadow.TopIntensity), new Rectangle(EndX - Shadow.TopRightImage.Width, TabsBound.Top, Shadow.TopRightImage.Width, Shadow.TopRightImage.Height));
+                        g.DrawImage(GfxLib.Images.IntensityChange(this.Shadow.TopRightImage, Shadow.TopIntensity), new Rectangle(EndX - Shadow.TopRightImage.Width, TabsBound.Top, Shadow.TopRightImage.Width, Shadow.TopRightImage.Height));
                     else
                         g.DrawImage(Shadow.TopRightImage, new Rectangle(EndX - Shadow.TopRightImage.Width, TabsBound.Top, Shadow.TopRightImage.Width, Shadow.TopRightImage.Height));
                     EndX -= Shadow.TopRightImage.Width + 1;
@@ -738,7 +738,7 @@ namespace SmartTabsControls
                     for (i = StartX; i <= EndX; i++)
                     {
                         if (Shadow.TopIntensity != 0)   //modif 22/07/09 => intensité de l'ombre
-                            g.DrawImage(GfxLib.Images.IntensityChange((Bitmap)this.Shadow.TopImage, Shadow.TopIntensity), new Rectangle(i, TabsBound.Top, Shadow.TopImage.Width, Shadow.TopImage.Height));
+                            g.DrawImage(GfxLib.Images.IntensityChange(this.Shadow.TopImage, Shadow.TopIntensity), new Rectangle(i, TabsBound.Top, Shadow.TopImage.Width, Shadow.TopImage.Height));
                         else
                             g.DrawImage(Shadow.TopImage, new Rectangle(i, TabsBound.Top, Shadow.TopImage.Width, Shadow.TopImage.Height));
                     }
