@@ -720,13 +720,13 @@ namespace MiscCtrl
         // retourne VRAI si l'action s'execute. Renvoie FALSE dans le cas d'une balise
         private bool CanExe()
         {
-            // CanChange reports a tag hit, so its result is inverted here. The warning is shown
+            // TouchesTag reports a tag hit, so its result is inverted here. The warning is shown
             // only when the action is refused.
-            bool bReturn = CanChange(RichTextBox_RTF);
+            bool bReturn = TouchesTag(RichTextBox_RTF);
             if (bReturn) System.Windows.Forms.MessageBox.Show("Exécution Impossible !!\r\n\r\nL'action ne peut pas être exécutée car le curseur ou la sélection prend partiellement en compte une balise.", "ATTENTION !!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             return !bReturn;
         }
-        private bool CanChange(System.Windows.Forms.RichTextBox ARTB)
+        private bool TouchesTag(System.Windows.Forms.RichTextBox ARTB)
         {
             bool bRetour = IsWordTag(GetWord(ARTB.SelectionStart, ARTB));
             if (RichTextBox_RTF.SelectionLength > 0)
