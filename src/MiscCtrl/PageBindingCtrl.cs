@@ -67,11 +67,11 @@ namespace MiscCtrl
                 // Leftover height goes above the first image, so the stack ends flush with the
                 // bottom edge. In the same example the first image starts at Y 0. With Height 105
                 // it starts at 5.
-                int X = Height - (BindingImage.Height + BindingSpace) * NbBind;
+                int Y = Height - (BindingImage.Height + BindingSpace) * NbBind;
                 for (int i = 1; i <= NbBind; i++)
                 {
-                    e.Graphics.DrawImage(BindingImage, new Rectangle(0, X, BindingImage.Width, BindingImage.Height));
-                    X = X + BindingImage.Height + BindingSpace;
+                    e.Graphics.DrawImage(BindingImage, new Rectangle(0, Y, BindingImage.Width, BindingImage.Height));
+                    Y = Y + BindingImage.Height + BindingSpace;
                 }
             }
             ResumeLayout(true);
