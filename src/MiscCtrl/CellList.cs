@@ -778,15 +778,13 @@ namespace MiscCtrl
                     //pour le survol
                     if (i == MouseIndex && OverStyle != Style.None)
                     {
-                        Color C = OverColor;
-                        DrawSelection(e.Graphics, OverStyle, C, myDrawingCell);
+                        DrawSelection(e.Graphics, OverStyle, OverColor, myDrawingCell);
                     }
 
                     //Pour la sélection
                     if (i == SelectedIndex && SelectionStyle != Style.None)
                     {
-                        Color C = SelectionColor;
-                        DrawSelection(e.Graphics, SelectionStyle, C, myDrawingCell);
+                        DrawSelection(e.Graphics, SelectionStyle, SelectionColor, myDrawingCell);
                     }
 
                     //Raise event
