@@ -81,16 +81,16 @@ namespace CommonForm
         private void Btn_Contact_Click(object sender, System.EventArgs e)
         {
             // The form shows the private key and the serial key as typed, dashes included.
-            string Data = "?mail_software=" + AppLib.SoftwareDesc.SoftName +
-                          "&mail_productversion=" + AppLib.SoftwareDesc.GetLongVersionString() +
-                          "&mail_windowsversion=" + CommonLib.SystemMisc.GetOsVersionStr(System.Environment.OSVersion.VersionString) +
-                          "&mail_object=PROBLEME ACTIVATION (" + AppLib.SoftwareDesc.SoftRef + ")" +
-                          "&hidden_privatekey=" + Ed_PrivateKey.Text +
-                          "&hidden_serialkey=" + Ed_SerialKey.Text +
-                          "&hidden_software=" + AppLib.SoftwareDesc.SoftName +
-                          "&hidden_productversion=" + AppLib.SoftwareDesc.GetLongVersionString() +
-                          "&hidden_windowsversion=" + CommonLib.SystemMisc.GetOsVersionStr(System.Environment.OSVersion.VersionString) +
-                                                      "(" + System.Environment.OSVersion.VersionString + ")";
+            string Data = "?mail_software=" + System.Uri.EscapeDataString(AppLib.SoftwareDesc.SoftName) +
+                          "&mail_productversion=" + System.Uri.EscapeDataString(AppLib.SoftwareDesc.GetLongVersionString()) +
+                          "&mail_windowsversion=" + System.Uri.EscapeDataString(CommonLib.SystemMisc.GetOsVersionStr(System.Environment.OSVersion.VersionString)) +
+                          "&mail_object=" + System.Uri.EscapeDataString("PROBLEME ACTIVATION (" + AppLib.SoftwareDesc.SoftRef + ")") +
+                          "&hidden_privatekey=" + System.Uri.EscapeDataString(Ed_PrivateKey.Text) +
+                          "&hidden_serialkey=" + System.Uri.EscapeDataString(Ed_SerialKey.Text) +
+                          "&hidden_software=" + System.Uri.EscapeDataString(AppLib.SoftwareDesc.SoftName) +
+                          "&hidden_productversion=" + System.Uri.EscapeDataString(AppLib.SoftwareDesc.GetLongVersionString()) +
+                          "&hidden_windowsversion=" + System.Uri.EscapeDataString(CommonLib.SystemMisc.GetOsVersionStr(System.Environment.OSVersion.VersionString) +
+                                                      "(" + System.Environment.OSVersion.VersionString + ")");
 
             CommonLib.ProcessExe.Web("https://www.softvendor.example/app/api/serial_contactform.php" + Data);
         }

@@ -25,7 +25,7 @@ namespace EncryptionLib
         using (MD5 md5 = MD5.Create())
         {
           // Convert the input string to a byte array and compute the hash. 
-          byte[] data = md5.ComputeHash(Encoding.Default.GetBytes(value));
+          byte[] data = md5.ComputeHash(Encoding.UTF8.GetBytes(value));
 
           // Create a new Stringbuilder to collect the Bytes 
           // and create a String. 
@@ -50,7 +50,7 @@ namespace EncryptionLib
         using (SHA1 md5 = SHA1.Create())
         {
           // Convert the input string to a byte array and compute the hash. 
-          byte[] data = md5.ComputeHash(Encoding.Default.GetBytes(value));
+          byte[] data = md5.ComputeHash(Encoding.UTF8.GetBytes(value));
 
           // Create a new Stringbuilder to collect the Bytes 
           // and create a String. 
@@ -70,8 +70,8 @@ namespace EncryptionLib
       /// <summary>Encode une chaine au format (256 Bits) Sha-256</summary>
       public static string ToSHA256(string value)
       {
-        // Hashes the UTF-16 bytes, unlike the other two, which use the system ANSI code page. The
-        // same text therefore does not give comparable results across these methods.
+        // Hashes the UTF-16 bytes, unlike the other two, which use UTF-8. The same text therefore
+        // does not give comparable results across these methods.
         byte[] plaintext = System.Text.Encoding.Unicode.GetBytes(value);
 
         SHA256Managed sha256 = new SHA256Managed();

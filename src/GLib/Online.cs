@@ -12,36 +12,35 @@ namespace GLib
     public class Online
     {
         /// <summary>
-        /// Returns the server's reply, or "" when Internet.IsConnected reports no connection. The
-        /// values are concatenated without URL encoding, so an '&amp;', '#' or space inside any of
-        /// them changes how the query is parsed.
+        /// Returns the server's reply, or "" when Internet.IsConnected reports no connection. Each
+        /// value is URL-encoded, so an '&amp;', '#' or space inside it stays part of that value.
         /// </summary>
         public static string Send(string aStr)
         {
             string xRes = "";
 
             if (Internet.IsConnected())
-                xRes = Web.GetResponseString("http://www.vendor.example/web/php/gmail.php?SoftRef=" + SoftwareDesc.SoftRef +
-                    "&SoftName=" + SoftwareDesc.SoftName +
-                    "&SoftSubTitle=" + SoftwareDesc.SoftSubTitle +
-                    "&SoftExeFileName=" + SoftwareDesc.SoftExeFileName +
-                    "&SoftDataBaseFileName=" + SoftwareDesc.SoftDataBaseFileName +
-                    "&SoftLabel=" + SoftwareDesc.SoftLabel +
-                    "&SoftVersion=" + SoftwareDesc.GetLongVersionString() +
-                    "&SoftPriceEuro=" + SoftwareDesc.SoftPriceEuro +
-                    "&SoftPriceUSD=" + SoftwareDesc.SoftPriceUSD +
-                    "&SoftPrixStr=" + SoftwareDesc.SoftPrixStr +
-                    "&SoftLicence=" + SoftwareDesc.SoftLicence.ToString() +
-                    "&DataBasePath=" + AppLib.Path.DataBase() +
-                    "&SoftwarePath=" + AppLib.Path.Software() +
-                    "&UserName=" + System.Environment.UserName +
-                    "&MachineName=" + System.Environment.MachineName +
-                    "&OSVersion=" + System.Environment.OSVersion.VersionString +
-                    "&ProcessorCount=" + System.Environment.ProcessorCount.ToString() +
-                    "&CLRVersion=" + System.Environment.Version.ToString() +
-                    "&IPaddresses=" + StringsArray.ToString(Internet.GetIPaddresses("")) +
-                    "&aStr=" + aStr +
-                    "&GStr=" + SoftwareDesc.GString
+                xRes = Web.GetResponseString("http://www.vendor.example/web/php/gmail.php?SoftRef=" + Uri.EscapeDataString(SoftwareDesc.SoftRef) +
+                    "&SoftName=" + Uri.EscapeDataString(SoftwareDesc.SoftName) +
+                    "&SoftSubTitle=" + Uri.EscapeDataString(SoftwareDesc.SoftSubTitle) +
+                    "&SoftExeFileName=" + Uri.EscapeDataString(SoftwareDesc.SoftExeFileName) +
+                    "&SoftDataBaseFileName=" + Uri.EscapeDataString(SoftwareDesc.SoftDataBaseFileName) +
+                    "&SoftLabel=" + Uri.EscapeDataString(SoftwareDesc.SoftLabel) +
+                    "&SoftVersion=" + Uri.EscapeDataString(SoftwareDesc.GetLongVersionString()) +
+                    "&SoftPriceEuro=" + Uri.EscapeDataString(SoftwareDesc.SoftPriceEuro) +
+                    "&SoftPriceUSD=" + Uri.EscapeDataString(SoftwareDesc.SoftPriceUSD) +
+                    "&SoftPrixStr=" + Uri.EscapeDataString(SoftwareDesc.SoftPrixStr) +
+                    "&SoftLicence=" + Uri.EscapeDataString(SoftwareDesc.SoftLicence.ToString()) +
+                    "&DataBasePath=" + Uri.EscapeDataString(AppLib.Path.DataBase()) +
+                    "&SoftwarePath=" + Uri.EscapeDataString(AppLib.Path.Software()) +
+                    "&UserName=" + Uri.EscapeDataString(System.Environment.UserName) +
+                    "&MachineName=" + Uri.EscapeDataString(System.Environment.MachineName) +
+                    "&OSVersion=" + Uri.EscapeDataString(System.Environment.OSVersion.VersionString) +
+                    "&ProcessorCount=" + Uri.EscapeDataString(System.Environment.ProcessorCount.ToString()) +
+                    "&CLRVersion=" + Uri.EscapeDataString(System.Environment.Version.ToString()) +
+                    "&IPaddresses=" + Uri.EscapeDataString(StringsArray.ToString(Internet.GetIPaddresses(""))) +
+                    "&aStr=" + Uri.EscapeDataString(aStr) +
+                    "&GStr=" + Uri.EscapeDataString(SoftwareDesc.GString)
             );
 
             return xRes;
