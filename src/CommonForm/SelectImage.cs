@@ -271,12 +271,11 @@ namespace CommonForm {
 
     /// <summary>
     /// Fired by the scanner control once a transfer ends; the previous preview image is disposed
-    /// first, and if no page was transferred the box keeps that disposed image, so only the
-    /// ImageCount &gt; 0 branch installs a usable one.
+    /// only when a page was transferred to replace it, so with no page the box keeps its preview.
     /// </summary>
     private void TwainCtrl_AcquireCompleted(object sender, EventArgs e) {
       //dispose of any existing images
-      if ( Img_Select.Image != null ) {
+      if ( Img_Select.Image != null && SaraffTwainCtrl.ImageCount > 0 ) {
         Img_Select.Image.Dispose();
       }
 

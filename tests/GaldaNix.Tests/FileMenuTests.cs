@@ -368,5 +368,30 @@ namespace GaldaNix.Tests
         }
       });
     }
+
+    [Fact]
+    public void ImageEdit_ScanEndingWithNoPage_KeepsThePreviewToRotateAndSave()
+    {
+      string jpg = Path.Combine(Path.GetTempPath(), "galdanix-apercu-" + Guid.NewGuid().ToString("N") + ".jpg");
+      using (var photo = new System.Drawing.Bitmap(40, 30)) photo.Save(jpg, System.Drawing.Imaging.ImageFormat.Jpeg);
+      App.Run(() =>
+      {
+        bool changed = false;
+        string title = "Cuisine", saved = null;
+        Ui.WhenOpened<CommonForm.SelectImage>(s =>
+        {
+          // The scanner reports the end of a transfer that brought no page (the user cancelled).
+          Ui.Call(s, "TwainCtrl_AcquireCompleted", null, EventArgs.Empty);
+          Ui.Press(s, "Btn_Rotate_Left");
+          saved = s.FileName;
+          Ui.Press(s, "Btn_Ok");
+        });
+        bool ok = CommonForm.Dialog.SelectImage.Show(jpg, ref changed, ref title);
+
+        Assert.True(ok);
+        Assert.True(changed);
+        using (var result = new System.Drawing.Bitmap(saved)) Assert.Equal(new System.Drawing.Size(30, 40), result.Size);
+      });
+    }
   }
 }
