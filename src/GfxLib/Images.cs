@@ -46,10 +46,10 @@ namespace GfxLib
             {
                 ImageCodecInfo myImageCodecInfo = GetEncoder(ImageFormat.Jpeg);
                 EncoderParameters myEncoderParameters = new EncoderParameters(1);
-                // Quality is capped at 80. Values below 80 pass through unchanged, so 0 gives the
-                // lowest JPEG quality.
+                // Quality is capped at 80. Values from 1 to 79 pass through unchanged; 0 (not set)
+                // takes 80.
                 myEncoderParameters.Param[0] =
-                   new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, _JpegQuality < 80 ? _JpegQuality : 80);
+                   new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, _JpegQuality > 0 && _JpegQuality < 80 ? _JpegQuality : 80);
 
                 // The file is re-encoded as JPEG whatever its original format. Rotating a PNG
                 // loses its alpha and stores JPEG data under the old name.

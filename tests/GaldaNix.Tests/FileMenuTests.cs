@@ -393,5 +393,27 @@ namespace GaldaNix.Tests
         using (var result = new System.Drawing.Bitmap(saved)) Assert.Equal(new System.Drawing.Size(30, 40), result.Size);
       });
     }
+
+    [Fact]
+    public void ImageRotation_WithTheQualityNotSet_KeepsTheQualityOfTheCappedDefault()
+    {
+      App.Run(() =>
+      {
+        // A photo turned with the quality left unset (0) and one turned at the capped 80.
+        string unset = Path.Combine(Path.GetTempPath(), "galdanix-tourne0-" + Guid.NewGuid().ToString("N") + ".jpg");
+        string capped = Path.ChangeExtension(unset, ".80.jpg");
+        using (var photo = new System.Drawing.Bitmap(120, 90))
+        {
+          for (int x = 0; x < photo.Width; x++)
+            for (int y = 0; y < photo.Height; y++) photo.SetPixel(x, y, System.Drawing.Color.FromArgb(x * 2, y * 2, (x * y) % 256));
+          photo.Save(unset, System.Drawing.Imaging.ImageFormat.Jpeg);
+          photo.Save(capped, System.Drawing.Imaging.ImageFormat.Jpeg);
+        }
+        GfxLib.Images.Rotation(unset, System.Drawing.RotateFlipType.Rotate90FlipNone, 0);
+        GfxLib.Images.Rotation(capped, System.Drawing.RotateFlipType.Rotate90FlipNone, 80);
+
+        Assert.Equal(File.ReadAllBytes(capped), File.ReadAllBytes(unset));
+      });
+    }
   }
 }
