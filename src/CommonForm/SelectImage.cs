@@ -245,7 +245,7 @@ namespace CommonForm {
         MemoryStream MemStream = new MemoryStream();
         BmpTmp.Save(MemStream, ImageFormat.Jpeg);
         BmpTmp.Dispose();
-        Img_Select.Image = Image.FromStream(MemStream);
+        using ( Image ImgTmp = Image.FromStream(MemStream) ) Img_Select.Image = new Bitmap(ImgTmp);
         MemStream.Dispose();
 
         Img_Select.Image.RotateFlip(RotateFlipType.RotateNoneFlipX);
