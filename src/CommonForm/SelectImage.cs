@@ -341,11 +341,11 @@ namespace CommonForm {
 
         // The image is decoded from the compressed stream so the preview shows the same quality
         // loss the saved file will have.
-        Img_Select.Image = Image.FromStream(MemStream);
+        using ( Image ImgTmp = Image.FromStream(MemStream) ) Img_Select.Image = new Bitmap(ImgTmp);
         MemStream.Dispose();
 
-        // Two horizontal flips cancel out, so orientation is unchanged; the call only forces GDI+
-        // to decode the pixels, which is why the stream can be disposed on the next line.
+        // Two horizontal flips cancel out, so orientation is unchanged; the preview is a copy
+        // decoded while the stream was still open, so it does not need the disposed stream.
         Img_Select.Image.RotateFlip(RotateFlipType.RotateNoneFlipX);
         Img_Select.Image.RotateFlip(RotateFlipType.RotateNoneFlipX);
 
