@@ -646,9 +646,10 @@ namespace GfxLib
                 tempBmp.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
                 tempBmp.Dispose();
 
-                // The stream is disposed right after FromStream, while GDI+ expects the stream to
-                // stay open for the image's lifetime.
-                Image img = Image.FromStream(ms);
+                // GDI+ needs the stream for a streamed image's lifetime, so the returned image is
+                // a copy made before the stream is disposed.
+                Image img;
+                using (Image streamImg = Image.FromStream(ms)) img = new Bitmap(streamImg);
                 ms.Dispose();
                 return img;
             }
