@@ -48,7 +48,7 @@ namespace GfxLib
 
         /// <summary>
         /// Scales every time, even when the image is smaller than the box. A 300x200 box and a
-        /// 600x300 image give 300x100. A square image always gets the full box.
+        /// 600x300 image give 300x150. A square image always gets the full box.
         /// </summary>
         public static Size GetRatioSize(int _Width, int _Height, int _ImageWidth, int _ImageHeight)
         {
@@ -57,12 +57,12 @@ namespace GfxLib
             if (_ImageWidth > _ImageHeight)
             {
                 WWidth = _Width;
-                WHeight = Convert.ToInt32(((float)_Height * (float)_ImageHeight / (float)_ImageWidth));
+                WHeight = Convert.ToInt32(((float)_Width * (float)_ImageHeight / (float)_ImageWidth));
             }
             else
                 if (_ImageHeight > _ImageWidth)
             {
-                WWidth = Convert.ToInt32(((float)_Width * (float)_ImageWidth / (float)_ImageHeight));
+                WWidth = Convert.ToInt32(((float)_Height * (float)_ImageWidth / (float)_ImageHeight));
                 WHeight = _Height;
             }
             else
@@ -74,7 +74,7 @@ namespace GfxLib
         }
 
         /// <summary>
-        /// Unlike GetRatioSize, this keeps the box's long side and scales it by the image ratio. A
+        /// Like GetRatioSize, this keeps the box's long side and scales it by the image ratio. A
         /// 300x200 box and a 600x300 image give 300x150. This method also scales up small images.
         /// </summary>
         public static Size GetRatioSize_(int _Width, int _Height, int _ImageWidth, int _ImageHeight)

@@ -415,5 +415,15 @@ namespace GaldaNix.Tests
         Assert.Equal(File.ReadAllBytes(capped), File.ReadAllBytes(unset));
       });
     }
+
+    [Fact]
+    public void ImageRatioSize_InAWideBox_KeepsThePictureProportions()
+    {
+      App.Run(() =>
+      {
+        Assert.Equal(new System.Drawing.Size(300, 150), GfxLib.FormatImage.GetRatioSize(300, 200, 800, 400));
+        Assert.Equal(new System.Drawing.Size(100, 200), GfxLib.FormatImage.GetRatioSize(300, 200, 400, 800));
+      });
+    }
   }
 }
