@@ -183,10 +183,9 @@ namespace CommonForm
               // The "add" tag makes SaveTree insert a row for this node. The "addN" name stops it
               // from being parsed as an Id.
               TempNode.Tag = "add";
+              TreeView.SelectedNode = TempNode;
               ControlsState();
           }
-
-          TreeView.SelectedNode = TempNode;
       }
 
       private void MenuStrip_Add_Sub_Click(object sender, EventArgs e)
@@ -200,10 +199,9 @@ namespace CommonForm
               TempNode = TreeView.SelectedNode.Nodes.Add("0", Str, 0, 1);
               TempNode.Name = "add" + AddCount.ToString();
               TempNode.Tag = "add";
+              TreeView.SelectedNode = TempNode;
               ControlsState();
           }
-
-          TreeView.SelectedNode = TempNode;
 
       }
 

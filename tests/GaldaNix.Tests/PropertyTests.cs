@@ -270,6 +270,38 @@ namespace GaldaNix.Tests
       });
     }
 
+    [Fact]
+    public void CategoryTree_CancelledAdd_KeepsTheSelection_AndASubcategoryGoesUnderIt()
+    {
+      App.Run(() =>
+      {
+        int row = Records.Add("TREE_CATEGORY", "NodeTitle", "Cuisine", "NodeLevel", 0, "NodePos", 1);
+        try
+        {
+          using (var tree = new CommonForm.CategoryTree())
+          {
+            tree.Show();
+            TreeView view = Ui.Field<TreeView>(tree, "TreeView");
+            Ui.WhenOpened<CommonForm.EnterCategory>(f => Ui.Press(f, "Btn_Cancel"));
+            Ui.Call(tree, "MenuStrip_Add_Click", null, EventArgs.Empty);
+            Assert.Equal("Cuisine", view.SelectedNode == null ? null : view.SelectedNode.Text);
+
+            Ui.WhenOpened<CommonForm.EnterCategory>(f =>
+            {
+              Ui.Field<TextBox>(f, "Ed_String").Text = "Placard";
+              Ui.Press(f, "Btn_Ok");
+            });
+            Ui.Call(tree, "MenuStrip_Add_Sub_Click", null, EventArgs.Empty);
+            Assert.Equal("Placard", view.Nodes[0].Nodes[0].Text);
+          }
+        }
+        finally
+        {
+          DB.Command.DeleteRecord("TREE_CATEGORY", row);
+        }
+      });
+    }
+
     private static void SelectId(ComboBox ACombo, int AId)
     {
       for (int i = 0; i < ACombo.Items.Count; i++)
