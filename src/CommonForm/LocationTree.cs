@@ -152,12 +152,9 @@ namespace CommonForm
 				this.TempNode.Tag = "add";
 				this.TempNode.ImageIndex = this.ImgList_Icon.Images.Count-1;
 				this.TempNode.SelectedImageIndex = this.TempNode.ImageIndex;
+				this.TreeView.SelectedNode = this.TempNode;
 				this.ControlsState();
 			}
-
-			// Runs even when the dialog is cancelled, and then selects the last node added
-			// earlier, or null if none was added.
-			this.TreeView.SelectedNode = this.TempNode;
 		}
 		//--------------------------------------------------------------------------
 		private void MenuStrip_Add_Sub_Click(object sender, System.EventArgs e)
@@ -176,10 +173,9 @@ namespace CommonForm
 				this.TempNode.Tag = "add";
 				this.TempNode.ImageIndex = this.ImgList_Icon.Images.Count-1;
 				this.TempNode.SelectedImageIndex = this.TempNode.ImageIndex;
+				this.TreeView.SelectedNode = this.TempNode;
 				this.ControlsState();
 			}
-
-			this.TreeView.SelectedNode = this.TempNode;
 		}
 		//--------------------------------------------------------------------------
 		private void MenuStrip_Edit_Click(object sender, System.EventArgs e)

@@ -302,6 +302,46 @@ namespace GaldaNix.Tests
       });
     }
 
+    [Fact]
+    public void LocationTree_CancelledAdd_KeepsTheSelection_AndASubLocationGoesUnderIt()
+    {
+      App.Run(() =>
+      {
+        byte[] icon;
+        using (var bmp = new System.Drawing.Bitmap(16, 16))
+        using (var stream = new System.IO.MemoryStream())
+        {
+          bmp.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
+          icon = stream.ToArray();
+        }
+        int row = Records.Add("TREE_LOCATION", "NodeTitle", "Cave", "NodeLevel", 0, "NodePos", 1, "NodeImg", icon);
+        try
+        {
+          using (var tree = new CommonForm.LocationTree())
+          {
+            tree.Show();
+            TreeView view = Ui.Field<TreeView>(tree, "TreeView");
+            Ui.WhenOpened<CommonForm.EnterLocation>(f => Ui.Press(f, "Btn_Cancel"));
+            Ui.Call(tree, "MenuStrip_Add_Click", null, EventArgs.Empty);
+            Assert.Equal("Cave", view.SelectedNode == null ? null : view.SelectedNode.Text);
+
+            Ui.WhenOpened<CommonForm.EnterLocation>(f =>
+            {
+              f.Img_Location.Image = new System.Drawing.Bitmap(16, 16);
+              Ui.Field<TextBox>(f, "Ed_String").Text = "Etagère";
+              Ui.Press(f, "Btn_Ok");
+            });
+            Ui.Call(tree, "MenuStrip_Add_Sub_Click", null, EventArgs.Empty);
+            Assert.Equal("Etagère", view.Nodes[0].Nodes[0].Text);
+          }
+        }
+        finally
+        {
+          DB.Command.DeleteRecord("TREE_LOCATION", row);
+        }
+      });
+    }
+
     private static void SelectId(ComboBox ACombo, int AId)
     {
       for (int i = 0; i < ACombo.Items.Count; i++)
