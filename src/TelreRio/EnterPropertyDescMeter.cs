@@ -85,6 +85,9 @@ namespace TelreRio
         /// </summary>
         private void Enter_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (DialogResult != DialogResult.OK && Add)
+                Property.Description.Meter.Delete(Id_PropertyMeter);
+
             // Libère le DataSet
             Query_Meter.Dispose();
         }

@@ -271,6 +271,26 @@ namespace GaldaNix.Tests
     }
 
     [Fact]
+    public void MeterDialog_CancelledInAddMode_LeavesNoRow()
+    {
+      App.Run(() =>
+      {
+        int property = Records.Add("PROPERTY", "Title", "Studio rue des Tilleuls");
+        int before = DB.Tools.TableRecordCount("PROPERTYDESCMETER");
+        Ui.WhenOpened<EnterProperty>(f =>
+        {
+          Ui.WhenOpened<EnterPropertyDescMeter>(m => Ui.Press(m, "Btn_Cancel"));
+          Ui.Press(f, "Btn_Meter_Add");
+          Ui.Press(f, "Btn_Cancel");
+        });
+        Property.EditDlg(ref property);
+
+        Assert.Equal(before, DB.Tools.TableRecordCount("PROPERTYDESCMETER"));
+        Property.Delete(property);
+      });
+    }
+
+    [Fact]
     public void CategoryTree_CancelledAdd_KeepsTheSelection_AndASubcategoryGoesUnderIt()
     {
       App.Run(() =>
