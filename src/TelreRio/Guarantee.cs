@@ -143,7 +143,7 @@ namespace TelreRio
         }
 
         //============================================================================================================================
-        public static string GetFormatedEmailString()
+        public static string GetFormatedEmailString(int AId)
         {
             string result = "";
 
@@ -151,6 +151,7 @@ namespace TelreRio
             lQuery.Sql.Lines.Add("SELECT [" + TABLE.GUARANTEE.ToString() + "].[Id], ");
             lQuery.Sql.Lines.Add("[" + TABLE.GUARANTEE.ToString() + "].[" + FIELD.GUARANTEE.CompanyName + "], [" + TABLE.GUARANTEE.ToString() + "].[" + FIELD.GUARANTEE.Name + "], [" + TABLE.GUARANTEE.ToString() + "].[" + FIELD.GUARANTEE.ForeName + "], [" + TABLE.GUARANTEE.ToString() + "].[" + FIELD.GUARANTEE.Email1 + "]");
             lQuery.Sql.Lines.Add("FROM [" + TABLE.GUARANTEE.ToString() + "]");
+            lQuery.Sql.Lines.Add("WHERE [" + TABLE.GUARANTEE.ToString() + "].[Id] IN (" + Sql.WhereString.IdList("SELECT [Id] FROM [" + TABLE.GUARANTEE.ToString() + "] WHERE [Id]=@Id", "@Id", AId) + ")");
             lQuery.Open();
 
             if (!lQuery.IsEmpty())

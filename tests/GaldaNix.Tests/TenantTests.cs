@@ -96,5 +96,20 @@ namespace GaldaNix.Tests
         Assert.Equal(-1, DB.Command.GetId("TENANT", "[Id]=" + tenant));
       });
     }
+
+    [Fact]
+    public void GuarantorEmail_IsTheOneOfTheGuarantorAsked()
+    {
+      App.Run(() =>
+      {
+        int first = Records.Add("GUARANTEE", "Name", "Durand", "ForeName", "Luc", "Email1", "luc.durand@exemple.fr");
+        int second = Records.Add("GUARANTEE", "CompanyName", "Caution SA", "Name", "Petit", "ForeName", "Anne", "Email1", "anne.petit@exemple.fr");
+
+        Assert.Equal("Caution SA - Petit Anne <anne.petit@exemple.fr>", TelreRio.Guarantee.GetFormatedEmailString(second));
+        Assert.Equal("Durand Luc <luc.durand@exemple.fr>", TelreRio.Guarantee.GetFormatedEmailString(first));
+        DB.Command.DeleteRecord("GUARANTEE", first);
+        DB.Command.DeleteRecord("GUARANTEE", second);
+      });
+    }
   }
 }
