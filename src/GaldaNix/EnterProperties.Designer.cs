@@ -1262,6 +1262,7 @@ namespace GaldaNix {
             this.Ed_Smtp_PassWord.Name = "Ed_Smtp_PassWord";
             this.Ed_Smtp_PassWord.Size = new System.Drawing.Size(175, 20);
             this.Ed_Smtp_PassWord.TabIndex = 3;
+            this.Ed_Smtp_PassWord.UseSystemPasswordChar = true;
             // 
             // label12
             // 

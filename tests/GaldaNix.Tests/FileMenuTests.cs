@@ -425,5 +425,36 @@ namespace GaldaNix.Tests
         Assert.Equal(new System.Drawing.Size(100, 200), GfxLib.FormatImage.GetRatioSize(300, 200, 400, 800));
       });
     }
+
+    [Fact]
+    public void Properties_StoredSmtpPassword_IsShownMasked()
+    {
+      App.Run(() =>
+      {
+        string oldPassWord = DataBaseLib.BDObject.GetStringValue(AppLib.AppData.Id_File, "SMTP", "PassWord", "");
+        string shown = null;
+        char mask = '\0';
+        try
+        {
+          DataBaseLib.BDObject.SetStringValue(AppLib.AppData.Id_File, "SMTP", "PassWord", "secret");
+          Ui.WhenOpened<GaldaNix.EnterProperties>(f =>
+          {
+            var box = Ui.Field<TextBox>(f, "Ed_Smtp_PassWord");
+            shown = box.Text;
+            mask = box.PasswordChar;
+            f.Close();
+          });
+          Ui.Call(App.Main, "Menu_File_Properties_Click", null, EventArgs.Empty);
+
+          Assert.Equal("secret", shown);
+          Assert.NotEqual('\0', mask);
+        }
+        finally
+        {
+          DataBaseLib.BDObject.SetStringValue(AppLib.AppData.Id_File, "SMTP", "PassWord", oldPassWord);
+        }
+      });
+    }
+
   }
 }
