@@ -456,5 +456,45 @@ namespace GaldaNix.Tests
       });
     }
 
+    [Fact]
+    public void Properties_InventoryEmailSubjectAndBody_AreReadBackByTheDialogAndTheEmail()
+    {
+      App.Run(() =>
+      {
+        const string Section = "SendEmail_InventoryForm";
+        string oldSubject = DataBaseLib.BDObject.GetStringValue(AppLib.AppData.Id_File, Section, "Subject", TelreRio.SendEmail.Inventory.Form.DefaultSubject);
+        string oldBody = DataBaseLib.BDObject.GetStringValue(AppLib.AppData.Id_File, Section, "Body", TelreRio.SendEmail.Inventory.Form.DefaultBody);
+        string shownSubject = null, shownBody = null;
+        try
+        {
+          Ui.WhenOpened<GaldaNix.EnterProperties>(f =>
+          {
+            Ui.Field<TextBox>(f, "Ed_SendEmail_Inventory_Subject").Text = "Etat des lieux %locataire%";
+            Ui.Field<TextBox>(f, "Ed_SendEmail_Inventory_Body").Text = "Bonjour, voici l'état des lieux.";
+            Ui.Press(f, "Btn_Ok");
+          });
+          Ui.Call(App.Main, "Menu_File_Properties_Click", null, EventArgs.Empty);
+
+          Ui.WhenOpened<GaldaNix.EnterProperties>(f =>
+          {
+            shownSubject = Ui.Field<TextBox>(f, "Ed_SendEmail_Inventory_Subject").Text;
+            shownBody = Ui.Field<TextBox>(f, "Ed_SendEmail_Inventory_Body").Text;
+            f.Close();
+          });
+          Ui.Call(App.Main, "Menu_File_Properties_Click", null, EventArgs.Empty);
+
+          Assert.Equal("Etat des lieux %locataire%", shownSubject);
+          Assert.Equal("Bonjour, voici l'état des lieux.", shownBody);
+          // The inventory email reads its subject and body from the same section.
+          Assert.Equal("Etat des lieux %locataire%", DataBaseLib.BDObject.GetStringValue(AppLib.AppData.Id_File, Section, "Subject", ""));
+          Assert.Equal("Bonjour, voici l'état des lieux.", DataBaseLib.BDObject.GetStringValue(AppLib.AppData.Id_File, Section, "Body", ""));
+        }
+        finally
+        {
+          DataBaseLib.BDObject.SetStringValue(AppLib.AppData.Id_File, Section, "Subject", oldSubject);
+          DataBaseLib.BDObject.SetStringValue(AppLib.AppData.Id_File, Section, "Body", oldBody);
+        }
+      });
+    }
   }
 }
