@@ -47,10 +47,10 @@ namespace MiscCtrl
                 {
                     width = this.Width / 2;
                     Rectangle rect1 = new Rectangle(-1, -1, width + 1, this.Height + 2);
-                    e.Graphics.FillRectangle(new LinearGradientBrush(rect1, GradientBackground.Color1, GradientBackground.Color2, LinearGradientMode.Horizontal), rect1);
+                    using (LinearGradientBrush brush = new LinearGradientBrush(rect1, GradientBackground.Color1, GradientBackground.Color2, LinearGradientMode.Horizontal)) e.Graphics.FillRectangle(brush, rect1);
                     Rectangle rect2 = new Rectangle(width, -1, width + 1, this.Height + 2);
-                    e.Graphics.FillRectangle(new LinearGradientBrush(rect2, GradientBackground.Color2, GradientBackground.Color1, LinearGradientMode.Horizontal), rect2);
-                    e.Graphics.DrawLine(new Pen(GradientBackground.Color2), width, 0, width, this.Height);
+                    using (LinearGradientBrush brush = new LinearGradientBrush(rect2, GradientBackground.Color2, GradientBackground.Color1, LinearGradientMode.Horizontal)) e.Graphics.FillRectangle(brush, rect2);
+                    using (Pen pen = new Pen(GradientBackground.Color2)) e.Graphics.DrawLine(pen, width, 0, width, this.Height);
                 }
                 else if (GradientBackground.GradientMode != Ctrls.Properties.GradientBackground.Mode.CenterVertical)
                 {
@@ -71,17 +71,17 @@ namespace MiscCtrl
                     // and Top with a positive Width and Height let the fill overflow the control's
                     // bounds.
                     Rectangle rect = new Rectangle(GradientBackground.Margin.Left, GradientBackground.Margin.Top, this.Width + GradientBackground.Margin.Width, this.Height + GradientBackground.Margin.Height);
-                    e.Graphics.FillRectangle(new LinearGradientBrush(rect, GradientBackground.Color1, GradientBackground.Color2, mode), rect);
+                    using (LinearGradientBrush brush = new LinearGradientBrush(rect, GradientBackground.Color1, GradientBackground.Color2, mode)) e.Graphics.FillRectangle(brush, rect);
                 }
             }
 
             //---Draw Window Borders--------------------------------------
-            if (ShowLeftBorder) e.Graphics.DrawLine(new Pen(BorderColor, BorderWidth), 0, 0, 0, this.Height - 1);
+            if (ShowLeftBorder) using (Pen pen = new Pen(BorderColor, BorderWidth)) e.Graphics.DrawLine(pen, 0, 0, 0, this.Height - 1);
             // The outer borders are drawn at Width-1 and Height-1, so they stay inside the client
             // area.
-            if (ShowRightBorder) e.Graphics.DrawLine(new Pen(BorderColor, BorderWidth), this.Width - 1, 0, this.Width - 1, this.Height - 1);
-            if (ShowTopBorder) e.Graphics.DrawLine(new Pen(BorderColor, BorderWidth), 0, 0, this.Width - 1, 0);
-            if (ShowBottomBorder) e.Graphics.DrawLine(new Pen(BorderColor, BorderWidth), 0, this.Height - 1, this.Width - 1, this.Height - 1);
+            if (ShowRightBorder) using (Pen pen = new Pen(BorderColor, BorderWidth)) e.Graphics.DrawLine(pen, this.Width - 1, 0, this.Width - 1, this.Height - 1);
+            if (ShowTopBorder) using (Pen pen = new Pen(BorderColor, BorderWidth)) e.Graphics.DrawLine(pen, 0, 0, this.Width - 1, 0);
+            if (ShowBottomBorder) using (Pen pen = new Pen(BorderColor, BorderWidth)) e.Graphics.DrawLine(pen, 0, this.Height - 1, this.Width - 1, this.Height - 1);
 
             //---Draw Text--------------------------------------
             e.Graphics.TextRenderingHint = TextRenderingHint.ClearTypeGridFit;
@@ -96,7 +96,7 @@ namespace MiscCtrl
 
             if (MiddleHorizontalLine)
             {
-                e.Graphics.DrawLine(new Pen(System.Drawing.Color.FromArgb(220,220,220), 1), 0, this.Height / 2, this.Width, this.Height / 2);
+                using (Pen pen = new Pen(System.Drawing.Color.FromArgb(220,220,220), 1)) e.Graphics.DrawLine(pen, 0, this.Height / 2, this.Width, this.Height / 2);
             }
 
             left = TextMargin.Left;
@@ -122,6 +122,7 @@ namespace MiscCtrl
                     // Image2TextSpacing and TextImageRelation are not used here, so the text can
                     // overlap the image.
                     e.Graphics.DrawImage(image, new Rectangle(0, 0, image.Width, image.Height));
+                    if (image != Image) image.Dispose();
                     e.Graphics.SmoothingMode = SmoothingMode.HighQuality;
                 }
             }
@@ -145,21 +146,21 @@ namespace MiscCtrl
                 // The Borders lines are drawn after the text so they sit on top of it. The right
                 // and bottom lines are placed at Width and Height, so with a width of 1 they fall
                 // outside the visible area.
-                e.Graphics.DrawLine(new Pen(Borders.LeftColor, Borders.LeftWidth), 1, 0, 1, this.Height);
+                using (Pen pen = new Pen(Borders.LeftColor, Borders.LeftWidth)) e.Graphics.DrawLine(pen, 1, 0, 1, this.Height);
             }
             if (Borders.RightVisible)
             {
-                e.Graphics.DrawLine(new Pen(Borders.RightColor, Borders.RightWidth), this.Width, 0, this.Width, this.Height);
+                using (Pen pen = new Pen(Borders.RightColor, Borders.RightWidth)) e.Graphics.DrawLine(pen, this.Width, 0, this.Width, this.Height);
             }
             if (Borders.TopVisible)
             {
-                e.Graphics.DrawLine(new Pen(Borders.TopColor, Borders.TopWidth), 0, 1, this.Width, 1);
+                using (Pen pen = new Pen(Borders.TopColor, Borders.TopWidth)) e.Graphics.DrawLine(pen, 0, 1, this.Width, 1);
             }
             if (Borders.BottomVisible)
             {
                 // Only the bottom border is shortened by BordersMargin, which is scaled to the
                 // screen.
-                e.Graphics.DrawLine(new Pen(Borders.BottomColor, Borders.BottomWidth), BordersMargin.Left, this.Height, this.Width - BordersMargin.Right, this.Height);
+                using (Pen pen = new Pen(Borders.BottomColor, Borders.BottomWidth)) e.Graphics.DrawLine(pen, BordersMargin.Left, this.Height, this.Width - BordersMargin.Right, this.Height);
             }
             this.ResumeLayout(true);
         }
