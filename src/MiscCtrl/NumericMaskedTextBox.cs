@@ -9,7 +9,7 @@ namespace MiscCtrl
 {
     /// <summary>
     /// Number box whose display format is the Mask format string. The decimals allowed follow the
-    /// mask, and on leave the value is clamped between Minimun and Maximum.
+    /// mask, and on leave the value is clamped between Minimun and Maximum once they are set.
     /// </summary>
     [ToolboxBitmap(typeof(TextBox))]
     public class NumericMaskedTextBox : TextBox
@@ -169,11 +169,11 @@ namespace MiscCtrl
             int iLocation = SelectionStart;
             if (iLocation < 0)
                 return;
-            // Clamping always applies here. With the defaults of 0, any positive value becomes
-            // Maximum (0), so both limits must be set before use.
-            if (TryParseCurrency(Text) > Maximum)
+            // Clamping applies once the limits are set, Maximum above Minimun. With the defaults
+            // of 0 the value is kept as entered.
+            if (Maximum > Minimun && TryParseCurrency(Text) > Maximum)
                 base.Text = DoubleToStringCurrency(Maximum);
-            else if (TryParseCurrency(Text) < Minimun)
+            else if (Maximum > Minimun && TryParseCurrency(Text) < Minimun)
                 base.Text = DoubleToStringCurrency(Minimun);
             else
                 base.Text = DoubleToStringCurrency(TryParseCurrency(Text));

@@ -87,5 +87,33 @@ namespace GaldaNix.Tests
         }
       });
     }
+
+    // The masked number box, sibling of the amount box above.
+    [Fact]
+    public void MaskedNumberBox_WithItsDefaultLimits_KeepsTheNumberEnteredWhenLeft_AndClampsToLimitsOnceSet()
+    {
+      App.Run(() =>
+      {
+        using (var f = new System.Windows.Forms.Form())
+        {
+          var box = new MiscCtrl.NumericMaskedTextBox();
+          var next = new System.Windows.Forms.TextBox();
+          f.Controls.Add(box);
+          f.Controls.Add(next);
+          f.Show();
+          f.ActiveControl = box;
+          box.Value = 125.5m;
+          f.ActiveControl = next;
+          Assert.Equal(125.5m, box.Value);
+
+          box.Minimun = 10;
+          box.Maximum = 100;
+          f.ActiveControl = box;
+          box.Value = 125.5m;
+          f.ActiveControl = next;
+          Assert.Equal(100m, box.Value);
+        }
+      });
+    }
   }
 }
