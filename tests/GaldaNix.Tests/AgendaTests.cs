@@ -413,6 +413,23 @@ namespace GaldaNix.Tests
       Assert.Equal("Semaine n°50 (du 07/12/2026 au 13/12/2026)", Agenda.Week.ToString(sunday, "dd/MM/yyyy", true));
     }
 
+    [Fact]
+    public void EventCard_ShowsTheAlarmAndTheRepetition_OfAWeeklyEventWithAnAlarm()
+    {
+      App.Run(() =>
+      {
+        DateTime start = new DateTime(2031, 6, 4, 15, 0, 0);
+        int id = NewEvent("Etat des lieux de sortie", start, 60, true, 15);
+        DB.Direct.SetField("AGENDA", "Repeat_Active", id, true);
+        using (AgendaEventToolTip card = new AgendaEventToolTip())
+        {
+          card.Set(id);
+          Assert.Equal("15 minute(s) avant l'heure prévue", Ui.Field<string>(card, "Alarm"));
+          Assert.Equal("tous les semaine(s) jusqu'au " + start.AddDays(10).ToLongDateString(), Ui.Field<string>(card, "Repeat"));
+        }
+      });
+    }
+
     // Opens the week agenda as Outils > Agenda does, runs ABody on it and closes it.
     private void InWeek(Action<AgendaWeekEventsCtrl> ABody)
     {
