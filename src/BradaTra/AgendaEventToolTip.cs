@@ -181,17 +181,18 @@ namespace BradaTra
                                 if (openSQL.GetField("Repeat_Date") != DBNull.Value) Repeat = "le " + System.Convert.ToDateTime(openSQL.GetField("Repeat_Date")).ToLongDateString();
                             }
 
-                            if (System.Convert.ToBoolean(openSQL.GetField("Alarm_AtTime")) == true) Alarm = "à l'heure prévue";
-                            else
-                            {
-
-                                if (openSQL.GetField("Alarm_Value") != DBNull.Value && openSQL.GetField("Alarm_Unit") != DBNull.Value)
+                            if (openSQL.GetField("Alarm_Active") != DBNull.Value && System.Convert.ToBoolean(openSQL.GetField("Alarm_Active")) == true && openSQL.GetField("Alarm_AtTime") != DBNull.Value)
+                                if (System.Convert.ToBoolean(openSQL.GetField("Alarm_AtTime")) == true) Alarm = "à l'heure prévue";
+                                else
                                 {
-                                    Alarm = openSQL.GetField("Alarm_Value").ToString() + " " + Agenda.Types.AlarmUnit.GetString((Agenda.Types.AlarmUnit.Item)System.Convert.ToInt32(openSQL.GetField("Alarm_Unit"))) + " avant l'heure prévue";
+
+                                    if (openSQL.GetField("Alarm_Value") != DBNull.Value && openSQL.GetField("Alarm_Unit") != DBNull.Value)
+                                    {
+                                        Alarm = openSQL.GetField("Alarm_Value").ToString() + " " + Agenda.Types.AlarmUnit.GetString((Agenda.Types.AlarmUnit.Item)System.Convert.ToInt32(openSQL.GetField("Alarm_Unit"))) + " avant l'heure prévue";
+                                    }
+
+
                                 }
-
-
-                            }
                         }
                     }
                 }

@@ -430,6 +430,32 @@ namespace GaldaNix.Tests
       });
     }
 
+    [Fact]
+    public void EventCard_OfAWeeklyEvent_ShowsNoAlarm_WhenItsAlarmIsOffOrHasNoTime()
+    {
+      App.Run(() =>
+      {
+        DateTime start = new DateTime(2031, 6, 5, 9, 0, 0);
+        int off = NewEvent("Tournée des parties communes", start, 30, false, 15);
+        DB.Direct.SetField("AGENDA", "Repeat_Active", off, true);
+        int noTime = NewEvent("Relevé des compteurs", start.AddHours(2), 30, true, 15);
+        DB.Direct.SetField("AGENDA", "Repeat_Active", noTime, true);
+        DB.Command.ExecuteNonQuery("UPDATE AGENDA SET Alarm_AtTime=NULL WHERE Id=" + noTime);
+        using (AgendaEventToolTip card = new AgendaEventToolTip())
+        {
+          card.Set(off);
+          Assert.Equal("", Ui.Field<string>(card, "Alarm"));
+          Assert.NotEqual("", Ui.Field<string>(card, "Repeat"));
+        }
+        using (AgendaEventToolTip card = new AgendaEventToolTip())
+        {
+          card.Set(noTime);
+          Assert.Equal("", Ui.Field<string>(card, "Alarm"));
+          Assert.NotEqual("", Ui.Field<string>(card, "Repeat"));
+        }
+      });
+    }
+
     // Opens the week agenda as Outils > Agenda does, runs ABody on it and closes it.
     private void InWeek(Action<AgendaWeekEventsCtrl> ABody)
     {
