@@ -122,6 +122,7 @@ namespace BradaTra
             // and painted from whatever values they already hold.
             if (openSQL.RecordCount() > 0)
             {
+                Title = StartDate = EndDate = Priority = Category = Alarm = Repeat = Comment = "";
                 if (openSQL.GetField("Title") != DBNull.Value) Title = openSQL.GetField("Title").ToString();
                 // Both date and time are shown, using the current culture's long date and short
                 // time formats, joined by "à".

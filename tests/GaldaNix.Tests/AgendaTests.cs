@@ -456,6 +456,29 @@ namespace GaldaNix.Tests
       });
     }
 
+    [Fact]
+    public void EventCard_ShownForOneEventThenAnother_ShowsOnlyTheSecondEventsDetails()
+    {
+      App.Run(() =>
+      {
+        DateTime start = new DateTime(2031, 6, 6, 10, 0, 0);
+        int first = NewEvent("Visite appartement Dupont", start, 60, true, 15);
+        DB.Direct.SetField("AGENDA", "Repeat_Active", first, true);
+        DB.Direct.SetField("AGENDA", "Comment", first, "Apporter le dossier de location");
+        int second = NewEvent("Remise des clés", start.AddHours(3), 30, false, 15);
+        // One card per day column, set again for each event the mouse rests on.
+        using (AgendaEventToolTip card = new AgendaEventToolTip())
+        {
+          card.Set(first);
+          card.Set(second);
+          Assert.Equal("Remise des clés", Ui.Field<string>(card, "Title"));
+          Assert.Equal("", Ui.Field<string>(card, "Alarm"));
+          Assert.Equal("", Ui.Field<string>(card, "Repeat"));
+          Assert.Equal("", Ui.Field<string>(card, "Comment"));
+        }
+      });
+    }
+
     // Opens the week agenda as Outils > Agenda does, runs ABody on it and closes it.
     private void InWeek(Action<AgendaWeekEventsCtrl> ABody)
     {
