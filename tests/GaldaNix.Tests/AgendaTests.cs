@@ -479,6 +479,30 @@ namespace GaldaNix.Tests
       });
     }
 
+    [Fact]
+    public void WorkHoursTurnedOffInTheSettings_AreNoLongerShownInADayColumn()
+    {
+      App.Run(() =>
+      {
+        Ui.WhenOpened<BradaTra.AgendaConfig>(f =>
+        {
+          Ui.Field<CheckBox>(f, "Check_Agenda_WorkHour").Checked = false;
+          Ui.Call(f, "Btn_Ok_Click", Ui.Field<Control>(f, "Btn_Ok"), EventArgs.Empty);
+        });
+        Dialog.AgendaConfig.Show();
+        try
+        {
+          using (AgendaDaysEventsCtrl ctrl = new AgendaDaysEventsCtrl())
+          {
+            ctrl.Date = new DateTime(2031, 6, 4);
+            Agenda.Properties.SetEventCtrl(ctrl);
+            Assert.False(ctrl.WorkAreaVisible);
+          }
+        }
+        finally { Agenda.Properties.Data.TimeSlot.WorkHourVisible.Set(true); }
+      });
+    }
+
     // Opens the week agenda as Outils > Agenda does, runs ABody on it and closes it.
     private void InWeek(Action<AgendaWeekEventsCtrl> ABody)
     {
