@@ -46,6 +46,7 @@ namespace TelreRio {
 		}
 
 		private void Enter_FormClosing(object sender, FormClosingEventArgs e) {
+			if(DialogResult!=DialogResult.OK && Add) Property.Description.Key.Delete(Id_PropertyKey);
 			Query_Key.Dispose();
 		}
 

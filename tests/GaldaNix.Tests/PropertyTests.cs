@@ -271,21 +271,25 @@ namespace GaldaNix.Tests
     }
 
     [Fact]
-    public void MeterDialog_CancelledInAddMode_LeavesNoRow()
+    public void MeterAndKeyDialogs_CancelledInAddMode_LeaveNoRow()
     {
       App.Run(() =>
       {
         int property = Records.Add("PROPERTY", "Title", "Studio rue des Tilleuls");
         int before = DB.Tools.TableRecordCount("PROPERTYDESCMETER");
+        int keysBefore = DB.Tools.TableRecordCount("PROPERTYDESCKEY");
         Ui.WhenOpened<EnterProperty>(f =>
         {
           Ui.WhenOpened<EnterPropertyDescMeter>(m => Ui.Press(m, "Btn_Cancel"));
           Ui.Press(f, "Btn_Meter_Add");
+          Ui.WhenOpened<EnterPropertyDescKey>(k => Ui.Press(k, "Btn_Cancel"));
+          Ui.Press(f, "Btn_Key_Add");
           Ui.Press(f, "Btn_Cancel");
         });
         Property.EditDlg(ref property);
 
         Assert.Equal(before, DB.Tools.TableRecordCount("PROPERTYDESCMETER"));
+        Assert.Equal(keysBefore, DB.Tools.TableRecordCount("PROPERTYDESCKEY"));
         Property.Delete(property);
       });
     }
