@@ -441,18 +441,13 @@ namespace GaldaNix.Tests
         int noTime = NewEvent("Relevé des compteurs", start.AddHours(2), 30, true, 15);
         DB.Direct.SetField("AGENDA", "Repeat_Active", noTime, true);
         DB.Command.ExecuteNonQuery("UPDATE AGENDA SET Alarm_AtTime=NULL WHERE Id=" + noTime);
-        using (AgendaEventToolTip card = new AgendaEventToolTip())
-        {
-          card.Set(off);
-          Assert.Equal("", Ui.Field<string>(card, "Alarm"));
-          Assert.NotEqual("", Ui.Field<string>(card, "Repeat"));
-        }
-        using (AgendaEventToolTip card = new AgendaEventToolTip())
-        {
-          card.Set(noTime);
-          Assert.Equal("", Ui.Field<string>(card, "Alarm"));
-          Assert.NotEqual("", Ui.Field<string>(card, "Repeat"));
-        }
+        foreach (int id in new[] { off, noTime })
+          using (AgendaEventToolTip card = new AgendaEventToolTip())
+          {
+            card.Set(id);
+            Assert.Equal("", Ui.Field<string>(card, "Alarm"));
+            Assert.NotEqual("", Ui.Field<string>(card, "Repeat"));
+          }
       });
     }
 
