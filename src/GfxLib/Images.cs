@@ -524,10 +524,9 @@ namespace GfxLib
                 if (WIDTH > HEIGHT)
                 {
                     WIDTH = _Width;
-                    // The height is scaled from the target height and not from the target width.
-                    // For a 400x200 image in a 100x100 box this gives 100 x 50, which keeps the
-                    // proportions only when the box is square.
-                    HEIGHT = Convert.ToInt32((float)_Height * _Image.Height / _Image.Width);
+                    // The height is scaled from the target width: a 400x200 image in a 100x300
+                    // box gives 100 x 50.
+                    HEIGHT = Convert.ToInt32((float)_Width * _Image.Height / _Image.Width);
                 }
                 else if (HEIGHT > WIDTH)
                 {
@@ -578,7 +577,7 @@ namespace GfxLib
                 if (WIDTH > HEIGHT)
                 {
                     WIDTH = _Width;
-                    HEIGHT = Convert.ToInt32((float)_Height * _Image.Height / _Image.Width);
+                    HEIGHT = Convert.ToInt32((float)_Width * _Image.Height / _Image.Width);
                 }
                 else if (HEIGHT > WIDTH)
                 {
@@ -687,13 +686,13 @@ namespace GfxLib
         /// <returns>Признак одноцветности всего изображения.</returns>
         public static bool IsMonochrome(Image aImage, Color aColor)
         {
-            // Compares colours with Color equality, so a named colour such as Color.White does not
-            // equal the same ARGB read back by GetPixel.
+            // Compares ARGB values, so a named colour such as Color.White equals the same ARGB
+            // read back by GetPixel.
             bool FResult = true;
             Bitmap B = new Bitmap(aImage);
             for (int i = 0; i < B.Height; i++)
                 for (int j = 0; j < B.Width; j++) 
-                    if (B.GetPixel(j, i) != aColor)
+                    if (B.GetPixel(j, i).ToArgb() != aColor.ToArgb())
                     {
                         FResult = false;
                         // break leaves only the inner loop. The outer loop keeps scanning, but the

@@ -38,8 +38,8 @@ namespace GfxLib
 					if (WIDTH > HEIGHT)
 					{
 						WIDTH = B1.Width;
-						// The same height-from-height scaling as ResizeInRect. The icon box is
-						// square, so here the proportions are kept: 32x16 becomes 16x8.
+						// The height is scaled from the box height. The icon box is square, so
+						// the proportions are kept: 32x16 becomes 16x8.
 						HEIGHT = Convert.ToInt32((float)B1.Height * B.Height / B.Width);
 					}
 					else if (HEIGHT > WIDTH)

@@ -423,6 +423,25 @@ namespace GaldaNix.Tests
       {
         Assert.Equal(new System.Drawing.Size(300, 150), GfxLib.FormatImage.GetRatioSize(300, 200, 800, 400));
         Assert.Equal(new System.Drawing.Size(100, 200), GfxLib.FormatImage.GetRatioSize(300, 200, 400, 800));
+        using (var wide = new System.Drawing.Bitmap(400, 200))
+        {
+          Assert.Equal(new System.Drawing.Size(100, 50), GfxLib.Images.ResizeInRect(wide, 100, 300).Size);
+          Assert.Equal(new System.Drawing.Size(100, 50), GfxLib.Images.ResizeInRectangle(wide, 100, 300).Size);
+        }
+      });
+    }
+
+    [Fact]
+    public void ImageIsMonochrome_WhiteImageAgainstNamedWhite_IsMonochrome()
+    {
+      App.Run(() =>
+      {
+        using (var white = new System.Drawing.Bitmap(4, 4))
+        {
+          using (var g = System.Drawing.Graphics.FromImage(white))
+            g.Clear(System.Drawing.Color.White);
+          Assert.True(GfxLib.Images.IsMonochrome(white, System.Drawing.Color.White));
+        }
       });
     }
 
