@@ -404,6 +404,10 @@ namespace ChartCtrl {
         _XAxis.Max = this.Series.GetMaxValueX();
         _YAxis.Min = this.Series.GetMinValueY();
         _YAxis.Max = this.Series.GetMaxValueY();
+        // One point, equal values or no point give Min = Max. Max is then set one unit above Min
+        // so that the axis units and the Y scale labels stay finite.
+        if (_XAxis.Max == _XAxis.Min) _XAxis.Max = _XAxis.Min + 1;
+        if (_YAxis.Max == _YAxis.Min) _YAxis.Max = _YAxis.Min + 1;
 
         this.Invalidate();
 

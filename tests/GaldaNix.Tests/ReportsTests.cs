@@ -350,5 +350,34 @@ namespace GaldaNix.Tests
         Assert.True(File.Exists((AppLib.Path.Reports() + "InventoryFichEmpty.frx").Replace('\\', '/')));
       });
     }
+
+    [Fact]
+    public void IndexChart_WithOneIndex_LabelsTheTopOfItsValueScale()
+    {
+      App.Run(() =>
+      {
+        // The rent-index chart as the index list fills it, with a single index row.
+        var chart = new ChartCtrl.GraphChartControl { Size = new System.Drawing.Size(400, 300) };
+        chart.XAxis.Title.Visible = false;
+        chart.XAxis.Type = ChartCtrl.TAxisType.Text;
+        chart.YAxis.Title.Visible = false;
+        chart.YAxis.Format = "0.00";
+        var serie = new ChartCtrl.Data.PointSerieList();
+        serie.AddValues(0, 125.5, "T1-2024");
+        chart.ClearSeries();
+        chart.AddSerie("Index", serie, System.Drawing.Color.YellowGreen);
+
+        using (var image = new System.Drawing.Bitmap(400, 300))
+        {
+          chart.DrawToBitmap(image, new System.Drawing.Rectangle(0, 0, 400, 300));
+          // The scale's top label is written left of the plot's top corner, beside the title.
+          int dark = 0;
+          for (int x = 0; x < 45; x++)
+            for (int y = 0; y < 75; y++)
+              if (image.GetPixel(x, y).GetBrightness() < 0.3f) dark++;
+          Assert.True(dark > 0, "no label at the top of the value scale");
+        }
+      });
+    }
   }
 }
