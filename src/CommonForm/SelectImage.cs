@@ -199,8 +199,11 @@ namespace CommonForm {
 
     private void Btn_Ok_Click(object sender, EventArgs e) {
       // The temp file is written only after a change, so on Ok without any change FileName still
-      // holds whatever it held when the dialog opened.
-      if ( ImgChanged ) GfxLib.Images.ImageToFile(Img_Select.Image, FileName);
+      // holds whatever it held when the dialog opened. A failed save keeps the dialog open.
+      if ( ImgChanged && !GfxLib.Images.ImageToFile(Img_Select.Image, FileName) ) {
+        MessageBox.Show("L'image n'a pas pu être enregistrée.", "Enregistrement impossible", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+        return;
+      }
       this.DialogResult = DialogResult.OK;
     }
 

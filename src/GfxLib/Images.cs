@@ -663,19 +663,19 @@ namespace GfxLib
         /// </summary>
         /// <param name="aImage">Объект изображения.</param>
         /// <param name="filename">Локальное имя файла.</param>
-        public static void ImageToFile(Image aImage, string filename)
+        public static bool ImageToFile(Image aImage, string filename)
         {
             try
             {
-                // Saves a copy as JPEG whatever the file extension. All errors are swallowed, so
-                // the caller cannot tell whether the save failed.
+                // Saves a copy as JPEG whatever the file extension. Any failure returns false.
                 Image image = new Bitmap(aImage);
                 image.Save(filename, System.Drawing.Imaging.ImageFormat.Jpeg);
                 image.Dispose();
                 image = null;
+                return true;
             }
             catch
-            { ; }
+            { return false; }
         }
 
         /// <summary>

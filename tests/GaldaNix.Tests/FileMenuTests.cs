@@ -395,6 +395,33 @@ namespace GaldaNix.Tests
     }
 
     [Fact]
+    public void ImageEdit_RotatedImageThatCannotBeSaved_KeepsTheDialogOpenAndTellsTheUser()
+    {
+      string jpg = Path.Combine(Path.GetTempPath(), "galdanix-apercu-" + Guid.NewGuid().ToString("N") + ".jpg");
+      using (var photo = new System.Drawing.Bitmap(40, 30)) photo.Save(jpg, System.Drawing.Imaging.ImageFormat.Jpeg);
+      App.Run(() =>
+      {
+        bool changed = false, openAfterOk = false;
+        string title = "Cuisine", message = null;
+        Ui.WhenOpened<CommonForm.SelectImage>(s =>
+        {
+          // The working file lies in a folder that does not exist, so the rotated image cannot be written.
+          s.FileName = Path.Combine(Path.GetTempPath(), "galdanix-absent-" + Guid.NewGuid().ToString("N"), "_ImgTemp.jpg");
+          Ui.Press(s, "Btn_Rotate_Left");
+          Ui.AnswerMessage(DialogResult.OK, m => message = m);
+          Ui.Press(s, "Btn_Ok");
+          openAfterOk = s.DialogResult == DialogResult.None;
+          Ui.Press(s, "Btn_Cancel");
+        });
+        bool ok = CommonForm.Dialog.SelectImage.Show(jpg, ref changed, ref title);
+
+        Assert.True(openAfterOk);
+        Assert.False(ok);
+        Assert.Equal("L'image n'a pas pu être enregistrée.", message);
+      });
+    }
+
+    [Fact]
     public void ImageRotation_WithTheQualityNotSet_KeepsTheQualityOfTheCappedDefault()
     {
       App.Run(() =>
